@@ -1,0 +1,52 @@
+using System;
+using System.IO;
+using System.Net.Mail;
+using System.Reflection;
+
+namespace JaltaVex.Common
+{
+    /// <summary>
+    /// Extension helpers for MailMessage that write a message to disk instead of sending it.
+    /// </summary>
+    public static class MailMessageExt
+    {
+        public static void Save(this MailMessage Message, string FileName)
+        {
+            // When copies are switched off, nothing is created or written.
+            if (!ConfigHolder.SaveEmailCopy)
+            {
+                return;
+            }
+
+            // MailWriter is internal to System.dll, so it is found by name through reflection; a
+            // null here makes the next calls throw.
+            Type MessageWriter = typeof(SmtpClient).Assembly.GetType("System.Net.Mail.MailWriter");
+
+            using (var FileStream = new FileStream(FileName, FileMode.Create))
+            {
+                var MailWriter = MessageWriter.GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic, null,
+                    new[] { typeof(Stream) }, null).Invoke(new object[] { FileStream });
+
+                var SendMethod = typeof(MailMessage).GetMethod("Send", BindingFlags.Instance | BindingFlags.NonPublic);
+
+                // The internal Send takes two arguments when DotNetVer is "4.0" and three
+                // otherwise; a wrong count makes Invoke throw.
+                if (ConfigHolder.DotNetVer == "4.0")
+                {
+                    SendMethod.Invoke(Message, BindingFlags.Instance | BindingFlags.NonPublic,
+                            null, new[] { MailWriter, true }, null);
+                }
+                else
+                {
+                    SendMethod.Invoke(Message, BindingFlags.Instance | BindingFlags.NonPublic,
+                            null, new[] { MailWriter, true, true }, null);
+                }
+
+                // Close flushes the writer so the file holds the whole message before the stream
+                // is disposed.
+                MailWriter.GetType().GetMethod("Close", BindingFlags.Instance | BindingFlags.NonPublic).
+                    Invoke(MailWriter, BindingFlags.Instance | BindingFlags.NonPublic, null, new object[] { }, null);
+            }
+        }
+    }
+}
