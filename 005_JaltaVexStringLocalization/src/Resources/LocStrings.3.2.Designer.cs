@@ -110,12 +110,6 @@ namespace JaltaVex.StringLocalization.Resources {
             }
         }
         
-        public static string STR000694 {
-            get {
-                return ResourceManager.GetString("STR000694", resourceCulture);
-            }
-        }
-        
         public static string STR000695 {
             get {
                 return ResourceManager.GetString("STR000695", resourceCulture);
@@ -206,21 +200,9 @@ namespace JaltaVex.StringLocalization.Resources {
             }
         }
         
-        public static string STR000710 {
-            get {
-                return ResourceManager.GetString("STR000710", resourceCulture);
-            }
-        }
-        
         public static string STR000711 {
             get {
                 return ResourceManager.GetString("STR000711", resourceCulture);
-            }
-        }
-        
-        public static string STR000712 {
-            get {
-                return ResourceManager.GetString("STR000712", resourceCulture);
             }
         }
         
@@ -257,66 +239,6 @@ namespace JaltaVex.StringLocalization.Resources {
         public static string STR000718 {
             get {
                 return ResourceManager.GetString("STR000718", resourceCulture);
-            }
-        }
-        
-        public static string STR000719 {
-            get {
-                return ResourceManager.GetString("STR000719", resourceCulture);
-            }
-        }
-        
-        public static string STR000720 {
-            get {
-                return ResourceManager.GetString("STR000720", resourceCulture);
-            }
-        }
-        
-        public static string STR000721 {
-            get {
-                return ResourceManager.GetString("STR000721", resourceCulture);
-            }
-        }
-        
-        public static string STR000722 {
-            get {
-                return ResourceManager.GetString("STR000722", resourceCulture);
-            }
-        }
-        
-        public static string STR000723 {
-            get {
-                return ResourceManager.GetString("STR000723", resourceCulture);
-            }
-        }
-        
-        public static string STR000724 {
-            get {
-                return ResourceManager.GetString("STR000724", resourceCulture);
-            }
-        }
-        
-        public static string STR000725 {
-            get {
-                return ResourceManager.GetString("STR000725", resourceCulture);
-            }
-        }
-        
-        public static string STR000726 {
-            get {
-                return ResourceManager.GetString("STR000726", resourceCulture);
-            }
-        }
-        
-        public static string STR000727 {
-            get {
-                return ResourceManager.GetString("STR000727", resourceCulture);
-            }
-        }
-        
-        public static string STR000728 {
-            get {
-                return ResourceManager.GetString("STR000728", resourceCulture);
             }
         }
         
@@ -359,18 +281,6 @@ namespace JaltaVex.StringLocalization.Resources {
         public static string STR000735 {
             get {
                 return ResourceManager.GetString("STR000735", resourceCulture);
-            }
-        }
-        
-        public static string STR000736 {
-            get {
-                return ResourceManager.GetString("STR000736", resourceCulture);
-            }
-        }
-        
-        public static string STR000737 {
-            get {
-                return ResourceManager.GetString("STR000737", resourceCulture);
             }
         }
         
@@ -422,30 +332,6 @@ namespace JaltaVex.StringLocalization.Resources {
             }
         }
         
-        public static string STR000746 {
-            get {
-                return ResourceManager.GetString("STR000746", resourceCulture);
-            }
-        }
-        
-        public static string STR000747 {
-            get {
-                return ResourceManager.GetString("STR000747", resourceCulture);
-            }
-        }
-        
-        public static string STR000748 {
-            get {
-                return ResourceManager.GetString("STR000748", resourceCulture);
-            }
-        }
-        
-        public static string STR000749 {
-            get {
-                return ResourceManager.GetString("STR000749", resourceCulture);
-            }
-        }
-        
         public static string STR000750 {
             get {
                 return ResourceManager.GetString("STR000750", resourceCulture);
@@ -461,30 +347,6 @@ namespace JaltaVex.StringLocalization.Resources {
         public static string STR000752 {
             get {
                 return ResourceManager.GetString("STR000752", resourceCulture);
-            }
-        }
-        
-        public static string STR000753 {
-            get {
-                return ResourceManager.GetString("STR000753", resourceCulture);
-            }
-        }
-        
-        public static string STR000754 {
-            get {
-                return ResourceManager.GetString("STR000754", resourceCulture);
-            }
-        }
-        
-        public static string STR000755 {
-            get {
-                return ResourceManager.GetString("STR000755", resourceCulture);
-            }
-        }
-        
-        public static string STR000756 {
-            get {
-                return ResourceManager.GetString("STR000756", resourceCulture);
             }
         }
         
@@ -542,51 +404,9 @@ namespace JaltaVex.StringLocalization.Resources {
             }
         }
         
-        public static string STR000766 {
-            get {
-                return ResourceManager.GetString("STR000766", resourceCulture);
-            }
-        }
-        
-        public static string STR000767 {
-            get {
-                return ResourceManager.GetString("STR000767", resourceCulture);
-            }
-        }
-        
-        public static string STR000768 {
-            get {
-                return ResourceManager.GetString("STR000768", resourceCulture);
-            }
-        }
-        
-        public static string STR000769 {
-            get {
-                return ResourceManager.GetString("STR000769", resourceCulture);
-            }
-        }
-        
-        public static string STR000770 {
-            get {
-                return ResourceManager.GetString("STR000770", resourceCulture);
-            }
-        }
-        
         public static string STR000771 {
             get {
                 return ResourceManager.GetString("STR000771", resourceCulture);
-            }
-        }
-        
-        public static string STR000772 {
-            get {
-                return ResourceManager.GetString("STR000772", resourceCulture);
-            }
-        }
-        
-        public static string STR000773 {
-            get {
-                return ResourceManager.GetString("STR000773", resourceCulture);
             }
         }
         
@@ -599,18 +419,6 @@ namespace JaltaVex.StringLocalization.Resources {
         public static string STR000775 {
             get {
                 return ResourceManager.GetString("STR000775", resourceCulture);
-            }
-        }
-        
-        public static string STR000776 {
-            get {
-                return ResourceManager.GetString("STR000776", resourceCulture);
-            }
-        }
-        
-        public static string STR000777 {
-            get {
-                return ResourceManager.GetString("STR000777", resourceCulture);
             }
         }
         
@@ -638,21 +446,9 @@ namespace JaltaVex.StringLocalization.Resources {
             }
         }
         
-        public static string STR000782 {
-            get {
-                return ResourceManager.GetString("STR000782", resourceCulture);
-            }
-        }
-        
         public static string STR000783 {
             get {
                 return ResourceManager.GetString("STR000783", resourceCulture);
-            }
-        }
-        
-        public static string STR000784 {
-            get {
-                return ResourceManager.GetString("STR000784", resourceCulture);
             }
         }
         
@@ -662,21 +458,9 @@ namespace JaltaVex.StringLocalization.Resources {
             }
         }
         
-        public static string STR000786 {
-            get {
-                return ResourceManager.GetString("STR000786", resourceCulture);
-            }
-        }
-        
         public static string STR000787 {
             get {
                 return ResourceManager.GetString("STR000787", resourceCulture);
-            }
-        }
-        
-        public static string STR000788 {
-            get {
-                return ResourceManager.GetString("STR000788", resourceCulture);
             }
         }
         
@@ -686,21 +470,9 @@ namespace JaltaVex.StringLocalization.Resources {
             }
         }
         
-        public static string STR000790 {
-            get {
-                return ResourceManager.GetString("STR000790", resourceCulture);
-            }
-        }
-        
         public static string STR000791 {
             get {
                 return ResourceManager.GetString("STR000791", resourceCulture);
-            }
-        }
-        
-        public static string STR000792 {
-            get {
-                return ResourceManager.GetString("STR000792", resourceCulture);
             }
         }
         
@@ -716,57 +488,9 @@ namespace JaltaVex.StringLocalization.Resources {
             }
         }
         
-        public static string STR000795 {
-            get {
-                return ResourceManager.GetString("STR000795", resourceCulture);
-            }
-        }
-        
-        public static string STR000796 {
-            get {
-                return ResourceManager.GetString("STR000796", resourceCulture);
-            }
-        }
-        
-        public static string STR000797 {
-            get {
-                return ResourceManager.GetString("STR000797", resourceCulture);
-            }
-        }
-        
         public static string STR000798 {
             get {
                 return ResourceManager.GetString("STR000798", resourceCulture);
-            }
-        }
-        
-        public static string STR000799 {
-            get {
-                return ResourceManager.GetString("STR000799", resourceCulture);
-            }
-        }
-        
-        public static string STR000800 {
-            get {
-                return ResourceManager.GetString("STR000800", resourceCulture);
-            }
-        }
-        
-        public static string STR000801 {
-            get {
-                return ResourceManager.GetString("STR000801", resourceCulture);
-            }
-        }
-        
-        public static string STR000802 {
-            get {
-                return ResourceManager.GetString("STR000802", resourceCulture);
-            }
-        }
-        
-        public static string STR000803 {
-            get {
-                return ResourceManager.GetString("STR000803", resourceCulture);
             }
         }
         
@@ -776,21 +500,9 @@ namespace JaltaVex.StringLocalization.Resources {
             }
         }
         
-        public static string STR000805 {
-            get {
-                return ResourceManager.GetString("STR000805", resourceCulture);
-            }
-        }
-        
         public static string STR000806 {
             get {
                 return ResourceManager.GetString("STR000806", resourceCulture);
-            }
-        }
-        
-        public static string STR000807 {
-            get {
-                return ResourceManager.GetString("STR000807", resourceCulture);
             }
         }
         
@@ -809,12 +521,6 @@ namespace JaltaVex.StringLocalization.Resources {
         public static string STR000810 {
             get {
                 return ResourceManager.GetString("STR000810", resourceCulture);
-            }
-        }
-        
-        public static string STR000811 {
-            get {
-                return ResourceManager.GetString("STR000811", resourceCulture);
             }
         }
         
@@ -848,12 +554,6 @@ namespace JaltaVex.StringLocalization.Resources {
             }
         }
         
-        public static string STR000817 {
-            get {
-                return ResourceManager.GetString("STR000817", resourceCulture);
-            }
-        }
-        
         public static string STR000818 {
             get {
                 return ResourceManager.GetString("STR000818", resourceCulture);
@@ -866,27 +566,9 @@ namespace JaltaVex.StringLocalization.Resources {
             }
         }
         
-        public static string STR000820 {
-            get {
-                return ResourceManager.GetString("STR000820", resourceCulture);
-            }
-        }
-        
         public static string STR000821 {
             get {
                 return ResourceManager.GetString("STR000821", resourceCulture);
-            }
-        }
-        
-        public static string STR000822 {
-            get {
-                return ResourceManager.GetString("STR000822", resourceCulture);
-            }
-        }
-        
-        public static string STR000823 {
-            get {
-                return ResourceManager.GetString("STR000823", resourceCulture);
             }
         }
         
@@ -896,21 +578,9 @@ namespace JaltaVex.StringLocalization.Resources {
             }
         }
         
-        public static string STR000825 {
-            get {
-                return ResourceManager.GetString("STR000825", resourceCulture);
-            }
-        }
-        
         public static string STR000826 {
             get {
                 return ResourceManager.GetString("STR000826", resourceCulture);
-            }
-        }
-        
-        public static string STR000827 {
-            get {
-                return ResourceManager.GetString("STR000827", resourceCulture);
             }
         }
         
@@ -932,12 +602,6 @@ namespace JaltaVex.StringLocalization.Resources {
             }
         }
         
-        public static string STR000831 {
-            get {
-                return ResourceManager.GetString("STR000831", resourceCulture);
-            }
-        }
-        
         public static string STR000832 {
             get {
                 return ResourceManager.GetString("STR000832", resourceCulture);
@@ -950,21 +614,9 @@ namespace JaltaVex.StringLocalization.Resources {
             }
         }
         
-        public static string STR000834 {
-            get {
-                return ResourceManager.GetString("STR000834", resourceCulture);
-            }
-        }
-        
         public static string STR000835 {
             get {
                 return ResourceManager.GetString("STR000835", resourceCulture);
-            }
-        }
-        
-        public static string STR000836 {
-            get {
-                return ResourceManager.GetString("STR000836", resourceCulture);
             }
         }
         
@@ -992,12 +644,6 @@ namespace JaltaVex.StringLocalization.Resources {
             }
         }
         
-        public static string STR000841 {
-            get {
-                return ResourceManager.GetString("STR000841", resourceCulture);
-            }
-        }
-        
         public static string STR000842 {
             get {
                 return ResourceManager.GetString("STR000842", resourceCulture);
@@ -1013,12 +659,6 @@ namespace JaltaVex.StringLocalization.Resources {
         public static string STR000844 {
             get {
                 return ResourceManager.GetString("STR000844", resourceCulture);
-            }
-        }
-        
-        public static string STR000845 {
-            get {
-                return ResourceManager.GetString("STR000845", resourceCulture);
             }
         }
         
@@ -1052,111 +692,9 @@ namespace JaltaVex.StringLocalization.Resources {
             }
         }
         
-        public static string STR000851 {
-            get {
-                return ResourceManager.GetString("STR000851", resourceCulture);
-            }
-        }
-        
-        public static string STR000852 {
-            get {
-                return ResourceManager.GetString("STR000852", resourceCulture);
-            }
-        }
-        
-        public static string STR000853 {
-            get {
-                return ResourceManager.GetString("STR000853", resourceCulture);
-            }
-        }
-        
-        public static string STR000854 {
-            get {
-                return ResourceManager.GetString("STR000854", resourceCulture);
-            }
-        }
-        
-        public static string STR000855 {
-            get {
-                return ResourceManager.GetString("STR000855", resourceCulture);
-            }
-        }
-        
-        public static string STR000856 {
-            get {
-                return ResourceManager.GetString("STR000856", resourceCulture);
-            }
-        }
-        
-        public static string STR000857 {
-            get {
-                return ResourceManager.GetString("STR000857", resourceCulture);
-            }
-        }
-        
-        public static string STR000858 {
-            get {
-                return ResourceManager.GetString("STR000858", resourceCulture);
-            }
-        }
-        
-        public static string STR000859 {
-            get {
-                return ResourceManager.GetString("STR000859", resourceCulture);
-            }
-        }
-        
-        public static string STR000860 {
-            get {
-                return ResourceManager.GetString("STR000860", resourceCulture);
-            }
-        }
-        
-        public static string STR000861 {
-            get {
-                return ResourceManager.GetString("STR000861", resourceCulture);
-            }
-        }
-        
-        public static string STR000862 {
-            get {
-                return ResourceManager.GetString("STR000862", resourceCulture);
-            }
-        }
-        
-        public static string STR000863 {
-            get {
-                return ResourceManager.GetString("STR000863", resourceCulture);
-            }
-        }
-        
-        public static string STR000864 {
-            get {
-                return ResourceManager.GetString("STR000864", resourceCulture);
-            }
-        }
-        
-        public static string STR000865 {
-            get {
-                return ResourceManager.GetString("STR000865", resourceCulture);
-            }
-        }
-        
         public static string STR000866 {
             get {
                 return ResourceManager.GetString("STR000866", resourceCulture);
-            }
-        }
-        
-        public static string STR000867 {
-            get {
-                return ResourceManager.GetString("STR000867", resourceCulture);
-            }
-        }
-        
-        public static string STR000868 {
-            get {
-                return ResourceManager.GetString("STR000868", resourceCulture);
             }
         }
         
@@ -1256,18 +794,6 @@ namespace JaltaVex.StringLocalization.Resources {
             }
         }
         
-        public static string STR000885 {
-            get {
-                return ResourceManager.GetString("STR000885", resourceCulture);
-            }
-        }
-        
-        public static string STR000886 {
-            get {
-                return ResourceManager.GetString("STR000886", resourceCulture);
-            }
-        }
-        
         public static string STR000887 {
             get {
                 return ResourceManager.GetString("STR000887", resourceCulture);
@@ -1280,57 +806,15 @@ namespace JaltaVex.StringLocalization.Resources {
             }
         }
         
-        public static string STR000889 {
-            get {
-                return ResourceManager.GetString("STR000889", resourceCulture);
-            }
-        }
-        
-        public static string STR000890 {
-            get {
-                return ResourceManager.GetString("STR000890", resourceCulture);
-            }
-        }
-        
-        public static string STR000891 {
-            get {
-                return ResourceManager.GetString("STR000891", resourceCulture);
-            }
-        }
-        
         public static string STR000892 {
             get {
                 return ResourceManager.GetString("STR000892", resourceCulture);
             }
         }
         
-        public static string STR000893 {
-            get {
-                return ResourceManager.GetString("STR000893", resourceCulture);
-            }
-        }
-        
-        public static string STR000894 {
-            get {
-                return ResourceManager.GetString("STR000894", resourceCulture);
-            }
-        }
-        
-        public static string STR000895 {
-            get {
-                return ResourceManager.GetString("STR000895", resourceCulture);
-            }
-        }
-        
         public static string STR000896 {
             get {
                 return ResourceManager.GetString("STR000896", resourceCulture);
-            }
-        }
-        
-        public static string STR000897 {
-            get {
-                return ResourceManager.GetString("STR000897", resourceCulture);
             }
         }
         
@@ -1343,18 +827,6 @@ namespace JaltaVex.StringLocalization.Resources {
         public static string STR000899 {
             get {
                 return ResourceManager.GetString("STR000899", resourceCulture);
-            }
-        }
-        
-        public static string STR000900 {
-            get {
-                return ResourceManager.GetString("STR000900", resourceCulture);
-            }
-        }
-        
-        public static string STR000901 {
-            get {
-                return ResourceManager.GetString("STR000901", resourceCulture);
             }
         }
         
@@ -1379,12 +851,6 @@ namespace JaltaVex.StringLocalization.Resources {
         public static string STR000905 {
             get {
                 return ResourceManager.GetString("STR000905", resourceCulture);
-            }
-        }
-        
-        public static string STR000906 {
-            get {
-                return ResourceManager.GetString("STR000906", resourceCulture);
             }
         }
         
@@ -1418,39 +884,9 @@ namespace JaltaVex.StringLocalization.Resources {
             }
         }
         
-        public static string STR000912 {
-            get {
-                return ResourceManager.GetString("STR000912", resourceCulture);
-            }
-        }
-        
-        public static string STR000913 {
-            get {
-                return ResourceManager.GetString("STR000913", resourceCulture);
-            }
-        }
-        
         public static string STR000914 {
             get {
                 return ResourceManager.GetString("STR000914", resourceCulture);
-            }
-        }
-        
-        public static string STR000915 {
-            get {
-                return ResourceManager.GetString("STR000915", resourceCulture);
-            }
-        }
-        
-        public static string STR000916 {
-            get {
-                return ResourceManager.GetString("STR000916", resourceCulture);
-            }
-        }
-        
-        public static string STR000917 {
-            get {
-                return ResourceManager.GetString("STR000917", resourceCulture);
             }
         }
         
@@ -1490,30 +926,6 @@ namespace JaltaVex.StringLocalization.Resources {
             }
         }
         
-        public static string STR000924 {
-            get {
-                return ResourceManager.GetString("STR000924", resourceCulture);
-            }
-        }
-        
-        public static string STR000925 {
-            get {
-                return ResourceManager.GetString("STR000925", resourceCulture);
-            }
-        }
-        
-        public static string STR000926 {
-            get {
-                return ResourceManager.GetString("STR000926", resourceCulture);
-            }
-        }
-        
-        public static string STR000927 {
-            get {
-                return ResourceManager.GetString("STR000927", resourceCulture);
-            }
-        }
-        
         public static string STR000928 {
             get {
                 return ResourceManager.GetString("STR000928", resourceCulture);
@@ -1526,21 +938,9 @@ namespace JaltaVex.StringLocalization.Resources {
             }
         }
         
-        public static string STR000930 {
-            get {
-                return ResourceManager.GetString("STR000930", resourceCulture);
-            }
-        }
-        
         public static string STR000931 {
             get {
                 return ResourceManager.GetString("STR000931", resourceCulture);
-            }
-        }
-        
-        public static string STR000932 {
-            get {
-                return ResourceManager.GetString("STR000932", resourceCulture);
             }
         }
         
@@ -1556,21 +956,9 @@ namespace JaltaVex.StringLocalization.Resources {
             }
         }
         
-        public static string STR000935 {
-            get {
-                return ResourceManager.GetString("STR000935", resourceCulture);
-            }
-        }
-        
         public static string STR000936 {
             get {
                 return ResourceManager.GetString("STR000936", resourceCulture);
-            }
-        }
-        
-        public static string STR000937 {
-            get {
-                return ResourceManager.GetString("STR000937", resourceCulture);
             }
         }
         
@@ -1592,27 +980,9 @@ namespace JaltaVex.StringLocalization.Resources {
             }
         }
         
-        public static string STR000941 {
-            get {
-                return ResourceManager.GetString("STR000941", resourceCulture);
-            }
-        }
-        
-        public static string STR000942 {
-            get {
-                return ResourceManager.GetString("STR000942", resourceCulture);
-            }
-        }
-        
         public static string STR000943 {
             get {
                 return ResourceManager.GetString("STR000943", resourceCulture);
-            }
-        }
-        
-        public static string STR000944 {
-            get {
-                return ResourceManager.GetString("STR000944", resourceCulture);
             }
         }
         
@@ -1640,46 +1010,5 @@ namespace JaltaVex.StringLocalization.Resources {
             }
         }
         
-        public static string STR000949 {
-            get {
-                return ResourceManager.GetString("STR000949", resourceCulture);
-            }
-        }
-        
-        public static string STR000950 {
-            get {
-                return ResourceManager.GetString("STR000950", resourceCulture);
-            }
-        }
-        
-        public static string STR000951 {
-            get {
-                return ResourceManager.GetString("STR000951", resourceCulture);
-            }
-        }
-        
-        public static string STR000952 {
-            get {
-                return ResourceManager.GetString("STR000952", resourceCulture);
-            }
-        }
-        
-        public static string STR000953 {
-            get {
-                return ResourceManager.GetString("STR000953", resourceCulture);
-            }
-        }
-        
-        public static string STR000954 {
-            get {
-                return ResourceManager.GetString("STR000954", resourceCulture);
-            }
-        }
-        
-        public static string STR000955 {
-            get {
-                return ResourceManager.GetString("STR000955", resourceCulture);
-            }
-        }
     }
 }

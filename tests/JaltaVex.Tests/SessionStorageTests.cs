@@ -1,0 +1,7 @@
+namespace JaltaVex.Tests;
+
+public class RouteValidationTests
+{
+    [Fact]
+    public void Placeholder() => Assert.True(true);
+}
