@@ -8,7 +8,6 @@ using System.Security.Cryptography.X509Certificates;
 using System.Web;
 using System.ServiceModel.Configuration;
 using System.ServiceModel;
-using MimeKit;
 using System.Collections;
 using System.Globalization;
 

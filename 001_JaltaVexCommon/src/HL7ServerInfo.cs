@@ -1,4 +1,3 @@
-using JaltaVex.Common.EnumeratorsUtility;
 using System;
 using System.Collections.Generic;
 using System.Linq;

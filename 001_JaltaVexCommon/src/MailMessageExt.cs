@@ -18,9 +18,22 @@ namespace JaltaVex.Common
                 return;
             }
 
-            // MailWriter is internal to System.dll, so it is found by name through reflection; a
-            // null here makes the next calls throw.
+            // MailWriter is internal to System.dll, so it is found by name through reflection.
             Type MessageWriter = typeof(SmtpClient).Assembly.GetType("System.Net.Mail.MailWriter");
+            if (MessageWriter == null)
+            {
+                // Mono's System.dll has no MailWriter; its SmtpClient writes the same .eml into a
+                // pickup folder, from where the file is moved.
+                var PickupFolder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
+                Directory.CreateDirectory(PickupFolder);
+                using (var Client = new SmtpClient { DeliveryMethod = SmtpDeliveryMethod.SpecifiedPickupDirectory, PickupDirectoryLocation = PickupFolder })
+                {
+                    Client.Send(Message);
+                }
+                File.Copy(Directory.GetFiles(PickupFolder)[0], FileName, true);
+                Directory.Delete(PickupFolder, true);
+                return;
+            }
 
             using (var FileStream = new FileStream(FileName, FileMode.Create))
             {

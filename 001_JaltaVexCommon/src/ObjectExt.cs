@@ -112,7 +112,7 @@ public static class ObjectExt
         return value;
     }
 
-    public static bool IsDefault<T>(this T value)
+    public static bool IsDefaultStruct<T>(this T value)
         where T : struct
     {
         return value.Equals(default(T));

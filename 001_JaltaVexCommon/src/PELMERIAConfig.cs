@@ -3,6 +3,9 @@ using System.Runtime.Serialization;
 
 namespace JaltaVex.Common
 {
+    /// <summary>
+    /// A named group of setting items as read from the XML file.
+    /// </summary>
     [DataContract]
     [KnownType(typeof(PELMERIAConfigItem))]
     public class PELMERIAConfig
@@ -25,6 +28,9 @@ namespace JaltaVex.Common
         public string Value { get; set;}
         [DataMember]
         public string Title { get; set;}
+        /// <summary>
+        /// Filled only by GetConfig.
+        /// </summary>
         [DataMember]
         public string Type { get; set;}
     }

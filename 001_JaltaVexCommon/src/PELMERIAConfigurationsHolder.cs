@@ -308,25 +308,5 @@ namespace JaltaVex.Common
             return false;
         }
     }
-    
-    /// <summary>
-    /// A named group of setting items as read from the XML file.
-    /// </summary>
-    public class PELMERIAConfig
-    {
-        public string Name { get; set; }
-        public List<PELMERIAConfigItem> Items { get; set; }
-    }
-
-    public class PELMERIAConfigItem
-    {
-        public string Name { get; set; }
-        public string Value { get; set; }
-        public string Title { get; set; }
-        /// <summary>
-        /// Filled only by GetConfig.
-        /// </summary>
-        public string Type { get; set; }
-    }
 
 }

@@ -1,4 +1,3 @@
-using JaltaVex.Common.Comparator;
 using System;
 using System.Runtime.Serialization;
 

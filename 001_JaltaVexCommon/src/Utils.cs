@@ -3,7 +3,7 @@ namespace JaltaVex.Common
     /// <summary>
     /// Util class hold the utility/common function and methods
     /// </summary>
-    public class Utils
+    public static class Utils
     {
         /// <summary>
         /// Maps a LogLevel to 1 (Debug) through 5 (Fatal); All and any other value give 0.
@@ -74,7 +74,7 @@ namespace JaltaVex.Common
         /// </summary>
         /// <param name="category"></param>
         /// <returns></returns>
-        public static LogLevel ConvertLogLevelFromPELMERIACore(int category)
+        public static LogLevel ConvertLogLevelFromPELMERIACore(this int category)
         {
             var iCategory = LogLevel.All;
             switch (category)

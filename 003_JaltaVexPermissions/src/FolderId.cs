@@ -146,8 +146,8 @@ namespace JaltaVex.Permissions
 
         public static FolderId ForSystemVirtualFolder(SystemVirtualFolderType svfType)
         {
-            // None maps to the default instance, the same as an empty id.
-            if (svfType == Common.SystemVirtualFolderType.None)
+            // Undefined maps to the default instance, the same as an empty id.
+            if (svfType == Common.SystemVirtualFolderType.Undefined)
                 return new FolderId();
 
             string folderId = FolderId.SYSTEM_VIRTUAL_FOLDER_PREFIX + FolderId.SEPARATOR + svfType.ToString();

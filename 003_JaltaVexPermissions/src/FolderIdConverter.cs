@@ -35,7 +35,7 @@ namespace JaltaVex.Permissions
             // Any other token is read as a whole object and its properties are populated onto a
             // default FolderId.
             var jObject = JObject.Load(reader);       // OK because we were passed the reader after it has been advanced into the token
-            var value = default(FolderId);
+            object value = default(FolderId);
             var subReader = jObject.CreateReader();
             serializer.Populate(subReader, value);
             return (FolderId)value;

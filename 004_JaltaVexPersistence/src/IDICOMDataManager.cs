@@ -7,9 +7,6 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.Text.RegularExpressions;
 using JaltaVex.Common;
-using JaltaVex.Common.Permissions;
-using JaltaVex.Common.Utility;
-using JaltaVex.Persistence.Utility;
 namespace JaltaVex.Persistence;
 public partial class IDICOMDataManager : IDisposable
 {
@@ -174,6 +171,8 @@ public partial class IDICOMDataManager : IDisposable
 			public string PACSIDs { get; set; }
 
 			public string RISIDs { get; set; }
+
+			public DCMPatientName DCMUserFullName { get; set; }
 		}
 
 		private static readonly object UserLock = new object();

@@ -2,8 +2,6 @@ using System.ComponentModel;
 using System.Data.Linq;
 using System.Data.Linq.Mapping;
 
-using JaltaVex.Common.Utility;
-
 namespace JaltaVex.Persistence
 {
     [Table(Name = "dbo.JoinRequests")]

@@ -37,7 +37,7 @@ public class PermissionDeniedLogger : IPermissionErrorInfo<PermissionDeniedLogge
 
     public static PermissionDeniedLogger Temp(Permission permission, string action)
     {
-        return new PermissionDeniedLogger(LogLevel.Temp, permission, action);
+        return new PermissionDeniedLogger(LogLevel.Debug, permission, action);
     }
 
     /// <summary>

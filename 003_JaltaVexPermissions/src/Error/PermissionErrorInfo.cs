@@ -62,7 +62,7 @@ public class PermissionErrorInfo
                         ? "User"
                         : $"User (UserName={Value(UserName)}, {orgInfo})",
                 PermissionLayer.Folders =>
-                    string.IsNullOrEmpty(FolderId!.VFolderId) && string.IsNullOrEmpty(UserName) && isOrgNull
+                    string.IsNullOrEmpty(FolderId?.VFolderId) && string.IsNullOrEmpty(UserName) && isOrgNull
                         ? "Folder"
                         : $"Folder (FolderId={Value(FolderId)}, UserName={Value(UserName)}, {orgInfo})",
                 _ => "[UNKNOWN LAYER!]"

@@ -1,0 +1,9 @@
+namespace JaltaVex.Common.Templates
+{
+    /// <summary>
+    /// What ITemplatesManager.GetAITemplate returns; no caller here reads a member of it.
+    /// </summary>
+    public class AITemplateData
+    {
+    }
+}

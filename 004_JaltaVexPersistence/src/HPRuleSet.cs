@@ -1,0 +1,43 @@
+using System.Data.Linq;
+using System.Data.Linq.Mapping;
+
+namespace JaltaVex.Persistence
+{
+    [Table(Name = "dbo.HPRuleSets")]
+    public partial class HPRuleSet
+    {
+        private EntitySet<HPReference> _HPReferences;
+        private EntityRef<User> _User;
+
+        public HPRuleSet()
+        {
+            _HPReferences = new EntitySet<HPReference>(e => e.HPRuleSet = this, e => e.HPRuleSet = null);
+        }
+
+        [Column(DbType = "VarChar(100) NOT NULL", CanBeNull = false, IsPrimaryKey = true)]
+        public string GUID { get; set; }
+
+        [Column(DbType = "VarChar(100) NOT NULL", CanBeNull = false)]
+        public string UserName { get; set; }
+
+        [Association(Name = "HPRuleSet_HPReference", Storage = "_HPReferences", ThisKey = "GUID", OtherKey = "HPRuleSetGUID")]
+        public EntitySet<HPReference> HPReferences { get { return _HPReferences; } set { _HPReferences.Assign(value); } }
+
+        [Association(Name = "User_HPRuleSet", Storage = "_User", ThisKey = "UserName", OtherKey = "UserName", IsForeignKey = true)]
+        public User User
+        {
+            get { return _User.Entity; }
+            set
+            {
+                User previousValue = _User.Entity;
+                if (previousValue != value || !_User.HasLoadedOrAssignedValue)
+                {
+                    if (previousValue != null) { _User.Entity = null; previousValue.HPRuleSets.Remove(this); }
+                    _User.Entity = value;
+                    if (value != null) value.HPRuleSets.Add(this);
+                    UserName = value != null ? value.UserName : default(string);
+                }
+            }
+        }
+    }
+}

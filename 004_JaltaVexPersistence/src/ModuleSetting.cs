@@ -1,0 +1,34 @@
+using System.Data.Linq;
+using System.Data.Linq.Mapping;
+
+namespace JaltaVex.Persistence
+{
+    [Table(Name = "dbo.ModuleSettings")]
+    public partial class ModuleSetting
+    {
+        private EntityRef<User> _User;
+
+        [Column(AutoSync = AutoSync.OnInsert, DbType = "BigInt NOT NULL IDENTITY", IsPrimaryKey = true, IsDbGenerated = true)]
+        public long UID { get; set; }
+
+        [Column(DbType = "VarChar(100) NOT NULL", CanBeNull = false)]
+        public string UserId { get; set; }
+
+        [Association(Name = "User_ModuleSetting", Storage = "_User", ThisKey = "UserId", OtherKey = "UserName", IsForeignKey = true)]
+        public User User
+        {
+            get { return _User.Entity; }
+            set
+            {
+                User previousValue = _User.Entity;
+                if (previousValue != value || !_User.HasLoadedOrAssignedValue)
+                {
+                    if (previousValue != null) { _User.Entity = null; previousValue.ModuleSettings.Remove(this); }
+                    _User.Entity = value;
+                    if (value != null) value.ModuleSettings.Add(this);
+                    UserId = value != null ? value.UserName : default(string);
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,25 @@
+using System.Runtime.CompilerServices;
+using JaltaVex.Common;
+
+// A test that sets up ASP.NET hosting swaps Mono's config system to web.config for the whole
+// process; run tests one at a time so none does that while ConfigHolder reads App.config.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace System.Runtime.CompilerServices
+{
+    [AttributeUsage(AttributeTargets.Method)]
+    internal sealed class ModuleInitializerAttribute : Attribute { }
+}
+
+namespace JaltaVex.Tests.Common
+{
+    internal static class ConfigHolderFirst
+    {
+        /// <summary>
+        /// ConfigHolder reads App.config once; loading it before any test runs keeps it from the
+        /// web.config that ASP.NET hosting set up by another test would put in its place.
+        /// </summary>
+        [ModuleInitializer]
+        internal static void Load() => RuntimeHelpers.RunClassConstructor(typeof(ConfigHolder).TypeHandle);
+    }
+}

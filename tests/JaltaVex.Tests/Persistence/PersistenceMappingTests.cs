@@ -1,0 +1,44 @@
+using System.Data.Linq.Mapping;
+using System.Data.SqlClient;
+using JaltaVex.Persistence;
+
+namespace JaltaVex.Tests.Persistence;
+
+public class PersistenceMappingTests
+{
+    // LINQ to SQL builds each association (and checks its keys) the first time a table is used.
+    [Fact]
+    public void Every_table_of_the_context_maps_with_valid_associations()
+    {
+        using var db = new IDICOMDBDataContext(new SqlConnection());
+        var tables = db.Mapping.GetTables().ToList();
+
+        Assert.Equal(237, tables.Count);
+        foreach (MetaTable table in tables)
+        {
+            Assert.NotEmpty(table.RowType.DataMembers);
+            foreach (MetaAssociation association in table.RowType.Associations)
+                for (int i = 0; i < association.ThisKey.Count; i++)
+                    Assert.Equal(Plain(association.ThisKey[i].Type), Plain(association.OtherKey[i].Type));
+        }
+    }
+
+    [Fact]
+    public void Linking_either_side_keeps_the_key_and_the_back_reference_in_step()
+    {
+        var org = new Org { OrgId = "ORG1" };
+        var status = new OrgStatus { Org = org };
+        var patient = new Patient { PatientDBID = 7 };
+        var note = new PatientNote();
+        patient.PatientNotes.Add(note);
+
+        Assert.Same(status, Assert.Single(org.OrgStatus));
+        Assert.Equal("ORG1", status.OrgId);
+        Assert.Same(patient, note.Patient);
+        Assert.Equal(7, note.PatientDBID);
+        patient.PatientNotes.Remove(note);
+        Assert.Null(note.Patient);
+    }
+
+    private static Type Plain(Type type) => Nullable.GetUnderlyingType(type) ?? type;
+}

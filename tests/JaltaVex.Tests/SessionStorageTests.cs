@@ -1,7 +1,0 @@
-namespace JaltaVex.Tests;
-
-public class RouteValidationTests
-{
-    [Fact]
-    public void Placeholder() => Assert.True(true);
-}
