@@ -1,4 +1,5 @@
 using JaltaVex.Common;
+using IConfigProvider = JaltaVex.CloudUpdater.Services.Interfaces.IConfigProvider;
 using JaltaVex.CloudUpdater.Services;
 using JaltaVex.CloudUpdater.Services.Interfaces;
 using JaltaVex.FileCompressor;

@@ -1,6 +1,8 @@
 using JaltaVex.CloudUpdater.Services;
 using JaltaVex.CloudUpdater.Services.Interfaces;
 using JaltaVex.Common;
+using IConfigProvider = JaltaVex.CloudUpdater.Services.Interfaces.IConfigProvider;
+using ConfigProvider = JaltaVex.CloudUpdater.Services.ConfigProvider;
 using JaltaVex.Common.Factories;
 using JaltaVex.Common.Factories.Interfaces;
 using JaltaVex.Common.Wrappers;

@@ -1,5 +1,6 @@
 using JaltaVex.CloudUpdater.Services.Interfaces;
 using JaltaVex.Common;
+using IConfigProvider = JaltaVex.CloudUpdater.Services.Interfaces.IConfigProvider;
 using JaltaVex.Common.Wrappers.Interfaces;
 using System;
 using System.Collections.Generic;

@@ -1,6 +1,7 @@
 using JaltaVex.CloudUpdater.DTOs;
 using JaltaVex.CloudUpdater.Services.Interfaces;
 using JaltaVex.Common;
+using IConfigProvider = JaltaVex.CloudUpdater.Services.Interfaces.IConfigProvider;
 using System;
 using System.Collections.Generic;
 using System.IO;

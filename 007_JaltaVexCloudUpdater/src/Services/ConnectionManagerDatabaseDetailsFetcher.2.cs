@@ -1,4 +1,5 @@
 using JaltaVex.CloudUpdater.Services.Interfaces;
+using JaltaVex.Common;
 using JaltaVex.Persistence.linq2db;
 using JaltaVex.Persistence.linq2db.Models;
 using LinqToDB.Async;
@@ -32,7 +33,7 @@ namespace JaltaVex.CloudUpdater.Services
         {
             using var dbContext = _jaltavexContextFactory.Create();
             return await (from study in dbContext.Studies
-                          where study.EntityStatus == (int)EntityStatus.Active &&
+                          where study.EntityStatus == (int)StudyEntityStatus.Volumised &&
                           study.IsFirstImageAdded &&
                           study.StDate >= _mostRecentStudies
                           orderby study.StDate descending

@@ -2,6 +2,7 @@ using System.IO.Abstractions;
 using System.ServiceProcess;
 using JaltaVex.CloudUpdater.Services.Interfaces;
 using JaltaVex.Common;
+using IConfigProvider = JaltaVex.CloudUpdater.Services.Interfaces.IConfigProvider;
 using JaltaVex.Common.Wrappers.Interfaces;
 using Microsoft.Win32;
 

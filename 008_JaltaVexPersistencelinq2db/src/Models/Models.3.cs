@@ -7,7 +7,6 @@ using LinqToDB.Expressions;
 using LinqToDB.Linq;
 using LinqToDB.Mapping;
 using LinqToDB.Metadata;
-using LinqToDB.SqlProvider;
 using LinqToDB.Tools;
 using System;
 using System.Collections.Generic;
@@ -37,10 +36,10 @@ namespace JaltaVex.Persistence.linq2db.Models
 		[Column(Name = "user_name"               , DataType = DataType.NVarChar, Length = 256)]
 		public string  UserName  { get; set; } // nvarchar(256)
 
-		[Column(Name = "org_worklist_dbid"       , DataType = DataType.AnsiString, Length = 64)]
+		[Column(Name = "org_worklist_dbid"       , DataType = DataType.VarChar, Length = 64)]
 		public string  OrgWorklistDbid  { get; set; } // varchar(64)
 
-		[Column(Name = "dbid"                    , DataType = DataType.AnsiString, Length = 64)]
+		[Column(Name = "dbid"                    , DataType = DataType.VarChar, Length = 64)]
 		public string  Dbid  { get; set; } // varchar(64)
 
 
@@ -49,13 +48,13 @@ namespace JaltaVex.Persistence.linq2db.Models
 		/// <summary>
 		/// FK__org_workl__org_w__7D1A8BE8 backreference
 		/// </summary>
-		[Association(ThisKey="OrgWorklistUid", OtherKey="Uid", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK__org_workl__org_w__7D1A8BE8", BackReferenceName="OrgWorklistUsers")]
+		[Association(ThisKey="OrgWorklistUid", OtherKey="Uid", CanBeNull=true)]
 		public OrgWorklist OrgWorklistDb { get; set; }
 
 		/// <summary>
 		/// FK__org_workl__user___7E0EB021 backreference
 		/// </summary>
-		[Association(ThisKey="UserName", OtherKey="UserName", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK__org_workl__user___7E0EB021", BackReferenceName="OrgWorklistUsers")]
+		[Association(ThisKey="UserName", OtherKey="UserName", CanBeNull=true)]
 		public User Users { get; set; }
 
 		#endregion
@@ -96,7 +95,7 @@ namespace JaltaVex.Persistence.linq2db.Models
 		[Column(Name = "insertDate"              , DataType = DataType.DateTime2)]
 		public DateTime?  InsertDate  { get; set; } // datetime2(7)
 
-		[Column(Name = "orgID"                   , DataType = DataType.AnsiString, Length = 64), NotNull]
+		[Column(Name = "orgID"                   , DataType = DataType.VarChar, Length = 64), NotNull]
 		public string  OrgId  { get; set; } // varchar(64)
 
 		/// <summary>
@@ -107,7 +106,7 @@ namespace JaltaVex.Persistence.linq2db.Models
 		[Column(Name = "MDBID"                   , DataType = DataType.Int64), NotNull]
 		public long  Mdbid  { get; set; } // bigint
 
-		[Column(Name = "institutionID"           , DataType = DataType.AnsiString, Length = 64), NotNull]
+		[Column(Name = "institutionID"           , DataType = DataType.VarChar, Length = 64), NotNull]
 		public string  InstitutionId  { get; set; } // varchar(64)
 
 		[Column(Name = "species"                 , DataType = DataType.NVarChar, Length = 32), NotNull]
@@ -125,7 +124,7 @@ namespace JaltaVex.Persistence.linq2db.Models
 		/// <summary>
 		/// char(2) that joins to Country.Code. Values must match a country code exactly.
 		/// </summary>
-		[Column(Name = "nationality"             , DataType = DataType.AnsiString, Length = 2), NotNull]
+		[Column(Name = "nationality"             , DataType = DataType.VarChar, Length = 2), NotNull]
 		public string  Nationality  { get; set; } // char(2)
 
 		[Column(Name = "crossOrgSharingOptedOut" , DataType = DataType.Boolean), NotNull]
@@ -136,133 +135,133 @@ namespace JaltaVex.Persistence.linq2db.Models
 		/// <summary>
 		/// FK_alternate_patient_id_patientDBID backreference
 		/// </summary>
-		[Association(ThisKey="PatientDbid", OtherKey="PatientDbid", Relationship=Relationship.OneToMany, KeyName="FK_alternate_patient_id_patientDBID", BackReferenceName="PatientDb")]
+		[Association(ThisKey="PatientDbid", OtherKey="PatientDbid")]
 		public IEnumerable<AlternatePatientID> AlternatePatientIDs { get; set; }
 
 		/// <summary>
 		/// FK_Appointment_PatientDbid backreference
 		/// </summary>
-		[Association(ThisKey="PatientDbid", OtherKey="PatientDbid", Relationship=Relationship.OneToMany, KeyName="FK_Appointment_PatientDbid", BackReferenceName="PatientDb")]
+		[Association(ThisKey="PatientDbid", OtherKey="PatientDbid")]
 		public IEnumerable<Appointment> Appointments { get; set; }
 
 		/// <summary>
 		/// FK_elevated_patient_mdb_dbid backreference
 		/// </summary>
-		[Association(ThisKey="Mdbid", OtherKey="PatientDbid", Relationship=Relationship.OneToMany, KeyName="FK_elevated_patient_mdb_dbid", BackReferenceName="PatientMdb")]
+		[Association(ThisKey="Mdbid", OtherKey="PatientDbid")]
 		public IEnumerable<ElevatedPatient> ElevatedPatients { get; set; }
 
 		/// <summary>
 		/// FK__org_hl7_m__patie__18BEB12A backreference
 		/// </summary>
-		[Association(ThisKey="PatientDbid", OtherKey="PatientDbid", Relationship=Relationship.OneToMany, KeyName="FK__org_hl7_m__patie__18BEB12A", BackReferenceName="PatientDb")]
+		[Association(ThisKey="PatientDbid", OtherKey="PatientDbid")]
 		public IEnumerable<OrgHl7Message> OrgHl7Messages { get; set; }
 
 		/// <summary>
 		/// FK__org_ris_s__patie__7DAE4FF1 backreference
 		/// </summary>
-		[Association(ThisKey="PatientDbid", OtherKey="PatientDbid", Relationship=Relationship.OneToMany, KeyName="FK__org_ris_s__patie__7DAE4FF1", BackReferenceName="PatientDb")]
+		[Association(ThisKey="PatientDbid", OtherKey="PatientDbid")]
 		public IEnumerable<OrgRisStudyOb> OrgRisStudyObs { get; set; }
 
 		/// <summary>
 		/// FK__org_ris_s__patie__7E92742A backreference
 		/// </summary>
-		[Association(ThisKey="PatientDbid", OtherKey="PatientDbid", Relationship=Relationship.OneToMany, KeyName="FK__org_ris_s__patie__7E92742A", BackReferenceName="PatientDb")]
+		[Association(ThisKey="PatientDbid", OtherKey="PatientDbid")]
 		public IEnumerable<OrgRisStudyOrder> OrgRisStudyOrders { get; set; }
 
 		/// <summary>
 		/// FK_org_patient_mdb_dbid backreference
 		/// </summary>
-		[Association(ThisKey="Mdbid", OtherKey="PatientDbid", Relationship=Relationship.OneToMany, KeyName="FK_org_patient_mdb_dbid", BackReferenceName="PatientMdb")]
+		[Association(ThisKey="Mdbid", OtherKey="PatientDbid")]
 		public IEnumerable<Org> Orgs { get; set; }
 
 		/// <summary>
 		/// FK_patient_address_patientDBID backreference
 		/// </summary>
-		[Association(ThisKey="PatientDbid", OtherKey="PatientDbid", Relationship=Relationship.OneToMany, KeyName="FK_patient_address_patientDBID", BackReferenceName="PatientDb")]
+		[Association(ThisKey="PatientDbid", OtherKey="PatientDbid")]
 		public IEnumerable<PatientAddress> PatientAddresses { get; set; }
 
 		/// <summary>
 		/// FK_patient_contact_numbr_patientDBID backreference
 		/// </summary>
-		[Association(ThisKey="PatientDbid", OtherKey="PatientDbid", Relationship=Relationship.OneToMany, KeyName="FK_patient_contact_numbr_patientDBID", BackReferenceName="PatientDb")]
+		[Association(ThisKey="PatientDbid", OtherKey="PatientDbid")]
 		public IEnumerable<PatientContactNum> PatientContactNums { get; set; }
 
 		/// <summary>
 		/// FK__patient_d__patie__70DDC3D8 backreference
 		/// </summary>
-		[Association(ThisKey="PatientDbid", OtherKey="PatientDbid", Relationship=Relationship.OneToOne, KeyName="FK__patient_d__patie__70DDC3D8", BackReferenceName="Patient")]
+		[Association(ThisKey="PatientDbid", OtherKey="PatientDbid")]
 		public PatientDetail PatientDetails { get; set; }
 
 		/// <summary>
 		/// FK_patient_document_patientDBID backreference
 		/// </summary>
-		[Association(ThisKey="PatientDbid", OtherKey="PatientDbid", Relationship=Relationship.OneToMany, KeyName="FK_patient_document_patientDBID", BackReferenceName="PatientDb")]
+		[Association(ThisKey="PatientDbid", OtherKey="PatientDbid")]
 		public IEnumerable<PatientDocument> PatientDocuments { get; set; }
 
 		/// <summary>
 		/// FK__patient_n__patie__022AA44A backreference
 		/// </summary>
-		[Association(ThisKey="PatientDbid", OtherKey="PatientDbid", Relationship=Relationship.OneToMany, KeyName="FK__patient_n__patie__022AA44A", BackReferenceName="PatientDb")]
+		[Association(ThisKey="PatientDbid", OtherKey="PatientDbid")]
 		public IEnumerable<PatientNote> PatientNotes { get; set; }
 
 		/// <summary>
 		/// FK__patient_p__linke__65D16E63 backreference
 		/// </summary>
-		[Association(ThisKey="PatientDbid", OtherKey="LinkedPatientRecordDbid", Relationship=Relationship.OneToMany, KeyName="FK__patient_p__linke__65D16E63", BackReferenceName="LinkedPatientRecordDb")]
+		[Association(ThisKey="PatientDbid", OtherKey="LinkedPatientRecordDbid")]
 		public IEnumerable<PatientPortalLinkedRecord> PatientPortalLinkedRecords { get; set; }
 
 		/// <summary>
 		/// FK__patient_p__patie__07E3458C backreference
 		/// </summary>
-		[Association(ThisKey="PatientDbid", OtherKey="PatientDbid", Relationship=Relationship.OneToOne, KeyName="FK__patient_p__patie__07E3458C", BackReferenceName="Patient")]
+		[Association(ThisKey="PatientDbid", OtherKey="PatientDbid")]
 		public PatientPortal PatientPortal { get; set; }
 
 		/// <summary>
 		/// FK_patient_rehydration_notif_patient_dbid backreference
 		/// </summary>
-		[Association(ThisKey="PatientDbid", OtherKey="PatientDbid", Relationship=Relationship.OneToMany, KeyName="FK_patient_rehydration_notif_patient_dbid", BackReferenceName="Patient")]
+		[Association(ThisKey="PatientDbid", OtherKey="PatientDbid")]
 		public IEnumerable<PatientRehydrationNotification> PatientRehydrationNotifications { get; set; }
 
 		/// <summary>
 		/// FK_patient_sms_destinations_patient_patientDBID backreference
 		/// </summary>
-		[Association(ThisKey="PatientDbid", OtherKey="PatientDbid", Relationship=Relationship.OneToMany, KeyName="FK_patient_sms_destinations_patient_patientDBID", BackReferenceName="Patient")]
+		[Association(ThisKey="PatientDbid", OtherKey="PatientDbid")]
 		public IEnumerable<PatientSmsDestination> PatientSmsDestinations { get; set; }
 
 		/// <summary>
 		/// FK_Patient_Countries backreference
 		/// </summary>
-		[Association(ThisKey="Nationality", OtherKey="Code", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_Patient_Countries", BackReferenceName="Patients")]
+		[Association(ThisKey="Nationality", OtherKey="Code", CanBeNull=true)]
 		public Country Countries { get; set; }
 
 		/// <summary>
 		/// FK_Patient_Institution backreference
 		/// </summary>
-		[Association(ThisKey="InstitutionId", OtherKey="InstitutionID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_Patient_Institution", BackReferenceName="Patients")]
+		[Association(ThisKey="InstitutionId", OtherKey="InstitutionID", CanBeNull=true)]
 		public OrgInstitution Institution { get; set; }
 
 		/// <summary>
 		/// FK_patient_mpi backreference
 		/// </summary>
-		[Association(ThisKey="Mdbid", OtherKey="MDBID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_patient_mpi", BackReferenceName="Patient")]
+		[Association(ThisKey="Mdbid", OtherKey="MDBID", CanBeNull=true)]
 		public Mpi Mdb { get; set; }
 
 		/// <summary>
 		/// FK_patient_org backreference
 		/// </summary>
-		[Association(ThisKey="OrgId", OtherKey="orgID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_patient_org", BackReferenceName="Patients")]
+		[Association(ThisKey="OrgId", OtherKey="orgID", CanBeNull=true)]
 		public Org Org { get; set; }
 
 		/// <summary>
 		/// FK_search_names_patientDBID backreference
 		/// </summary>
-		[Association(ThisKey="PatientDbid", OtherKey="PatientDbid", Relationship=Relationship.OneToMany, KeyName="FK_search_names_patientDBID", BackReferenceName="Patient")]
+		[Association(ThisKey="PatientDbid", OtherKey="PatientDbid")]
 		public IEnumerable<SearchName> SearchNames { get; set; }
 
 		/// <summary>
 		/// FK_study_patientDBID backreference
 		/// </summary>
-		[Association(ThisKey="PatientDbid", OtherKey="PatientDbid", Relationship=Relationship.OneToMany, KeyName="FK_study_patientDBID", BackReferenceName="Patient")]
+		[Association(ThisKey="PatientDbid", OtherKey="PatientDbid")]
 		public IEnumerable<Study> Studies { get; set; }
 
 		#endregion
@@ -301,7 +300,7 @@ namespace JaltaVex.Persistence.linq2db.Models
 		/// <summary>
 		/// char(2) joined to Country.Code, like Patient.Nationality.
 		/// </summary>
-		[Column(Name = "countryCode"             , DataType = DataType.AnsiString, Length = 2), NotNull]
+		[Column(Name = "countryCode"             , DataType = DataType.VarChar, Length = 2), NotNull]
 		public string  CountryCode  { get; set; } // char(2)
 
 		[Column(Name = "isArchived"              , DataType = DataType.Boolean), NotNull]
@@ -322,13 +321,13 @@ namespace JaltaVex.Persistence.linq2db.Models
 		/// <summary>
 		/// FK_patient_address_country backreference
 		/// </summary>
-		[Association(ThisKey="CountryCode", OtherKey="Code", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_patient_address_country", BackReferenceName="PatientsAddress")]
+		[Association(ThisKey="CountryCode", OtherKey="Code", CanBeNull=true)]
 		public Country Countries { get; set; }
 
 		/// <summary>
 		/// FK_patient_address_patientDBID backreference
 		/// </summary>
-		[Association(ThisKey="PatientDbid", OtherKey="PatientDbid", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_patient_address_patientDBID", BackReferenceName="PatientAddresses")]
+		[Association(ThisKey="PatientDbid", OtherKey="PatientDbid", CanBeNull=true)]
 		public Patient PatientDb { get; set; }
 
 		#endregion
@@ -367,7 +366,7 @@ namespace JaltaVex.Persistence.linq2db.Models
 		/// <summary>
 		/// FK_audit_event_patient_snapshot_id backreference
 		/// </summary>
-		[Association(ThisKey="PatientSnapshotId", OtherKey="PatientSnapshotId", Relationship=Relationship.OneToMany, KeyName="FK_audit_event_patient_snapshot_id", BackReferenceName="PatientSnapshotDb")]
+		[Association(ThisKey="PatientSnapshotId", OtherKey="PatientSnapshotId")]
 		public IEnumerable<AuditEvent> AuditEvents { get; set; }
 
 		#endregion
@@ -414,7 +413,7 @@ namespace JaltaVex.Persistence.linq2db.Models
 		/// <summary>
 		/// FK_patient_contact_numbr_patientDBID backreference
 		/// </summary>
-		[Association(ThisKey="PatientDbid", OtherKey="PatientDbid", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_patient_contact_numbr_patientDBID", BackReferenceName="PatientContactNums")]
+		[Association(ThisKey="PatientDbid", OtherKey="PatientDbid", CanBeNull=true)]
 		public Patient PatientDb { get; set; }
 
 		#endregion
@@ -462,7 +461,7 @@ namespace JaltaVex.Persistence.linq2db.Models
 		/// <summary>
 		/// FK__patient_d__patie__70DDC3D8 backreference
 		/// </summary>
-		[Association(ThisKey="PatientDbid", OtherKey="PatientDbid", CanBeNull=true, Relationship=Relationship.OneToOne, KeyName="FK__patient_d__patie__70DDC3D8", BackReferenceName="PatientDetails")]
+		[Association(ThisKey="PatientDbid", OtherKey="PatientDbid", CanBeNull=true)]
 		public Patient Patient { get; set; }
 
 		#endregion
@@ -477,7 +476,7 @@ namespace JaltaVex.Persistence.linq2db.Models
 		[Column(Name = "PatientDocumentDBID"     , DataType = DataType.Int64), PrimaryKey(1), Identity]
 		public long  PatientDocumentDbid  { get; set; } // bigint Identity
 
-		[Column(Name = "docID"                   , DataType = DataType.AnsiString, Length = 64), NotNull]
+		[Column(Name = "docID"                   , DataType = DataType.VarChar, Length = 64), NotNull]
 		public string  DocId  { get; set; } // varchar(64)
 
 		[Column(Name = "patientDBID"             , DataType = DataType.Int64), NotNull]
@@ -518,7 +517,7 @@ namespace JaltaVex.Persistence.linq2db.Models
 		/// <summary>
 		/// FK_patient_document_patientDBID backreference
 		/// </summary>
-		[Association(ThisKey="PatientDbid", OtherKey="PatientDbid", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_patient_document_patientDBID", BackReferenceName="PatientDocuments")]
+		[Association(ThisKey="PatientDbid", OtherKey="PatientDbid", CanBeNull=true)]
 		public Patient PatientDb { get; set; }
 
 		#endregion
@@ -553,13 +552,13 @@ namespace JaltaVex.Persistence.linq2db.Models
 		/// <summary>
 		/// FK__patient_n__patie__022AA44A backreference
 		/// </summary>
-		[Association(ThisKey="PatientDbid", OtherKey="PatientDbid", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK__patient_n__patie__022AA44A", BackReferenceName="PatientNotes")]
+		[Association(ThisKey="PatientDbid", OtherKey="PatientDbid", CanBeNull=true)]
 		public Patient PatientDb { get; set; }
 
 		/// <summary>
 		/// FK__patient_n__inser__03194883 backreference
 		/// </summary>
-		[Association(ThisKey="InsertBy", OtherKey="UserName", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK__patient_n__inser__03194883", BackReferenceName="PatientNotes")]
+		[Association(ThisKey="InsertBy", OtherKey="UserName", CanBeNull=true)]
 		public User Users { get; set; }
 
 		#endregion
@@ -626,10 +625,10 @@ namespace JaltaVex.Persistence.linq2db.Models
 		[Column(Name = "passwordResetToken"      , DataType = DataType.NVarChar, Length = 1024)]
 		public string  PasswordResetToken  { get; set; } // nvarchar(1024)
 
-		[Column(Name = "orgID"                   , DataType = DataType.AnsiString, Length = 64), NotNull]
+		[Column(Name = "orgID"                   , DataType = DataType.VarChar, Length = 64), NotNull]
 		public string  OrgId  { get; set; } // varchar(64)
 
-		[Column(Name = "uiCulture"               , DataType = DataType.AnsiString, Length = 10), NotNull]
+		[Column(Name = "uiCulture"               , DataType = DataType.VarChar, Length = 10), NotNull]
 		public string  UiCulture  { get; set; } // varchar(10)
 
 		/// <summary>
@@ -655,19 +654,19 @@ namespace JaltaVex.Persistence.linq2db.Models
 		/// <summary>
 		/// FK__patient_p__linke__65D16E63 backreference
 		/// </summary>
-		[Association(ThisKey="PatientDbid", OtherKey="MainPatientPortalAccountDbid", Relationship=Relationship.OneToMany, KeyName="FK__patient_p__linke__65D16E63", BackReferenceName="MainPatientPortalAccountDb")]
+		[Association(ThisKey="PatientDbid", OtherKey="MainPatientPortalAccountDbid")]
 		public IEnumerable<PatientPortalLinkedRecord> PatientPortalLinkedRecords { get; set; }
 
 		/// <summary>
 		/// FK_patient_portal_org backreference
 		/// </summary>
-		[Association(ThisKey="OrgId", OtherKey="orgID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_patient_portal_org", BackReferenceName="PatientPortals")]
+		[Association(ThisKey="OrgId", OtherKey="orgID", CanBeNull=true)]
 		public Org Org { get; set; }
 
 		/// <summary>
 		/// FK__patient_p__patie__07E3458C backreference
 		/// </summary>
-		[Association(ThisKey="PatientDbid", OtherKey="PatientDbid", CanBeNull=true, Relationship=Relationship.OneToOne, KeyName="FK__patient_p__patie__07E3458C", BackReferenceName="PatientPortal")]
+		[Association(ThisKey="PatientDbid", OtherKey="PatientDbid", CanBeNull=true)]
 		public Patient Patient { get; set; }
 
 		#endregion
@@ -714,13 +713,13 @@ namespace JaltaVex.Persistence.linq2db.Models
 		/// <summary>
 		/// FK__patient_p__linke__65D16E63 backreference
 		/// </summary>
-		[Association(ThisKey="LinkedPatientRecordDbid", OtherKey="PatientDbid", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK__patient_p__linke__65D16E63", BackReferenceName="PatientPortalLinkedRecords")]
+		[Association(ThisKey="LinkedPatientRecordDbid", OtherKey="PatientDbid", CanBeNull=true)]
 		public Patient LinkedPatientRecordDb { get; set; }
 
 		/// <summary>
 		/// FK__patient_p__main___66C59299 backreference
 		/// </summary>
-		[Association(ThisKey="MainPatientPortalAccountDbid", OtherKey="PatientDbid", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK__patient_p__main___66C59299", BackReferenceName="PatientPortalLinkedRecords")]
+		[Association(ThisKey="MainPatientPortalAccountDbid", OtherKey="PatientDbid", CanBeNull=true)]
 		public PatientPortal MainPatientPortalAccountDb { get; set; }
 
 		#endregion
@@ -740,7 +739,7 @@ namespace JaltaVex.Persistence.linq2db.Models
 		[Column(Name = "PatientPortalLogDBID"    , DataType = DataType.Int64), PrimaryKey(1), Identity]
 		public long  PatientPortalLogDbid  { get; set; } // bigint Identity
 
-		[Column(Name = "orgID"                   , DataType = DataType.AnsiString, Length = 64), NotNull]
+		[Column(Name = "orgID"                   , DataType = DataType.VarChar, Length = 64), NotNull]
 		public string  OrgId  { get; set; } // varchar(64)
 
 		[Column(Name = "patientDBID"             , DataType = DataType.Int64), NotNull]
@@ -792,13 +791,13 @@ namespace JaltaVex.Persistence.linq2db.Models
 		/// <summary>
 		/// FK_patient_rehydration_notif_patient_dbid backreference
 		/// </summary>
-		[Association(ThisKey="PatientDbid", OtherKey="PatientDbid", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_patient_rehydration_notif_patient_dbid", BackReferenceName="PatientRehydrationNotifications")]
+		[Association(ThisKey="PatientDbid", OtherKey="PatientDbid", CanBeNull=true)]
 		public Patient Patient { get; set; }
 
 		/// <summary>
 		/// FK_patient_rehydration_notif_study_dbid backreference
 		/// </summary>
-		[Association(ThisKey="StudyDbid", OtherKey="StudyDbid", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_patient_rehydration_notif_study_dbid", BackReferenceName="PatientRehydrationNotifications")]
+		[Association(ThisKey="StudyDbid", OtherKey="StudyDbid", CanBeNull=true)]
 		public Study Study { get; set; }
 
 		#endregion
@@ -825,13 +824,13 @@ namespace JaltaVex.Persistence.linq2db.Models
 		/// <summary>
 		/// FK_patient_sms_destinations_patient_patientDBID backreference
 		/// </summary>
-		[Association(ThisKey="PatientDbid", OtherKey="PatientDbid", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_patient_sms_destinations_patient_patientDBID", BackReferenceName="PatientSmsDestinations")]
+		[Association(ThisKey="PatientDbid", OtherKey="PatientDbid", CanBeNull=true)]
 		public Patient Patient { get; set; }
 
 		/// <summary>
 		/// FK_patient_sms_destinations_sms_destinations_smsDestinationDBID backreference
 		/// </summary>
-		[Association(ThisKey="SmsDestinationDbid", OtherKey="SmsDestinationDbid", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_patient_sms_destinations_sms_destinations_smsDestinationDBID", BackReferenceName="PatientSmsDestinations")]
+		[Association(ThisKey="SmsDestinationDbid", OtherKey="SmsDestinationDbid", CanBeNull=true)]
 		public SmsDestination SmsDestinations { get; set; }
 
 		#endregion
@@ -849,7 +848,7 @@ namespace JaltaVex.Persistence.linq2db.Models
 		/// <summary>
 		/// Joins to StudyReport.Uid.
 		/// </summary>
-		[Column(Name = "reportID"                , DataType = DataType.AnsiString, Length = 64), NotNull]
+		[Column(Name = "reportID"                , DataType = DataType.VarChar, Length = 64), NotNull]
 		public string  ReportId  { get; set; } // varchar(64)
 
 		/// <summary>
@@ -863,7 +862,7 @@ namespace JaltaVex.Persistence.linq2db.Models
 		[Column(Name = "ReviewComments"          , DataType = DataType.NVarChar, Length = 256)]
 		public string  ReviewComments  { get; set; } // nvarchar(256)
 
-		[Column(Name = "orgID"                   , DataType = DataType.AnsiString, Length = 64), NotNull]
+		[Column(Name = "orgID"                   , DataType = DataType.VarChar, Length = 64), NotNull]
 		public string  OrgId  { get; set; } // varchar(64)
 
 		[Column(Name = "isSigned"                , DataType = DataType.Boolean), NotNull]
@@ -920,31 +919,31 @@ namespace JaltaVex.Persistence.linq2db.Models
 		/// <summary>
 		/// FK_peer_review_peer_review_result_dbid backreference
 		/// </summary>
-		[Association(ThisKey="PeerReviewDbid", OtherKey="PeerReviewDbid", Relationship=Relationship.OneToMany, KeyName="FK_peer_review_peer_review_result_dbid", BackReferenceName="PeerReviewDb")]
+		[Association(ThisKey="PeerReviewDbid", OtherKey="PeerReviewDbid")]
 		public IEnumerable<PeerReviewResult> PeerReviewResults { get; set; }
 
 		/// <summary>
 		/// FK_peer_review_org backreference
 		/// </summary>
-		[Association(ThisKey="OrgId", OtherKey="orgID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_peer_review_org", BackReferenceName="PeerReviews")]
+		[Association(ThisKey="OrgId", OtherKey="orgID", CanBeNull=true)]
 		public Org Org { get; set; }
 
 		/// <summary>
 		/// FK_peer_review_peer_review_scheme backreference
 		/// </summary>
-		[Association(ThisKey="ReviewResult", OtherKey="PeerReviewSchemeDbid", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_peer_review_peer_review_scheme", BackReferenceName="PeerReviews")]
+		[Association(ThisKey="ReviewResult", OtherKey="PeerReviewSchemeDbid", CanBeNull=true)]
 		public PeerReviewScheme PeerReviewSchemes { get; set; }
 
 		/// <summary>
 		/// FK_peer_review_study_report backreference
 		/// </summary>
-		[Association(ThisKey="ReportId", OtherKey="Uid", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_peer_review_study_report", BackReferenceName="PeerReviews")]
+		[Association(ThisKey="ReportId", OtherKey="Uid", CanBeNull=true)]
 		public StudyReport Report { get; set; }
 
 		/// <summary>
 		/// FK__peer_revi__Owned__761CB25E backreference
 		/// </summary>
-		[Association(ThisKey="OwnedBy", OtherKey="UserName", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK__peer_revi__Owned__761CB25E", BackReferenceName="PeerReviews")]
+		[Association(ThisKey="OwnedBy", OtherKey="UserName", CanBeNull=true)]
 		public User Users { get; set; }
 
 		#endregion
@@ -983,19 +982,19 @@ namespace JaltaVex.Persistence.linq2db.Models
 		/// <summary>
 		/// FK_peer_review_peer_review_result_dbid backreference
 		/// </summary>
-		[Association(ThisKey="PeerReviewSchemeDbid", OtherKey="PeerReviewSchemeDbid", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_peer_review_peer_review_result_dbid", BackReferenceName="PeerReviewResults")]
+		[Association(ThisKey="PeerReviewSchemeDbid", OtherKey="PeerReviewSchemeDbid", CanBeNull=true)]
 		public PeerReviewScheme PeerReviewSchemeDb { get; set; }
 
 		/// <summary>
 		/// FK_peer_review_result_peer_review backreference
 		/// </summary>
-		[Association(ThisKey="PeerReviewDbid", OtherKey="PeerReviewDbid", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_peer_review_result_peer_review", BackReferenceName="PeerReviewResults")]
+		[Association(ThisKey="PeerReviewDbid", OtherKey="PeerReviewDbid", CanBeNull=true)]
 		public PeerReview PeerReviewDb { get; set; }
 
 		/// <summary>
 		/// FK__peer_revi__LastU__7269210AE16A1EEF backreference
 		/// </summary>
-		[Association(ThisKey="LastUpdatedBy", OtherKey="UserName", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK__peer_revi__LastU__7269210AE16A1EEF", BackReferenceName="PeerReviewResults")]
+		[Association(ThisKey="LastUpdatedBy", OtherKey="UserName", CanBeNull=true)]
 		public User Users { get; set; }
 
 		#endregion
@@ -1019,7 +1018,7 @@ namespace JaltaVex.Persistence.linq2db.Models
 		[Column(Name = "isHiddenByDefault"       , DataType = DataType.Boolean), NotNull]
 		public bool  IsHiddenByDefault  { get; set; } // bit
 
-		[Column(Name = "orgID"                   , DataType = DataType.AnsiString, Length = 64), NotNull]
+		[Column(Name = "orgID"                   , DataType = DataType.VarChar, Length = 64), NotNull]
 		public string  OrgId  { get; set; } // varchar(64)
 
 		/// <summary>
@@ -1057,37 +1056,37 @@ namespace JaltaVex.Persistence.linq2db.Models
 		/// <summary>
 		/// FK_peer_review_peer_review_result_dbid backreference
 		/// </summary>
-		[Association(ThisKey="PeerReviewSchemeDbid", OtherKey="PeerReviewSchemeDbid", Relationship=Relationship.OneToMany, KeyName="FK_peer_review_peer_review_result_dbid", BackReferenceName="PeerReviewSchemeDb")]
+		[Association(ThisKey="PeerReviewSchemeDbid", OtherKey="PeerReviewSchemeDbid")]
 		public IEnumerable<PeerReviewResult> PeerReviewResults { get; set; }
 
 		/// <summary>
 		/// FK_peer_review_scheme_org backreference
 		/// </summary>
-		[Association(ThisKey="OrgId", OtherKey="orgID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_peer_review_scheme_org", BackReferenceName="PeerReviewSchemes")]
+		[Association(ThisKey="OrgId", OtherKey="orgID", CanBeNull=true)]
 		public Org Org { get; set; }
 
 		/// <summary>
 		/// FK_peer_review_scheme_PeerReviewScheme_Group backreference
 		/// </summary>
-		[Association(ThisKey="PeerReviewSchemeGroupDbid", OtherKey="Dbid", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_peer_review_scheme_PeerReviewScheme_Group", BackReferenceName="PeerReviewSchemes")]
+		[Association(ThisKey="PeerReviewSchemeGroupDbid", OtherKey="Dbid", CanBeNull=true)]
 		public PeerReviewSchemeGroup PeerReviewSchemeGroupDb { get; set; }
 
 		/// <summary>
 		/// FK_peer_review_schemeCreatedBy_users backreference
 		/// </summary>
-		[Association(ThisKey="CreatedBy", OtherKey="UserName", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_peer_review_schemeCreatedBy_users", BackReferenceName="PeerReviewSchemes")]
+		[Association(ThisKey="CreatedBy", OtherKey="UserName", CanBeNull=true)]
 		public User Users { get; set; }
 
 		/// <summary>
 		/// FK_peer_review_scheme_validation_rule_peer_review_scheme_dbid_triggered_validations backreference
 		/// </summary>
-		[Association(ThisKey="PeerReviewSchemeDbid", OtherKey="PeerReviewSchemeDbid", Relationship=Relationship.OneToMany, KeyName="FK_peer_review_scheme_validation_rule_peer_review_scheme_dbid_triggered_validations", BackReferenceName="PeerReviewSchemeDbTriggeredValidationsDb")]
+		[Association(ThisKey="PeerReviewSchemeDbid", OtherKey="PeerReviewSchemeDbid")]
 		public IEnumerable<PeerReviewValidationRule> PeerReviewValidationRules { get; set; }
 
 		/// <summary>
 		/// FK_peer_review_schemePRSID backreference
 		/// </summary>
-		[Association(ThisKey="PeerReviewSchemeDbid", OtherKey="ReviewResult", Relationship=Relationship.OneToMany, KeyName="FK_peer_review_schemePRSID", BackReferenceName="PeerReviewSchemes")]
+		[Association(ThisKey="PeerReviewSchemeDbid", OtherKey="ReviewResult")]
 		public IEnumerable<PeerReview> PeerReviews { get; set; }
 
 		#endregion
@@ -1102,7 +1101,7 @@ namespace JaltaVex.Persistence.linq2db.Models
 		[Column(Name = "dbid"                    , DataType = DataType.Int64), PrimaryKey(1), Identity]
 		public long  Dbid  { get; set; } // bigint Identity
 
-		[Column(Name = "OrgId"                   , DataType = DataType.AnsiString, Length = 64), NotNull]
+		[Column(Name = "OrgId"                   , DataType = DataType.VarChar, Length = 64), NotNull]
 		public string  OrgId  { get; set; } // varchar(64)
 
 		[Column(Name = "Name"                    , DataType = DataType.NVarChar, Length = 256), NotNull]
@@ -1119,19 +1118,19 @@ namespace JaltaVex.Persistence.linq2db.Models
 		/// <summary>
 		/// FK_peer_review_scheme_PeerReviewScheme_Group backreference
 		/// </summary>
-		[Association(ThisKey="Dbid", OtherKey="PeerReviewSchemeGroupDbid", Relationship=Relationship.OneToMany, KeyName="FK_peer_review_scheme_PeerReviewScheme_Group", BackReferenceName="PeerReviewSchemeGroupDb")]
+		[Association(ThisKey="Dbid", OtherKey="PeerReviewSchemeGroupDbid")]
 		public IEnumerable<PeerReviewScheme> PeerReviewSchemes { get; set; }
 
 		/// <summary>
 		/// FK_peer_review_scheme_validation_rule_PeerReviewScheme_Group backreference
 		/// </summary>
-		[Association(ThisKey="Dbid", OtherKey="PeerReviewSchemeGroupDbid", Relationship=Relationship.OneToMany, KeyName="FK_peer_review_scheme_validation_rule_PeerReviewScheme_Group", BackReferenceName="PeerReviewSchemeGroupDb")]
+		[Association(ThisKey="Dbid", OtherKey="PeerReviewSchemeGroupDbid")]
 		public IEnumerable<PeerReviewValidationRule> PeerReviewValidationRules { get; set; }
 
 		/// <summary>
 		/// FK_peer_review_scheme_group_org backreference
 		/// </summary>
-		[Association(ThisKey="OrgId", OtherKey="orgID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_peer_review_scheme_group_org", BackReferenceName="PeerReviewSchemesGroups")]
+		[Association(ThisKey="OrgId", OtherKey="orgID", CanBeNull=true)]
 		public Org Org { get; set; }
 
 		#endregion
@@ -1160,13 +1159,13 @@ namespace JaltaVex.Persistence.linq2db.Models
 		/// <summary>
 		/// FK_peer_review_scheme_validation_rule_PeerReviewScheme_Group backreference
 		/// </summary>
-		[Association(ThisKey="PeerReviewSchemeGroupDbid", OtherKey="Dbid", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_peer_review_scheme_validation_rule_PeerReviewScheme_Group", BackReferenceName="PeerReviewValidationRules")]
+		[Association(ThisKey="PeerReviewSchemeGroupDbid", OtherKey="Dbid", CanBeNull=true)]
 		public PeerReviewSchemeGroup PeerReviewSchemeGroupDb { get; set; }
 
 		/// <summary>
 		/// FK_peer_review_scheme_validation_rule_peer_review_scheme_dbid_triggered_validations backreference
 		/// </summary>
-		[Association(ThisKey="PeerReviewSchemeDbid", OtherKey="PeerReviewSchemeDbid", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_peer_review_scheme_validation_rule_peer_review_scheme_dbid_triggered_validations", BackReferenceName="PeerReviewValidationRules")]
+		[Association(ThisKey="PeerReviewSchemeDbid", OtherKey="PeerReviewSchemeDbid", CanBeNull=true)]
 		public PeerReviewScheme PeerReviewSchemeDb { get; set; }
 
 		#endregion
@@ -1188,7 +1187,7 @@ namespace JaltaVex.Persistence.linq2db.Models
 		/// char(64) pads values to 64 characters with trailing spaces. This matters when the value
 		/// is compared outside SQL with varchar orgIDs.
 		/// </summary>
-		[Column(Name = "OrgId"                   , DataType = DataType.AnsiString, Length = 64), NotNull]
+		[Column(Name = "OrgId"                   , DataType = DataType.VarChar, Length = 64), NotNull]
 		public string  OrgId  { get; set; } // char(64)
 
 		/// <summary>
@@ -1229,25 +1228,25 @@ namespace JaltaVex.Persistence.linq2db.Models
 		/// <summary>
 		/// FK__GroupPerm__Group__0C49E71B backreference
 		/// </summary>
-		[Association(ThisKey="GroupUid", OtherKey="GroupUid", Relationship=Relationship.OneToMany, KeyName="FK__GroupPerm__Group__0C49E71B", BackReferenceName="PermissionsGroups")]
+		[Association(ThisKey="GroupUid", OtherKey="GroupUid")]
 		public IEnumerable<GroupPermission> GroupPermissions { get; set; }
 
 		/// <summary>
 		/// FK__Permissio__Group__0F266266 backreference
 		/// </summary>
-		[Association(ThisKey="GroupUid", OtherKey="GroupUid", Relationship=Relationship.OneToMany, KeyName="FK__Permissio__Group__0F266266", BackReferenceName="PermissionsGroups")]
+		[Association(ThisKey="GroupUid", OtherKey="GroupUid")]
 		public IEnumerable<PermissionsGroupsUser> PermissionsGroupsUsers { get; set; }
 
 		/// <summary>
 		/// permissions_group_org_fk backreference
 		/// </summary>
-		[Association(ThisKey="OrgId", OtherKey="orgID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="permissions_group_org_fk", BackReferenceName="PermissionsGroups")]
+		[Association(ThisKey="OrgId", OtherKey="orgID", CanBeNull=true)]
 		public Org Org { get; set; }
 
 		/// <summary>
 		/// permissions_group_user_fk backreference
 		/// </summary>
-		[Association(ThisKey="LinkedUserName", OtherKey="UserName", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="permissions_group_user_fk", BackReferenceName="PermissionsGroups")]
+		[Association(ThisKey="LinkedUserName", OtherKey="UserName", CanBeNull=true)]
 		public User UsersLinkedUserName { get; set; }
 
 		#endregion
@@ -1279,13 +1278,13 @@ namespace JaltaVex.Persistence.linq2db.Models
 		/// <summary>
 		/// FK__Permissio__Group__0F266266 backreference
 		/// </summary>
-		[Association(ThisKey="GroupUid", OtherKey="GroupUid", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK__Permissio__Group__0F266266", BackReferenceName="PermissionsGroupsUsers")]
+		[Association(ThisKey="GroupUid", OtherKey="GroupUid", CanBeNull=true)]
 		public PermissionsGroup PermissionsGroups { get; set; }
 
 		/// <summary>
 		/// FK__Permissio__UserI__10193122 backreference
 		/// </summary>
-		[Association(ThisKey="UserName", OtherKey="UserName", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK__Permissio__UserI__10193122", BackReferenceName="PermissionsGroupsUsers")]
+		[Association(ThisKey="UserName", OtherKey="UserName", CanBeNull=true)]
 		public User Users { get; set; }
 
 		#endregion
@@ -1333,7 +1332,7 @@ namespace JaltaVex.Persistence.linq2db.Models
 		/// <summary>
 		/// orgID is nullable here, unlike most tables, so a job may have no organisation.
 		/// </summary>
-		[Column(Name = "orgID"                   , DataType = DataType.AnsiString, Length = 64), Nullable]
+		[Column(Name = "orgID"                   , DataType = DataType.VarChar, Length = 64), Nullable]
 		public string  OrgId  { get; set; } // varchar(64)
 
 		[Column(Name = "job_key"                 , DataType = DataType.NVarChar, Length = 256)]
@@ -1344,7 +1343,7 @@ namespace JaltaVex.Persistence.linq2db.Models
 		/// <summary>
 		/// FK_job_data_job_dbid backreference
 		/// </summary>
-		[Association(ThisKey="Dbid", OtherKey="JobDbid", Relationship=Relationship.OneToMany, KeyName="FK_job_data_job_dbid", BackReferenceName="JobDb")]
+		[Association(ThisKey="Dbid", OtherKey="JobDbid")]
 		public IEnumerable<PostProcessingJobDatum> PostProcessingJobData { get; set; }
 
 		#endregion
@@ -1377,13 +1376,13 @@ namespace JaltaVex.Persistence.linq2db.Models
 		/// <summary>
 		/// FK_job_data_job_dbid backreference
 		/// </summary>
-		[Association(ThisKey="JobDbid", OtherKey="Dbid", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_job_data_job_dbid", BackReferenceName="PostProcessingJobData")]
+		[Association(ThisKey="JobDbid", OtherKey="Dbid", CanBeNull=true)]
 		public PostProcessingJob JobDb { get; set; }
 
 		/// <summary>
 		/// FK_job_data_study_dbid backreference
 		/// </summary>
-		[Association(ThisKey="StudyDbid", OtherKey="StudyDbid", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_job_data_study_dbid", BackReferenceName="PostProcessingJobData")]
+		[Association(ThisKey="StudyDbid", OtherKey="StudyDbid", CanBeNull=true)]
 		public Study StudyDb { get; set; }
 
 		#endregion
@@ -1399,7 +1398,7 @@ namespace JaltaVex.Persistence.linq2db.Models
 		/// orgID with Additional_Reg_Field (key order 1 and 2) allows one row per field per
 		/// organisation. Mandatory is therefore a per-org setting.
 		/// </summary>
-		[Column(Name = "orgID"                   , DataType = DataType.AnsiString, Length = 64), PrimaryKey(1), NotNull]
+		[Column(Name = "orgID"                   , DataType = DataType.VarChar, Length = 64), PrimaryKey(1), NotNull]
 		public string  OrgId  { get; set; } // varchar(64)
 
 		[Column(Name = "Additional_Reg_Field"    , DataType = DataType.Int16), PrimaryKey(2), NotNull]
@@ -1413,7 +1412,7 @@ namespace JaltaVex.Persistence.linq2db.Models
 		/// <summary>
 		/// FK_pp_additional_reg_field_org backreference
 		/// </summary>
-		[Association(ThisKey="OrgId", OtherKey="orgID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_pp_additional_reg_field_org", BackReferenceName="PpAdditionalRegFields")]
+		[Association(ThisKey="OrgId", OtherKey="orgID", CanBeNull=true)]
 		public Org Org { get; set; }
 
 		#endregion
@@ -1432,7 +1431,7 @@ namespace JaltaVex.Persistence.linq2db.Models
 		/// char(64), padded with trailing spaces, unlike the varchar(64) orgID used in some other
 		/// tables.
 		/// </summary>
-		[Column(Name = "orgID"                   , DataType = DataType.AnsiString, Length = 64), NotNull]
+		[Column(Name = "orgID"                   , DataType = DataType.VarChar, Length = 64), NotNull]
 		public string  OrgId  { get; set; } // char(64)
 
 		[Column(Name = "Name"                    , DataType = DataType.NVarChar, Length = 128), NotNull]
@@ -1449,19 +1448,19 @@ namespace JaltaVex.Persistence.linq2db.Models
 		/// <summary>
 		/// FK_Appointment_Preparation_PreparationDbid backreference
 		/// </summary>
-		[Association(ThisKey="PreparationDbid", OtherKey="PreparationDbid", Relationship=Relationship.OneToMany, KeyName="FK_Appointment_Preparation_PreparationDbid", BackReferenceName="PreparationDb")]
+		[Association(ThisKey="PreparationDbid", OtherKey="PreparationDbid")]
 		public IEnumerable<AppointmentPreparation> AppointmentPreparations { get; set; }
 
 		/// <summary>
 		/// FK_Preparation_Org backreference
 		/// </summary>
-		[Association(ThisKey="OrgId", OtherKey="orgID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_Preparation_Org", BackReferenceName="Preparations")]
+		[Association(ThisKey="OrgId", OtherKey="orgID", CanBeNull=true)]
 		public Org Org { get; set; }
 
 		/// <summary>
 		/// FK_Procedure_Preparation_PreparationDbid backreference
 		/// </summary>
-		[Association(ThisKey="PreparationDbid", OtherKey="PreparationDbid", Relationship=Relationship.OneToMany, KeyName="FK_Procedure_Preparation_PreparationDbid", BackReferenceName="PreparationDb")]
+		[Association(ThisKey="PreparationDbid", OtherKey="PreparationDbid")]
 		public IEnumerable<ProcedurePreparation> ProcedurePreparations { get; set; }
 
 		#endregion
@@ -1491,7 +1490,7 @@ namespace JaltaVex.Persistence.linq2db.Models
 		/// <summary>
 		/// FK__galmeren__serie__34F34DBF backreference
 		/// </summary>
-		[Association(ThisKey="SeriesUid", OtherKey="Uid", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK__galmeren__serie__34F34DBF", BackReferenceName="GalmeRenSeriesInfos")]
+		[Association(ThisKey="SeriesUid", OtherKey="Uid", CanBeNull=true)]
 		public Series Series { get; set; }
 
 		#endregion
@@ -1509,13 +1508,13 @@ namespace JaltaVex.Persistence.linq2db.Models
 		[Column(Name = "Permissions"             , DataType = DataType.Int32), NotNull]
 		public int  Permissions  { get; set; } // int
 
-		[Column(Name = "SiteID"                  , DataType = DataType.AnsiString, Length = 64), NotNull]
+		[Column(Name = "SiteID"                  , DataType = DataType.VarChar, Length = 64), NotNull]
 		public string  SiteId  { get; set; } // varchar(64)
 
 		/// <summary>
 		/// varchar(64) that joins to UserSlot.UserSlotDbid.
 		/// </summary>
-		[Column(Name = "userSlotDBID"            , DataType = DataType.AnsiString, Length = 64), NotNull]
+		[Column(Name = "userSlotDBID"            , DataType = DataType.VarChar, Length = 64), NotNull]
 		public string  UserSlotDbid  { get; set; } // varchar(64)
 
 		#region Associations
@@ -1523,13 +1522,13 @@ namespace JaltaVex.Persistence.linq2db.Models
 		/// <summary>
 		/// FK_Site_GalmeRen_User_Slot_Permissions_siteId backreference
 		/// </summary>
-		[Association(ThisKey="SiteId", OtherKey="SiteId", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_Site_GalmeRen_User_Slot_Permissions_siteId", BackReferenceName="GalmeRenUserSlotSitePermissions")]
+		[Association(ThisKey="SiteId", OtherKey="SiteId", CanBeNull=true)]
 		public Site Site { get; set; }
 
 		/// <summary>
 		/// FK_GalmeRen_User_Slot_Site_Permissions_userSlotDBID backreference
 		/// </summary>
-		[Association(ThisKey="UserSlotDbid", OtherKey="UserSlotDbid", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_GalmeRen_User_Slot_Site_Permissions_userSlotDBID", BackReferenceName="GalmeRenUserSlotSitePermissions")]
+		[Association(ThisKey="UserSlotDbid", OtherKey="UserSlotDbid", CanBeNull=true)]
 		public UserSlot UserSlotDb { get; set; }
 
 		#endregion
@@ -1544,7 +1543,7 @@ namespace JaltaVex.Persistence.linq2db.Models
 		[Column(Name = "procedureDBID"           , DataType = DataType.Int64), PrimaryKey(1), Identity]
 		public long  ProcedureDbid  { get; set; } // bigint Identity
 
-		[Column(Name = "orgID"                   , DataType = DataType.AnsiString, Length = 64), NotNull]
+		[Column(Name = "orgID"                   , DataType = DataType.VarChar, Length = 64), NotNull]
 		public string  OrgId  { get; set; } // char(64)
 
 		[Column(Name = "procedureID"             , DataType = DataType.NVarChar, Length = 1024), NotNull]
@@ -1596,43 +1595,43 @@ namespace JaltaVex.Persistence.linq2db.Models
 		/// <summary>
 		/// FK_exam_procedureDBID backreference
 		/// </summary>
-		[Association(ThisKey="ProcedureDbid", OtherKey="ProcedureDbid", Relationship=Relationship.OneToMany, KeyName="FK_exam_procedureDBID", BackReferenceName="ProcedureDb")]
+		[Association(ThisKey="ProcedureDbid", OtherKey="ProcedureDbid")]
 		public IEnumerable<Exam> Exams { get; set; }
 
 		/// <summary>
 		/// FK_Procedure_Preparation_ProcedureDbid backreference
 		/// </summary>
-		[Association(ThisKey="ProcedureDbid", OtherKey="ProcedureDbid", Relationship=Relationship.OneToMany, KeyName="FK_Procedure_Preparation_ProcedureDbid", BackReferenceName="ProcedureDb")]
+		[Association(ThisKey="ProcedureDbid", OtherKey="ProcedureDbid")]
 		public IEnumerable<ProcedurePreparation> ProcedurePreparations { get; set; }
 
 		/// <summary>
 		/// FK_procedure_resource_procedureDBID backreference
 		/// </summary>
-		[Association(ThisKey="ProcedureDbid", OtherKey="ProcedureDbid", Relationship=Relationship.OneToMany, KeyName="FK_procedure_resource_procedureDBID", BackReferenceName="ProcedureDb")]
+		[Association(ThisKey="ProcedureDbid", OtherKey="ProcedureDbid")]
 		public IEnumerable<ProcedureResource> ProcedureResources { get; set; }
 
 		/// <summary>
 		/// FK_Procedure_SafetyQuestion_ProcedureDbid backreference
 		/// </summary>
-		[Association(ThisKey="ProcedureDbid", OtherKey="ProcedureDbid", Relationship=Relationship.OneToMany, KeyName="FK_Procedure_SafetyQuestion_ProcedureDbid", BackReferenceName="ProcedureDb")]
+		[Association(ThisKey="ProcedureDbid", OtherKey="ProcedureDbid")]
 		public IEnumerable<ProcedureSafetyQuestion> ProcedureSafetyQuestions { get; set; }
 
 		/// <summary>
 		/// FK_procedure_Specialty_procedureDBID backreference
 		/// </summary>
-		[Association(ThisKey="ProcedureDbid", OtherKey="ProcedureDbid", Relationship=Relationship.OneToMany, KeyName="FK_procedure_Specialty_procedureDBID", BackReferenceName="ProcedureDb")]
+		[Association(ThisKey="ProcedureDbid", OtherKey="ProcedureDbid")]
 		public IEnumerable<ProcedureSpeciality> ProcedureSpecialities { get; set; }
 
 		/// <summary>
 		/// FK_procedure_modality backreference
 		/// </summary>
-		[Association(ThisKey="Modality", OtherKey="Code", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_procedure_modality", BackReferenceName="Procedures")]
+		[Association(ThisKey="Modality", OtherKey="Code", CanBeNull=true)]
 		public Modality Modalities { get; set; }
 
 		/// <summary>
 		/// FK_procedure_org backreference
 		/// </summary>
-		[Association(ThisKey="OrgId", OtherKey="orgID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_procedure_org", BackReferenceName="Procedures")]
+		[Association(ThisKey="OrgId", OtherKey="orgID", CanBeNull=true)]
 		public Org Org { get; set; }
 
 		#endregion
@@ -1658,13 +1657,13 @@ namespace JaltaVex.Persistence.linq2db.Models
 		/// <summary>
 		/// FK_Procedure_Preparation_PreparationDbid backreference
 		/// </summary>
-		[Association(ThisKey="PreparationDbid", OtherKey="PreparationDbid", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_Procedure_Preparation_PreparationDbid", BackReferenceName="ProcedurePreparations")]
+		[Association(ThisKey="PreparationDbid", OtherKey="PreparationDbid", CanBeNull=true)]
 		public Preparation Preparations { get; set; }
 
 		/// <summary>
 		/// FK_Procedure_Preparation_ProcedureDbid backreference
 		/// </summary>
-		[Association(ThisKey="ProcedureDbid", OtherKey="ProcedureDbid", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_Procedure_Preparation_ProcedureDbid", BackReferenceName="ProcedurePreparations")]
+		[Association(ThisKey="ProcedureDbid", OtherKey="ProcedureDbid", CanBeNull=true)]
 		public Procedure Procedures { get; set; }
 
 		#endregion
@@ -1693,13 +1692,13 @@ namespace JaltaVex.Persistence.linq2db.Models
 		/// <summary>
 		/// FK_procedure_resource_procedureDBID backreference
 		/// </summary>
-		[Association(ThisKey="ProcedureDbid", OtherKey="ProcedureDbid", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_procedure_resource_procedureDBID", BackReferenceName="ProcedureResources")]
+		[Association(ThisKey="ProcedureDbid", OtherKey="ProcedureDbid", CanBeNull=true)]
 		public Procedure Procedures { get; set; }
 
 		/// <summary>
 		/// FK_procedure_resource_resourceDBID backreference
 		/// </summary>
-		[Association(ThisKey="ResourceDbid", OtherKey="ResourceDbid", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_procedure_resource_resourceDBID", BackReferenceName="ProcedureResources")]
+		[Association(ThisKey="ResourceDbid", OtherKey="ResourceDbid", CanBeNull=true)]
 		public Resource Resources { get; set; }
 
 		#endregion
@@ -1725,13 +1724,13 @@ namespace JaltaVex.Persistence.linq2db.Models
 		/// <summary>
 		/// FK_Procedure_SafetyQuestion_ProcedureDbid backreference
 		/// </summary>
-		[Association(ThisKey="ProcedureDbid", OtherKey="ProcedureDbid", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_Procedure_SafetyQuestion_ProcedureDbid", BackReferenceName="ProcedureSafetyQuestions")]
+		[Association(ThisKey="ProcedureDbid", OtherKey="ProcedureDbid", CanBeNull=true)]
 		public Procedure Procedures { get; set; }
 
 		/// <summary>
 		/// FK_Procedure_SafetyQuestion_SafetyQuestionDbid backreference
 		/// </summary>
-		[Association(ThisKey="SafetyQuestionDbid", OtherKey="SafetyQuestionDbid", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_Procedure_SafetyQuestion_SafetyQuestionDbid", BackReferenceName="ProcedureSafetyQuestions")]
+		[Association(ThisKey="SafetyQuestionDbid", OtherKey="SafetyQuestionDbid", CanBeNull=true)]
 		public SafetyQuestion SafetyQuestions { get; set; }
 
 		#endregion
@@ -1764,13 +1763,13 @@ namespace JaltaVex.Persistence.linq2db.Models
 		/// <summary>
 		/// FK_procedure_Specialty_procedureDBID backreference
 		/// </summary>
-		[Association(ThisKey="ProcedureDbid", OtherKey="ProcedureDbid", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_procedure_Specialty_procedureDBID", BackReferenceName="ProcedureSpecialities")]
+		[Association(ThisKey="ProcedureDbid", OtherKey="ProcedureDbid", CanBeNull=true)]
 		public Procedure ProcedureDb { get; set; }
 
 		/// <summary>
 		/// FK_procedure_Specialty_radSpecialtyTypeDBID backreference
 		/// </summary>
-		[Association(ThisKey="SpecialityDbid", OtherKey="Dbid", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_procedure_Specialty_radSpecialtyTypeDBID", BackReferenceName="ProcedureSpecialities")]
+		[Association(ThisKey="SpecialityDbid", OtherKey="Dbid", CanBeNull=true)]
 		public RadSpecialtyType SpecialityDb { get; set; }
 
 		#endregion
@@ -1789,7 +1788,7 @@ namespace JaltaVex.Persistence.linq2db.Models
 		[Column(Name = "uid", DataType = DataType.Int64, SkipOnInsert = true),PrimaryKey(1),Identity]
 		public long  Uid  { get; set; } // bigint
 
-		[Column(Name = "orgID", DataType = DataType.AnsiString, Length = 64), NotNull]
+		[Column(Name = "orgID", DataType = DataType.VarChar, Length = 64), NotNull]
 		public string  OrgId  { get; set; } // varchar(64)
 
 		[Column(Name = "studyDBID", DataType = DataType.Int64), NotNull]
@@ -1798,7 +1797,7 @@ namespace JaltaVex.Persistence.linq2db.Models
 		/// <summary>
 		/// Joins to StudyReport.Uid as a string key, not a number.
 		/// </summary>
-		[Column(Name = "reportID", DataType = DataType.AnsiString, Length = 64), NotNull]
+		[Column(Name = "reportID", DataType = DataType.VarChar, Length = 64), NotNull]
 		public string  ReportId  { get; set; } // varchar(64)
 
 		[Column(Name = "radpair_report_id", DataType = DataType.NVarChar, Length = 128), NotNull]
@@ -1861,25 +1860,25 @@ namespace JaltaVex.Persistence.linq2db.Models
 		/// <summary>
 		/// FK_radpair_dictated_audio_org backreference
 		/// </summary>
-		[Association(ThisKey="OrgId", OtherKey="orgID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_radpair_dictated_audio_org", BackReferenceName="RadpairDictatedAudios")]
+		[Association(ThisKey="OrgId", OtherKey="orgID", CanBeNull=true)]
 		public Org Org { get; set; }
 
 		/// <summary>
 		/// FK_radpair_dictated_audio_study_report backreference
 		/// </summary>
-		[Association(ThisKey="ReportId", OtherKey="Uid", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_radpair_dictated_audio_study_report", BackReferenceName="RadpairDictatedAudios")]
+		[Association(ThisKey="ReportId", OtherKey="Uid", CanBeNull=true)]
 		public StudyReport Report { get; set; }
 
 		/// <summary>
 		/// FK_radpair_dictated_audio_study backreference
 		/// </summary>
-		[Association(ThisKey="StudyDbid", OtherKey="StudyDbid", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_radpair_dictated_audio_study", BackReferenceName="RadpairDictatedAudios")]
+		[Association(ThisKey="StudyDbid", OtherKey="StudyDbid", CanBeNull=true)]
 		public Study StudyDb { get; set; }
 
 		/// <summary>
 		/// FK_radpair_dictated_audio_user backreference
 		/// </summary>
-		[Association(ThisKey="RecordedByUserId", OtherKey="UserName", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_radpair_dictated_audio_user", BackReferenceName="RadpairDictatedAudios")]
+		[Association(ThisKey="RecordedByUserId", OtherKey="UserName", CanBeNull=true)]
 		public User RecordedByUser { get; set; }
 
 		#endregion
@@ -1897,7 +1896,7 @@ namespace JaltaVex.Persistence.linq2db.Models
 		[Column(Name = "specialty"               , DataType = DataType.NVarChar, Length = 256), NotNull]
 		public string  Specialty  { get; set; } // nvarchar(256)
 
-		[Column(Name = "orgID"                   , DataType = DataType.AnsiString, Length = 64), NotNull]
+		[Column(Name = "orgID"                   , DataType = DataType.VarChar, Length = 64), NotNull]
 		public string  OrgId  { get; set; } // varchar(64)
 
 		[Column(Name = "isArchived"              , DataType = DataType.Boolean), NotNull]
@@ -1911,37 +1910,37 @@ namespace JaltaVex.Persistence.linq2db.Models
 		/// <summary>
 		/// FK_exam_specialty_radSpecialtyTypeDBID backreference
 		/// </summary>
-		[Association(ThisKey="Dbid", OtherKey="SpecialityDbid", Relationship=Relationship.OneToMany, KeyName="FK_exam_specialty_radSpecialtyTypeDBID", BackReferenceName="SpecialityDb")]
+		[Association(ThisKey="Dbid", OtherKey="SpecialityDbid")]
 		public IEnumerable<ExamSpeciality> ExamSpecialities { get; set; }
 
 		/// <summary>
 		/// FK_ModalityPrSetting_RadSpecialtyType backreference
 		/// </summary>
-		[Association(ThisKey="Dbid", OtherKey="RadSpecialtyTypeDbid", Relationship=Relationship.OneToMany, KeyName="FK_ModalityPrSetting_RadSpecialtyType", BackReferenceName="RadSpecialtyTypeDb")]
+		[Association(ThisKey="Dbid", OtherKey="RadSpecialtyTypeDbid")]
 		public IEnumerable<ModalityPeerReviewSpecialtySetting> ModalityPeerReviewSpecialtySettings { get; set; }
 
 		/// <summary>
 		/// FK_procedure_Specialty_radSpecialtyTypeDBID backreference
 		/// </summary>
-		[Association(ThisKey="Dbid", OtherKey="SpecialityDbid", Relationship=Relationship.OneToMany, KeyName="FK_procedure_Specialty_radSpecialtyTypeDBID", BackReferenceName="SpecialityDb")]
+		[Association(ThisKey="Dbid", OtherKey="SpecialityDbid")]
 		public IEnumerable<ProcedureSpeciality> ProcedureSpecialities { get; set; }
 
 		/// <summary>
 		/// FK_rad_specialty_type_org backreference
 		/// </summary>
-		[Association(ThisKey="OrgId", OtherKey="orgID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_rad_specialty_type_org", BackReferenceName="RadSpecialtyTypes")]
+		[Association(ThisKey="OrgId", OtherKey="orgID", CanBeNull=true)]
 		public Org Org { get; set; }
 
 		/// <summary>
 		/// FK_userPrSetting_RadSpecialtyType backreference
 		/// </summary>
-		[Association(ThisKey="Dbid", OtherKey="RadSpecialtyTypeDbid", Relationship=Relationship.OneToMany, KeyName="FK_userPrSetting_RadSpecialtyType", BackReferenceName="RadSpecialtyTypeDb")]
+		[Association(ThisKey="Dbid", OtherKey="RadSpecialtyTypeDbid")]
 		public IEnumerable<UserPrSpecialtySetting> UserPrSpecialtySettings { get; set; }
 
 		/// <summary>
 		/// FK_usersSlotSpecialty_radSpecialtyTypeDBID backreference
 		/// </summary>
-		[Association(ThisKey="Dbid", OtherKey="SpecialityDbid", Relationship=Relationship.OneToMany, KeyName="FK_usersSlotSpecialty_radSpecialtyTypeDBID", BackReferenceName="SpecialityDb")]
+		[Association(ThisKey="Dbid", OtherKey="SpecialityDbid")]
 		public IEnumerable<UserSlotRadSpecialtyType> UserSlotRadSpecialtyTypes { get; set; }
 
 		#endregion
@@ -1956,7 +1955,7 @@ namespace JaltaVex.Persistence.linq2db.Models
 		[Column(Name = "ReasonDBID"              , DataType = DataType.Int64), PrimaryKey(1), Identity]
 		public long  ReasonDbid  { get; set; } // bigint Identity
 
-		[Column(Name = "orgID"                   , DataType = DataType.AnsiString, Length = 64), NotNull]
+		[Column(Name = "orgID"                   , DataType = DataType.VarChar, Length = 64), NotNull]
 		public string  OrgId  { get; set; } // varchar(64)
 
 		[Column(Name = "isArchived"              , DataType = DataType.Boolean), NotNull]
@@ -1973,7 +1972,7 @@ namespace JaltaVex.Persistence.linq2db.Models
 		/// <summary>
 		/// FK_reasons_for_report_org backreference
 		/// </summary>
-		[Association(ThisKey="OrgId", OtherKey="orgID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_reasons_for_report_org", BackReferenceName="ReasonsForReports")]
+		[Association(ThisKey="OrgId", OtherKey="orgID", CanBeNull=true)]
 		public Org Org { get; set; }
 
 		#endregion
@@ -1988,7 +1987,7 @@ namespace JaltaVex.Persistence.linq2db.Models
 		[Column(Name = "ReasonDBID"              , DataType = DataType.Int64), PrimaryKey(1), Identity]
 		public long  ReasonDbid  { get; set; } // bigint Identity
 
-		[Column(Name = "orgID"                   , DataType = DataType.AnsiString, Length = 64), NotNull]
+		[Column(Name = "orgID"                   , DataType = DataType.VarChar, Length = 64), NotNull]
 		public string  OrgId  { get; set; } // char(64)
 
 		[Column(Name = "isArchived"              , DataType = DataType.Boolean), NotNull]
@@ -2017,13 +2016,13 @@ namespace JaltaVex.Persistence.linq2db.Models
 		/// <summary>
 		/// FK_reject_assign_reason_org backreference
 		/// </summary>
-		[Association(ThisKey="OrgId", OtherKey="orgID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_reject_assign_reason_org", BackReferenceName="RejectAssignReasons")]
+		[Association(ThisKey="OrgId", OtherKey="orgID", CanBeNull=true)]
 		public Org Org { get; set; }
 
 		/// <summary>
 		/// FK_Rejected_Study_Reporting_Audit_reason backreference
 		/// </summary>
-		[Association(ThisKey="ReasonDbid", OtherKey="ReasonDbid", Relationship=Relationship.OneToMany, KeyName="FK_Rejected_Study_Reporting_Audit_reason", BackReferenceName="ReasonDb")]
+		[Association(ThisKey="ReasonDbid", OtherKey="ReasonDbid")]
 		public IEnumerable<RejectedStudyReportingAudit> RejectedStudyReportingAudits { get; set; }
 
 		#endregion
@@ -2038,14 +2037,14 @@ namespace JaltaVex.Persistence.linq2db.Models
 		[Column(Name = "RejectedStudyReportingAuditDBID", DataType = DataType.Int64), PrimaryKey(1), Identity]
 		public long  RejectedStudyReportingAuditDbid  { get; set; } // bigint Identity
 
-		[Column(Name = "orgID"                   , DataType = DataType.AnsiString, Length = 64), NotNull]
+		[Column(Name = "orgID"                   , DataType = DataType.VarChar, Length = 64), NotNull]
 		public string  OrgId  { get; set; } // char(64)
 
 		/// <summary>
 		/// char(64) is padded with spaces. Together with OrgId it forms the composite link to
 		/// OrgStudyOuid (Uid, OrgId), so both must match.
 		/// </summary>
-		[Column(Name = "StudyOuid"               , DataType = DataType.AnsiString, Length = 64), NotNull]
+		[Column(Name = "StudyOuid"               , DataType = DataType.VarChar, Length = 64), NotNull]
 		public string  StudyOuid  { get; set; } // char(64)
 
 		[Column(Name = "EventTime"               , DataType = DataType.DateTime2), NotNull]
@@ -2061,7 +2060,7 @@ namespace JaltaVex.Persistence.linq2db.Models
 		/// char(64) value that joins to UserSlot.UserSlotDbid. Trailing padding is part of the
 		/// stored value.
 		/// </summary>
-		[Column(Name = "UsersSlotDBID"           , DataType = DataType.AnsiString, Length = 64), NotNull]
+		[Column(Name = "UsersSlotDBID"           , DataType = DataType.VarChar, Length = 64), NotNull]
 		public string  UsersSlotDbid  { get; set; } // char(64)
 
 		[Column(Name = "Details"                 , DataType = DataType.NVarChar, Length = 1024), Nullable]
@@ -2075,19 +2074,19 @@ namespace JaltaVex.Persistence.linq2db.Models
 		/// <summary>
 		/// FK_Rejected_Study_ReportingAudit_StudyOUID_OrgID_StudyOuidOrgID backreference
 		/// </summary>
-		[Association(ThisKey="StudyOuid, OrgId", OtherKey="Uid, OrgId", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_Rejected_Study_ReportingAudit_StudyOUID_OrgID_StudyOuidOrgID")]
+		[Association(ThisKey="StudyOuid, OrgId", OtherKey="Uid, OrgId", CanBeNull=true)]
 		public OrgStudyOuid OrgStudyOuid { get; set; }
 
 		/// <summary>
 		/// FK_Rejected_Study_Reporting_Audit_reason backreference
 		/// </summary>
-		[Association(ThisKey="ReasonDbid", OtherKey="ReasonDbid", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_Rejected_Study_Reporting_Audit_reason", BackReferenceName="RejectedStudyReportingAudits")]
+		[Association(ThisKey="ReasonDbid", OtherKey="ReasonDbid", CanBeNull=true)]
 		public RejectAssignReason ReasonDb { get; set; }
 
 		/// <summary>
 		/// FK_Rejected_Study_Reporting_Audit_usersSlot backreference
 		/// </summary>
-		[Association(ThisKey="UsersSlotDbid", OtherKey="UserSlotDbid", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_Rejected_Study_Reporting_Audit_usersSlot", BackReferenceName="RejectedStudyReportingAudits")]
+		[Association(ThisKey="UsersSlotDbid", OtherKey="UserSlotDbid", CanBeNull=true)]
 		public UserSlot UsersSlotDb { get; set; }
 
 		#endregion
@@ -2105,7 +2104,7 @@ namespace JaltaVex.Persistence.linq2db.Models
 		/// <summary>
 		/// Joins to StudyReport.Uid. There can be several send attempts per report.
 		/// </summary>
-		[Column(Name = "ReportId"                , DataType = DataType.AnsiString, Length = 64), NotNull]
+		[Column(Name = "ReportId"                , DataType = DataType.VarChar, Length = 64), NotNull]
 		public string  ReportId  { get; set; } // varchar(64)
 
 		[Column(Name = "SendTime"                , DataType = DataType.DateTime2), NotNull]
@@ -2122,7 +2121,7 @@ namespace JaltaVex.Persistence.linq2db.Models
 		/// <summary>
 		/// FK_report_send_audit_reportID backreference
 		/// </summary>
-		[Association(ThisKey="ReportId", OtherKey="Uid", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_report_send_audit_reportID", BackReferenceName="ReportSendAudits")]
+		[Association(ThisKey="ReportId", OtherKey="Uid", CanBeNull=true)]
 		public StudyReport Report { get; set; }
 
 		#endregion
@@ -2137,7 +2136,7 @@ namespace JaltaVex.Persistence.linq2db.Models
 		[Column(Name = "resourceDBID"            , DataType = DataType.Int64), PrimaryKey(1), Identity]
 		public long  ResourceDbid  { get; set; } // bigint Identity
 
-		[Column(Name = "orgID"                   , DataType = DataType.AnsiString, Length = 64), NotNull]
+		[Column(Name = "orgID"                   , DataType = DataType.VarChar, Length = 64), NotNull]
 		public string  OrgId  { get; set; } // char(64)
 
 		[Column(Name = "type"                    , DataType = DataType.NVarChar, Length = 64), NotNull]
@@ -2157,7 +2156,7 @@ namespace JaltaVex.Persistence.linq2db.Models
 		/// char(16) is fixed length, so SQL Server pads shorter values with trailing spaces. Trim
 		/// before comparing the value with other AE titles.
 		/// </summary>
-		[Column(Name = "scheduledStationAETitle" , DataType = DataType.AnsiString, Length = 16), NotNull]
+		[Column(Name = "scheduledStationAETitle" , DataType = DataType.VarChar, Length = 16), NotNull]
 		public string  ScheduledStationAeTitle  { get; set; } // char(16)
 
 		[Column(Name = "isArchived"              , DataType = DataType.Boolean), NotNull]
@@ -2178,7 +2177,7 @@ namespace JaltaVex.Persistence.linq2db.Models
 		[Column(Name = "PostalCode"              , DataType = DataType.NVarChar, Length = 32), NotNull]
 		public string  PostalCode  { get; set; } // nvarchar(32)
 
-		[Column(Name = "CountryCode"             , DataType = DataType.AnsiString, Length = 2), NotNull]
+		[Column(Name = "CountryCode"             , DataType = DataType.VarChar, Length = 2), NotNull]
 		public string  CountryCode  { get; set; } // char(2)
 
 		[Column(Name = "ContactNo"               , DataType = DataType.NVarChar, Length = 32), NotNull]
@@ -2190,10 +2189,10 @@ namespace JaltaVex.Persistence.linq2db.Models
 		[Column(Name = "isBookableOnReferralPortal", DataType = DataType.Boolean), NotNull]
 		public bool  IsBookableOnReferralPortal  { get; set; } // bit
 
-		[Column(Name = "RISID"                   , DataType = DataType.AnsiString, Length = 64)]
+		[Column(Name = "RISID"                   , DataType = DataType.VarChar, Length = 64)]
 		public string  Risid  { get; set; } // char(64)
 
-		[Column(Name = "defaultRadiationDoseUnit", DataType = DataType.AnsiString, Length = 10), NotNull]
+		[Column(Name = "defaultRadiationDoseUnit", DataType = DataType.VarChar, Length = 10), NotNull]
 		public string  DefaultRadiationDoseUnit  { get; set; } // char(10)
 
 		/// <summary>
@@ -2214,61 +2213,61 @@ namespace JaltaVex.Persistence.linq2db.Models
 		/// <summary>
 		/// FK_appointment_resourceDBID backreference
 		/// </summary>
-		[Association(ThisKey="ResourceDbid", OtherKey="ResourceDbid", Relationship=Relationship.OneToMany, KeyName="FK_appointment_resourceDBID", BackReferenceName="ResourceDb")]
+		[Association(ThisKey="ResourceDbid", OtherKey="ResourceDbid")]
 		public IEnumerable<Appointment> Appointments { get; set; }
 
 		/// <summary>
 		/// FK_bookable_hours_resource backreference
 		/// </summary>
-		[Association(ThisKey="ResourceDbid", OtherKey="ResourceDbid", Relationship=Relationship.OneToMany, KeyName="FK_bookable_hours_resource", BackReferenceName="ResourceDb")]
+		[Association(ThisKey="ResourceDbid", OtherKey="ResourceDbid")]
 		public IEnumerable<BookableHour> BookableHours { get; set; }
 
 		/// <summary>
 		/// FK_closing_hours_resource backreference
 		/// </summary>
-		[Association(ThisKey="ResourceDbid", OtherKey="ResourceDbid", Relationship=Relationship.OneToMany, KeyName="FK_closing_hours_resource", BackReferenceName="ResourceDb")]
+		[Association(ThisKey="ResourceDbid", OtherKey="ResourceDbid")]
 		public IEnumerable<ClosingHour> ClosingHours { get; set; }
 
 		/// <summary>
 		/// FK_exam_resourceDBID backreference
 		/// </summary>
-		[Association(ThisKey="ResourceDbid", OtherKey="ResourceDbid", Relationship=Relationship.OneToMany, KeyName="FK_exam_resourceDBID", BackReferenceName="ResourceDb")]
+		[Association(ThisKey="ResourceDbid", OtherKey="ResourceDbid")]
 		public IEnumerable<Exam> Exams { get; set; }
 
 		/// <summary>
 		/// FK_procedure_resource_resourceDBID backreference
 		/// </summary>
-		[Association(ThisKey="ResourceDbid", OtherKey="ResourceDbid", Relationship=Relationship.OneToMany, KeyName="FK_procedure_resource_resourceDBID", BackReferenceName="ResourceDb")]
+		[Association(ThisKey="ResourceDbid", OtherKey="ResourceDbid")]
 		public IEnumerable<ProcedureResource> ProcedureResources { get; set; }
 
 		/// <summary>
 		/// FK_resource_modality_resourceDBID backreference
 		/// </summary>
-		[Association(ThisKey="ResourceDbid", OtherKey="ResourceDbid", Relationship=Relationship.OneToMany, KeyName="FK_resource_modality_resourceDBID", BackReferenceName="ResourceDb")]
+		[Association(ThisKey="ResourceDbid", OtherKey="ResourceDbid")]
 		public IEnumerable<ResourceModality> ResourceModalities { get; set; }
 
 		/// <summary>
 		/// FK_resource_org backreference
 		/// </summary>
-		[Association(ThisKey="OrgId, Type", OtherKey="OrgId, Type", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_resource_org", BackReferenceName="Resources")]
+		[Association(ThisKey="OrgId, Type", OtherKey="OrgId, Type", CanBeNull=true)]
 		public ResourceType ResourceTypes { get; set; }
 
 		/// <summary>
 		/// FK_resource_parent backreference
 		/// </summary>
-		[Association(ThisKey="ParentResourceDbid", OtherKey="ResourceDbid", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_resource_parent", BackReferenceName="Resources")]
+		[Association(ThisKey="ParentResourceDbid", OtherKey="ResourceDbid", CanBeNull=true)]
 		public Resource ParentResourceDb { get; set; }
 
 		/// <summary>
 		/// FK_resource_parent backreference
 		/// </summary>
-		[Association(ThisKey="ResourceDbid", OtherKey="ParentResourceDbid", Relationship=Relationship.OneToMany, KeyName="FK_resource_parent", BackReferenceName="ParentResourceDb")]
+		[Association(ThisKey="ResourceDbid", OtherKey="ParentResourceDbid")]
 		public IEnumerable<Resource> Resources { get; set; }
 
 		/// <summary>
 		/// FK_usersSlotResource_resourceDBID backreference
 		/// </summary>
-		[Association(ThisKey="ResourceDbid", OtherKey="ResourceDbid", Relationship=Relationship.OneToMany, KeyName="FK_usersSlotResource_resourceDBID", BackReferenceName="ResourceDb")]
+		[Association(ThisKey="ResourceDbid", OtherKey="ResourceDbid")]
 		public IEnumerable<UserSlotResource> UserSlotResources { get; set; }
 
 		#endregion
@@ -2295,13 +2294,13 @@ namespace JaltaVex.Persistence.linq2db.Models
 		/// <summary>
 		/// FK_resource_modality_modality backreference
 		/// </summary>
-		[Association(ThisKey="Modality", OtherKey="Code", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_resource_modality_modality", BackReferenceName="ResourceModalities")]
+		[Association(ThisKey="Modality", OtherKey="Code", CanBeNull=true)]
 		public Modality Modalities { get; set; }
 
 		/// <summary>
 		/// FK_resource_modality_resourceDBID backreference
 		/// </summary>
-		[Association(ThisKey="ResourceDbid", OtherKey="ResourceDbid", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_resource_modality_resourceDBID", BackReferenceName="ResourceModalities")]
+		[Association(ThisKey="ResourceDbid", OtherKey="ResourceDbid", CanBeNull=true)]
 		public Resource Resources { get; set; }
 
 		#endregion
@@ -2317,7 +2316,7 @@ namespace JaltaVex.Persistence.linq2db.Models
 		/// The resource type key is (orgID, type). Resource joins on both columns, so the same type
 		/// name in two orgs is two unrelated types.
 		/// </summary>
-		[Column(Name = "orgID"                   , DataType = DataType.AnsiString, Length = 64), PrimaryKey(1), NotNull]
+		[Column(Name = "orgID"                   , DataType = DataType.VarChar, Length = 64), PrimaryKey(1), NotNull]
 		public string  OrgId  { get; set; } // char(64)
 
 		/// <summary>
@@ -2337,13 +2336,13 @@ namespace JaltaVex.Persistence.linq2db.Models
 		/// <summary>
 		/// FK_resource_org backreference
 		/// </summary>
-		[Association(ThisKey="OrgId", OtherKey="orgID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_resource_org", BackReferenceName="ResourceTypes")]
+		[Association(ThisKey="OrgId", OtherKey="orgID", CanBeNull=true)]
 		public Org Org { get; set; }
 
 		/// <summary>
 		/// FK_resource_org backreference
 		/// </summary>
-		[Association(ThisKey="OrgId, Type", OtherKey="OrgId, Type", Relationship=Relationship.OneToMany, KeyName="FK_resource_org", BackReferenceName="ResourceTypes")]
+		[Association(ThisKey="OrgId, Type", OtherKey="OrgId, Type")]
 		public IEnumerable<Resource> Resources { get; set; }
 
 		#endregion
@@ -2377,13 +2376,13 @@ namespace JaltaVex.Persistence.linq2db.Models
 		/// <summary>
 		/// FK_org_worklist_users_roles backreference
 		/// </summary>
-		[Association(ThisKey="Level", OtherKey="RoleLevel", Relationship=Relationship.OneToMany, KeyName="FK_org_worklist_users_roles", BackReferenceName="Role")]
+		[Association(ThisKey="Level", OtherKey="RoleLevel")]
 		public IEnumerable<OrgWorklistRole> OrgWorklistRoles { get; set; }
 
 		/// <summary>
 		/// FK_userSlots_roles backreference
 		/// </summary>
-		[Association(ThisKey="Level", OtherKey="RoleLevel", Relationship=Relationship.OneToMany, KeyName="FK_userSlots_roles", BackReferenceName="Role")]
+		[Association(ThisKey="Level", OtherKey="RoleLevel")]
 		public IEnumerable<UserSlot> UserSlots { get; set; }
 
 		#endregion
@@ -2398,7 +2397,7 @@ namespace JaltaVex.Persistence.linq2db.Models
 		[Column(Name = "SafetyQuestionDBID"      , DataType = DataType.Int64), PrimaryKey(1), Identity]
 		public long  SafetyQuestionDbid  { get; set; } // bigint Identity
 
-		[Column(Name = "orgID"                   , DataType = DataType.AnsiString, Length = 64), NotNull]
+		[Column(Name = "orgID"                   , DataType = DataType.VarChar, Length = 64), NotNull]
 		public string  OrgId  { get; set; } // char(64)
 
 		[Column(Name = "Question"                , DataType = DataType.NVarChar, Length = 128), NotNull]
@@ -2418,31 +2417,31 @@ namespace JaltaVex.Persistence.linq2db.Models
 		/// <summary>
 		/// FK_Gender_SafetyQuestion_SafetyQuestionDbid backreference
 		/// </summary>
-		[Association(ThisKey="SafetyQuestionDbid", OtherKey="SafetyQuestionDbid", Relationship=Relationship.OneToMany, KeyName="FK_Gender_SafetyQuestion_SafetyQuestionDbid", BackReferenceName="SafetyQuestionDb")]
+		[Association(ThisKey="SafetyQuestionDbid", OtherKey="SafetyQuestionDbid")]
 		public IEnumerable<GenderSafetyQuestion> GenderSafetyQuestions { get; set; }
 
 		/// <summary>
 		/// FK_Modality_SafetyQuestion_SafetyQuestionDbid backreference
 		/// </summary>
-		[Association(ThisKey="SafetyQuestionDbid", OtherKey="SafetyQuestionDbid", Relationship=Relationship.OneToMany, KeyName="FK_Modality_SafetyQuestion_SafetyQuestionDbid", BackReferenceName="SafetyQuestionDb")]
+		[Association(ThisKey="SafetyQuestionDbid", OtherKey="SafetyQuestionDbid")]
 		public IEnumerable<ModalitySafetyQuestion> ModalitySafetyQuestions { get; set; }
 
 		/// <summary>
 		/// FK_Procedure_SafetyQuestion_SafetyQuestionDbid backreference
 		/// </summary>
-		[Association(ThisKey="SafetyQuestionDbid", OtherKey="SafetyQuestionDbid", Relationship=Relationship.OneToMany, KeyName="FK_Procedure_SafetyQuestion_SafetyQuestionDbid", BackReferenceName="SafetyQuestionDb")]
+		[Association(ThisKey="SafetyQuestionDbid", OtherKey="SafetyQuestionDbid")]
 		public IEnumerable<ProcedureSafetyQuestion> ProcedureSafetyQuestions { get; set; }
 
 		/// <summary>
 		/// FK_SafetyQuestionAnswer_SafetyQuestion_SafetyQuestionChoiceDbid backreference
 		/// </summary>
-		[Association(ThisKey="SafetyQuestionDbid", OtherKey="QuestionDbid", Relationship=Relationship.OneToMany, KeyName="FK_SafetyQuestionAnswer_SafetyQuestion_SafetyQuestionChoiceDbid", BackReferenceName="QuestionDb")]
+		[Association(ThisKey="SafetyQuestionDbid", OtherKey="QuestionDbid")]
 		public IEnumerable<SafetyQuestionChoice> SafetyQuestionChoices { get; set; }
 
 		/// <summary>
 		/// FK_SafetyQuestion_Org backreference
 		/// </summary>
-		[Association(ThisKey="OrgId", OtherKey="orgID", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_SafetyQuestion_Org", BackReferenceName="SafetyQuestions")]
+		[Association(ThisKey="OrgId", OtherKey="orgID", CanBeNull=true)]
 		public Org Org { get; set; }
 
 		#endregion
@@ -2473,13 +2472,13 @@ namespace JaltaVex.Persistence.linq2db.Models
 		/// <summary>
 		/// FK_SafetyQuestionAnswerAppointmentDBID backreference
 		/// </summary>
-		[Association(ThisKey="AppointmentDbid", OtherKey="AppointmentDbid", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_SafetyQuestionAnswerAppointmentDBID", BackReferenceName="SafetyQuestionAnswers")]
+		[Association(ThisKey="AppointmentDbid", OtherKey="AppointmentDbid", CanBeNull=true)]
 		public Appointment Appointments { get; set; }
 
 		/// <summary>
 		/// FK_SafetyQuestionAnswer_SafetyQuestionChoice_dbid backreference
 		/// </summary>
-		[Association(ThisKey="SafetyQuestionChoiceDbid", OtherKey="QuestionChoiceDbid", CanBeNull=true, Relationship=Relationship.ManyToOne, KeyName="FK_SafetyQuestionAnswer_SafetyQuestionChoice_dbid", BackReferenceName="SafetyquestionAnswers")]
+		[Association(ThisKey="SafetyQuestionChoiceDbid", OtherKey="QuestionChoiceDbid", CanBeNull=true)]
 		public SafetyQuestionChoice SafetyQuestionChoices { get; set; }
 
 		#endregion

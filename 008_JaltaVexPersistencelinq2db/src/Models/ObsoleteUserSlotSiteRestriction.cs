@@ -37,7 +37,7 @@ namespace JaltaVex.Persistence.linq2db.Models
         [Association(ThisKey = nameof(SiteId), OtherKey = nameof(Models.Site.SiteId))]
         public Site Site { get; set; }
         
-        [Association(ThisKey = nameof(UserSlotDbid), OtherKey = nameof(Models.UserSlot.Dbid))]
+        [Association(ThisKey = nameof(UserSlotDbid), OtherKey = nameof(Models.UserSlot.UserSlotDbid))]
         public UserSlot UserSlotDb { get; set; }
     }
 }

@@ -369,7 +369,7 @@ namespace JaltaVex.Persistence.linq2db.Models
         /// a DateTime.
         /// </summary>
         [Column("TRIAGE_WL_LAST_UPDATED", DbType = "DateTimeOffset"), Nullable]
-        public DateTime? TriageWorklistLastUpdated { get; set; } = DateTimeOffset.MinValue.ToUtcDateTime();
+        public DateTime? TriageWorklistLastUpdated { get; set; } = DateTimeOffset.MinValue.UtcDateTime;
 
         #endregion
 
@@ -678,7 +678,7 @@ namespace JaltaVex.Persistence.linq2db.Models
         /// <summary>
         /// FK_ORGS_PATIENTS_DBID
         /// </summary>
-        [Association(ThisKey = nameof(PortalPatientDbid), OtherKey = nameof(Patient.Dbid), CanBeNull = true)]
+        [Association(ThisKey = nameof(PortalPatientDbid), OtherKey = nameof(Patient.PatientDbid), CanBeNull = true)]
         public Patient? PortalPatientDb { get; set; }
 
         /// <summary>
@@ -828,13 +828,13 @@ namespace JaltaVex.Persistence.linq2db.Models
         /// <summary>
         /// FK_STUDY_QUALITY_CONCERNS_ORGS
         /// </summary>
-        [Association(ThisKey = nameof(OrgId), OtherKey = nameof(StudyQualityConcern.OrgId), CanBeNull = true)]
+        [Association(ThisKey = nameof(OrgId), OtherKey = nameof(StudyQualityConcern.ReportingOrgId), CanBeNull = true)]
         public IEnumerable<StudyQualityConcern>? StudyQualityConcerns { get; set; }
 
         /// <summary>
         /// FK_STUDY_REPORTS_ORGS
         /// </summary>
-        [Association(ThisKey = nameof(OrgId), OtherKey = nameof(StudyReport.OrgId), CanBeNull = true)]
+        [Association(ThisKey = nameof(OrgId), OtherKey = nameof(StudyReport.ReportingOrgId), CanBeNull = true)]
         public IEnumerable<StudyReport>? StudyReports { get; set; }
 
         /// <summary>

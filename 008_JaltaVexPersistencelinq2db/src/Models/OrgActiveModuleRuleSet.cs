@@ -31,7 +31,7 @@ namespace JaltaVex.Persistence.linq2db.Models
         /// <summary>
         /// FK_ORG_ACTIVE_MODULE_RULE_SETS__MODULE_PROTOCOLS
         /// </summary>
-        [Association(ThisKey = nameof(ModuleProtocolId), OtherKey = nameof(ModuleProtocol.ProtocolId), CanBeNull = false)]
+        [Association(ThisKey = nameof(ModuleProtocolId), OtherKey = nameof(ModuleProtocol.Id), CanBeNull = false)]
         public ModuleProtocol ModuleProtocol { get; set; } = null!;
 
         /// <summary>

@@ -94,13 +94,13 @@ namespace JaltaVex.Persistence.linq2db.Models
         /// <summary>
         /// FK_STUDY_ORG_ARCH_LOC_BU_DEL_DATES_LOCS
         /// </summary>
-        [Association(ThisKey = nameof(Uid), OtherKey = nameof(StudyOrgArchiveLocationBackupDeletionDate.OrgArchiveLocationDbid), CanBeNull = true)]
+        [Association(ThisKey = nameof(Uid), OtherKey = nameof(StudyOrgArchiveLocationBackupDeletionDate.OrgArchiveLocationUid), CanBeNull = true)]
         public IEnumerable<StudyOrgArchiveLocationBackupDeletionDate>? StudyOrgArchiveLocationBackupDeletionDates { get; set; }
 
         /// <summary>
         /// FK_STUDY_ORG_ARCHIVE_LOCS_LOCATION
         /// </summary>
-        [Association(ThisKey = nameof(Uid), OtherKey = nameof(StudyOrgArchiveLocation.OrgArchiveLocationDbid), CanBeNull = true)]
+        [Association(ThisKey = nameof(Uid), OtherKey = nameof(StudyOrgArchiveLocation.OrgArchiveLocationUid), CanBeNull = true)]
         public IEnumerable<StudyOrgArchiveLocation>? StudyOrgArchiveLocations { get; set; }
 
         #endregion

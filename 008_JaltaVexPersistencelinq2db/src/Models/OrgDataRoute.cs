@@ -34,7 +34,7 @@ namespace JaltaVex.Persistence.linq2db.Models
         /// <summary>
         /// Stored as a large Unicode text column, with no length limit applied here.
         /// </summary>
-        [Column(Name = "RULES_XML", DataType = DataType.NClob, CanBeNull = false), NotNull]
+        [Column(Name = "RULES_XML", DataType = DataType.NText, CanBeNull = false), NotNull]
         public string RulesXml { get; set; } = null!;
 
         #endregion

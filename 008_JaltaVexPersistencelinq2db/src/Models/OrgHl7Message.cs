@@ -181,13 +181,13 @@ namespace JaltaVex.Persistence.linq2db.Models
         ///
         /// FK_ORG_HL7_MESSAGES_IDS
         /// </summary>
-        [Association(ThisKey = "OrgRisStudyOrderId", OtherKey = "OrgRisStudyOrderId,OrgId", CanBeNull = false, IsBackReference = true)]
+        [Association(ThisKey = "OrgRisStudyOrderId", OtherKey = "OrgRisStudyOrderId,OrgId", CanBeNull = false)]
         public OrgRisStudyOrder OrgRisStudyOrder { get; set; } = null!;
 
         /// <summary>
         /// FK_ORG_HL7_MSG_PATIENTS_DBID
         /// </summary>
-        [Association(ThisKey = nameof(PatientDbid), OtherKey = nameof(Patient.Dbid), CanBeNull = true)]
+        [Association(ThisKey = nameof(PatientDbid), OtherKey = nameof(Patient.PatientDbid), CanBeNull = true)]
         public virtual Patient? PatientDb { get; set; }
 
         #endregion

@@ -96,19 +96,19 @@ namespace JaltaVex.Persistence.linq2db.Models
         /// <summary>
         /// FK_SETTINGS_ORG_RPTS_TMPS
         /// </summary>
-        [Association(ThisKey = "Id", OtherKey = "DefaultHtmlReportTemplateId", CanBeNull = true, IsBackReference = true)]
+        [Association(ThisKey = "Id", OtherKey = "DefaultHtmlReportTemplateId", CanBeNull = true)]
         public IEnumerable<OrgSetting>? OrgSettings { get; set; }
 
         /// <summary>
         /// FK_STUDY_RPTS_ORG_RPTS_TMPS
         /// </summary>
-        [Association(ThisKey = "Id", OtherKey = "ReportTemplateId", CanBeNull = true, IsBackReference = true)]
+        [Association(ThisKey = "Id", OtherKey = "ReportTemplateId", CanBeNull = true)]
         public IEnumerable<StudyReport>? StudyReports { get; set; }
 
         /// <summary>
         /// FK_ORG_CONTRACTS_ORG_RPTS_TMPS
         /// </summary>
-        [Association(ThisKey = "Id", OtherKey = "ReportingTemplateId", CanBeNull = true, IsBackReference = true)]
+        [Association(ThisKey = "Id", OtherKey = "ReportingTemplateId", CanBeNull = true)]
         public IEnumerable<OrgContract>? OrgContracts { get; set; }
 
         #endregion

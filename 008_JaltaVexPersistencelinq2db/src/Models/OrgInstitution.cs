@@ -121,7 +121,7 @@ namespace JaltaVex.Persistence.linq2db.Models
         /// <summary>
         /// FK_APPOINTMENT_INSTITUTIONS
         /// </summary>
-        [Association(ThisKey = nameof(Id), OtherKey = nameof(Appointment.InstitutionId), CanBeNull = true)]
+        [Association(ThisKey = nameof(Id), OtherKey = nameof(Appointment.InsurerInstitutionId), CanBeNull = true)]
         public IEnumerable<Appointment>? Appointments { get; set; }
 
         /// <summary>

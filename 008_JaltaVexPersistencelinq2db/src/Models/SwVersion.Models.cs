@@ -1,4 +1,5 @@
 using System;
+using LinqToDB.Mapping;
 
 namespace JaltaVex.Persistence.linq2db.Models;
 
@@ -10,6 +11,7 @@ public class SwVersion
     /// <summary>
     /// Unique record identifier for the database software version
     /// </summary>
+    [PrimaryKey, Identity]
     public long Uid { get; set; }
 
     /// <summary>

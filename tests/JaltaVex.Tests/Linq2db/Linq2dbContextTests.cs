@@ -1,0 +1,44 @@
+using JaltaVex.Persistence.linq2db;
+using JaltaVex.Persistence.linq2db.Models;
+using LinqToDB;
+using LinqToDB.Async;
+
+namespace JaltaVex.Tests.Linq2db;
+
+// L22: 008's context made from the connection string name B3DNETDB (App.config), on PostgreSQL.
+public class Linq2dbContextTests
+{
+    static JaltaVexContext NewContext<T>()
+    {
+        var db = new JaltaVexContext("B3DNETDB");
+        db.DropTable<T>(throwExceptionIfNotExists: false);
+        db.CreateTable<T>();
+        return db;
+    }
+
+    [Fact]
+    public async Task Accessor_queries_and_Find_lookups_read_the_table()
+    {
+        using var db = NewContext<DbVersion>();
+        db.Insert(new DbVersion { Uid = 2, VersionId = "10" });
+        db.Insert(new DbVersion { Uid = 1, VersionId = "9" });
+
+        Assert.Equal(new[] { "9", "10" }, db.DbVersions.OrderBy(x => x.Uid).Select(x => x.VersionId).ToList());
+        Assert.Equal("10", db.DbVersions.Find(2).VersionId);
+        Assert.Equal("9", (await db.DbVersions.FindAsync(1)).VersionId);
+        Assert.Null(await db.DbVersions.FindAsync(3));
+    }
+
+    [Fact]
+    public async Task SwVersion_is_inserted_then_updated_by_its_key()
+    {
+        using var db = NewContext<SwVersion>();
+        await db.InsertAsync(new SwVersion { VersionNumber = "1.22", UpdatedDate = DateTime.UtcNow });
+        var row = await db.SwVersions.FirstOrDefaultAsync(x => x.VersionNumber == "1.22");
+        row.VersionNumber = "1.23";
+        await db.UpdateAsync(row);
+
+        Assert.Equal("1.23", (await db.SwVersions.FindAsync(row.Uid)).VersionNumber);
+        Assert.Equal(1, db.SwVersions.Count());
+    }
+}
