@@ -1,7 +1,10 @@
 using System.Configuration;
 using JaltaVex.Persistence;
+using JaltaVex.Persistence.linq2db;
 using JaltaVex.Stubs;
+using LinqToDB;
 using Npgsql;
+using DbVersion = JaltaVex.Persistence.linq2db.Models.DbVersion;
 
 // The context from the connection string named B3DNETDB, over the stand-in connection.
 var connectionString = ConfigurationManager.ConnectionStrings["B3DNETDB"].ConnectionString;
@@ -38,4 +41,15 @@ using (var db = NewContext())
     var tracker = new DBChangeTracker(db);
     found.StDesc = "reviewed";
     Console.WriteLine("L19 pending changes after an edit: " + tracker.HasPendingChanges);
+}
+
+// L22: 008's JaltaVexContext from the same connection string name, a query through an accessor and Find.
+using (var l2db = new JaltaVexContext("B3DNETDB"))
+{
+    l2db.DropTable<DbVersion>(throwExceptionIfNotExists: false);
+    l2db.CreateTable<DbVersion>();
+    l2db.Insert(new DbVersion { Uid = 1, VersionId = "9" });
+    l2db.Insert(new DbVersion { Uid = 2, VersionId = "10" });
+    Console.WriteLine("L22 versions ordered as text: " + string.Join(", ", l2db.DbVersions.OrderBy(v => v.VersionId).Select(v => v.VersionId)));
+    Console.WriteLine($"L22 Find(2): {l2db.DbVersions.Find(2)?.VersionId}; Find(3) found: {l2db.DbVersions.Find(3) != null}");
 }

@@ -16,10 +16,15 @@ namespace JaltaVex.Tests.Common
     internal static class ConfigHolderFirst
     {
         /// <summary>
-        /// ConfigHolder reads App.config once; loading it before any test runs keeps it from the
+        /// ConfigHolder (and linq2db) read App.config once; loading it before any test runs keeps it from the
         /// web.config that ASP.NET hosting set up by another test would put in its place.
         /// </summary>
         [ModuleInitializer]
-        internal static void Load() => RuntimeHelpers.RunClassConstructor(typeof(ConfigHolder).TypeHandle);
+        internal static void Load()
+        {
+            RuntimeHelpers.RunClassConstructor(typeof(ConfigHolder).TypeHandle);
+            // linq2db keeps each connection string once read: read B3DNETDB from App.config now.
+            LinqToDB.Data.DataConnection.GetConnectionString("B3DNETDB");
+        }
     }
 }
