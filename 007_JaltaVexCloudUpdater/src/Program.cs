@@ -1610,7 +1610,7 @@ namespace JaltaVex.CloudUpdater
             DirectoryInfo dir = new DirectoryInfo(sourceDirName);
 
             string stheSourceDestDirectory = Path.Combine(destDirName,
-                  dir.FullName.ReplaceFirstOccurrance(sourceDirName, "").Trim('\\'));
+                  dir.FullName.ReplaceFirstOccurrance(sourceDirName, "").Trim('\\', '/'));
 
             dir.EnumerateFiles().AsParallel().ForAll(file =>
             {
@@ -1633,7 +1633,7 @@ namespace JaltaVex.CloudUpdater
                 if (bOk)
                 {
                     var directory = directories[index];
-                    var stheRelativeDestDirectory = directory.FullName.ReplaceFirstOccurrance(sourceDirName, "").Trim('\\');
+                    var stheRelativeDestDirectory = directory.FullName.ReplaceFirstOccurrance(sourceDirName, "").Trim('\\', '/');
                     string sDestDirectory = Path.Combine(destDirName, stheRelativeDestDirectory);
                     if (!Directory.Exists(sDestDirectory))
                     {

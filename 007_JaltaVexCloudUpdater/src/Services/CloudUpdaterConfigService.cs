@@ -31,6 +31,13 @@ namespace JaltaVex.CloudUpdater.Services
 
             var configuration = _configurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
 
+            // Already migrated: nothing to save (Mono's Save() drops an unchanged connectionStrings section).
+            var connectionStrings = configuration.ConnectionStrings.ConnectionStrings;
+            if (connectionStrings[linq2DbConnectionStringName] != null && connectionStrings[_linqToSqlConnectionStringName] == null)
+            {
+                return;
+            }
+
             // Add the L2DB connection string settings.
             CreateLinq2DbConnectionString(configuration, linq2DbConnectionStringName);
 
