@@ -6,13 +6,15 @@
 # (/tmp/jaltavex-run): an installed product at 5.12.240101.0000aaaa under system/ (SYSDIR, the
 # updater in system/Updater), its services and their ImagePath in Mono's registry, the server
 # folders (updater zip of the installed updater; builds 5.12.240301.0000beef and, older,
-# 5.11.231101.0000dead), the database B3DNETDB (schema.sql and the installed product's rows) and
-# the run config. Every start: PostgreSQL up, webserver.py on $JALTAVEX_PORT (8765) up, then the
-# updater runs from system/Updater under Mono. Delete the run folder to start afresh.
+# 5.11.231101.0000dead), the database $JALTAVEX_DB (B3DNETDB; schema.sql and the installed
+# product's rows) and the run config. Every start: PostgreSQL up, webserver.py on $JALTAVEX_PORT
+# (8765) up, then the updater runs from system/Updater under Mono. Delete the run folder to start
+# afresh.
 set -euo pipefail
 stubs=$(cd "$(dirname "$0")" && pwd)
 run=${JALTAVEX_RUN:-/tmp/jaltavex-run} port=${JALTAVEX_PORT:-8765}
-sys=$run/system upd=$run/system/Updater db='Host=localhost;Database=B3DNETDB;Username=postgres;Password=postgres'
+sys=$run/system upd=$run/system/Updater dbname=${JALTAVEX_DB:-B3DNETDB}
+db="Host=localhost;Database=$dbname;Username=postgres;Password=postgres"
 export PATH=$stubs/path:$PATH MONO_IOMAP=all MONO_REGISTRY_PATH=$run/registry \
   JALTAVEX_SERVICES_DIR=$run/services JALTAVEX_CALLS_LOG=$run/calls.log \
   PGHOST=localhost PGUSER=postgres PGPASSWORD=postgres
@@ -78,9 +80,9 @@ if [ ! -d "$run" ]; then
   # The updater's version, the run config (every key at the run folder and the stand-ins) and its
   # AssemblyBindings, which equal the config's <runtime> so that a start does not restart.
   echo 1.01.240101.upd00001 > "$upd/SoftwareVer.txt"
-  python3 - "$upd" "$run" "$port" "$db" <<'EOF'
+  python3 - "$upd" "$run" "$port" "$db" "$dbname" <<'EOF'
 import re, sys, xml.dom.minidom as dom
-upd, run, port, db = sys.argv[1:5]
+upd, run, port, db, dbname = sys.argv[1:6]
 url = f'http://127.0.0.1:{port}'
 sys_ = run + '/system'
 keys = dict(UpdaterURL=url + '/updater', BuildsURL=url + '/builds', BuildsUsername='builds', BuildsPassword='builds-secret',
@@ -89,7 +91,7 @@ keys = dict(UpdaterURL=url + '/updater', BuildsURL=url + '/builds', BuildsUserna
             HTML5DIR=sys_ + '/HTML5', PPORTALDIR=sys_ + '/PatientPortal', REFPORTALDIR=sys_ + '/ReferrerPortal', RENDIR='',
             OOCONVERTERDIR=sys_ + '/OOConverter64', CMDIR=sys_ + '/CMApp', GWDIR=sys_ + '/gateway',
             APPPOOLNAMESTOBERESTARTED='JaltaVexAppPool', SERVICESTOBERESTARTED='JaltaVexVolumizer', DBINSTANCE='localhost',
-            DBNAME='B3DNETDB', SQLUSER='postgres', SQLPASSWORD='postgres', EnableDatabaseUpdate='1',
+            DBNAME=dbname, SQLUSER='postgres', SQLPASSWORD='postgres', EnableDatabaseUpdate='1',
             LaunchCMonExitEnabled='1', EnableLanUpdaters='1', PrepareUpdate='0')
 path = upd + '/JaltaVex.CloudUpdater.exe.config'
 doc = dom.parse(path)
@@ -119,9 +121,9 @@ EOF
   for f in IIS/Web Volumizer/Release/quariDorVolumizerService MSIGenerator/x64/JaltaVex.MSIServiceApp PatientPortal/Web ReferrerPortal/Web; do
     echo '<configuration><runtime><assemblyBinding xmlns="urn:schemas-microsoft-com:asm.v1" /></runtime></configuration>' > "$b/new/$f.AssemblyBindings"
   done
-  mkdir -p "$b/new/DB"; printf 'Update_001.sql\nUpdate_002.sql\nUpdate_003.sql\n' > "$b/new/DB/UpdaterScripts.txt"
+  mkdir -p "$b/new/DB"; printf 'update_001.sql\nupdate_002.sql\nupdate_003.sql\n' > "$b/new/DB/UpdaterScripts.txt"
   for n in 2 3; do
-    printf "USE [B3DNETDB]\nGO\nINSERT INTO [DbVersion] ([VersionId], [Desc], [DateUpdated]) VALUES ('%s', 'Update_00%s.sql', CURRENT_TIMESTAMP)\nGO\n" $n $n > "$b/new/DB/Update_00$n.sql"
+    printf "USE [B3DNETDB]\nGO\nINSERT INTO [DbVersion] ([VersionId], [Desc], [DateUpdated]) VALUES ('%s', 'update_00%s.sql', CURRENT_TIMESTAMP)\nGO\n" $n $n > "$b/new/DB/update_00$n.sql"
   done
   python3 - "$upd" "$b" "$run/server" <<'EOF'
 import os, sys, zipfile
@@ -139,9 +141,9 @@ EOF
   rm -rf "$b"
 
   # The database: schema and the installed product's rows.
-  su postgres -c "psql -q -c \"ALTER ROLE postgres PASSWORD 'postgres'\" -c 'DROP DATABASE IF EXISTS \"B3DNETDB\"' -c 'CREATE DATABASE \"B3DNETDB\"'"
-  psql -q -v ON_ERROR_STOP=1 -d B3DNETDB -f "$stubs/schema.sql" -c "
-    INSERT INTO \"DbVersion\" (\"VersionId\", \"Desc\", \"DateUpdated\") VALUES ('1', 'Update_001.sql', now() - interval '60 days');
+  su postgres -c "psql -q -c \"ALTER ROLE postgres PASSWORD 'postgres'\" -c 'DROP DATABASE IF EXISTS \"$dbname\"' -c 'CREATE DATABASE \"$dbname\"'"
+  psql -q -v ON_ERROR_STOP=1 -d "$dbname" -f "$stubs/schema.sql" -c "
+    INSERT INTO \"DbVersion\" (\"VersionId\", \"Desc\", \"DateUpdated\") VALUES ('1', 'update_001.sql', now() - interval '60 days');
     INSERT INTO \"SwVersion\" (\"VersionNumber\", \"UpdatedDate\") VALUES ('5.12.240101.0000aaaa', now() - interval '60 days');
     INSERT INTO \"Study\" (\"StudyOuid\", \"OrgId\", \"EntityStatus\", \"IsFirstImageAdded\", \"StDate\") VALUES
       ('1.2.826.0.1.1', 'org1', 3, true, now() - interval '2 days'), ('1.2.826.0.1.2', 'org1', 3, true, now() - interval '1 day'),
