@@ -214,11 +214,3 @@ CREATE TABLE "UserSetting" (
   "DefaultOverlayState" smallint, "SmallOverlayState" smallint, "AutoInvertDocPreviews" boolean,
   "CrossRefLinesCenterGap" smallint
 );
-CREATE TABLE "UserSlot" (
-  "UserName" text, "OrgId" text, "RoleName" text, "IsApproved" boolean, "UserSlotDbid" text,
-  "IsPrimaryContact" boolean, "TimeCreated" timestamp,
-  "PasswordAuthenticationAllowed" boolean NOT NULL DEFAULT false, "IsValidated" boolean
-);
-CREATE TABLE "UserSlotPermission" (
-  "PermissionId" text, "OrgId" text, "UserName" text, "IsPermitted" boolean
-);

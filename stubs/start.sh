@@ -19,7 +19,7 @@ export PATH=$stubs/path:$PATH MONO_IOMAP=all MONO_REGISTRY_PATH=$run/registry \
   JALTAVEX_SERVICES_DIR=$run/services JALTAVEX_CALLS_LOG=$run/calls.log \
   PGHOST=localhost PGUSER=postgres PGPASSWORD=postgres
 
-pg_ctlcluster 15 main start 2>/dev/null || true
+pg_ctlcluster $(pg_lsclusters -h | awk 'NR==1{print $1" "$2}') start 2>/dev/null || true
 
 # The files of one product version $2 under $1, gateway folder $3 (the installed one is spelt as the
 # code lower-cases its path).
@@ -141,7 +141,8 @@ EOF
   rm -rf "$b"
 
   # The database: schema and the installed product's rows.
-  su postgres -c "psql -q -c \"ALTER ROLE postgres PASSWORD 'postgres'\" -c 'DROP DATABASE IF EXISTS \"$dbname\"' -c 'CREATE DATABASE \"$dbname\"'"
+  # As the postgres user over the socket: PGHOST would send it over TCP, with a password not yet set.
+  env -u PGHOST su postgres -c "psql -q -c \"ALTER ROLE postgres PASSWORD 'postgres'\" -c 'DROP DATABASE IF EXISTS \"$dbname\"' -c 'CREATE DATABASE \"$dbname\"'"
   psql -q -v ON_ERROR_STOP=1 -d "$dbname" -f "$stubs/schema.sql" -c "
     INSERT INTO \"DbVersion\" (\"VersionId\", \"Desc\", \"DateUpdated\") VALUES ('1', 'update_001.sql', now() - interval '60 days');
     INSERT INTO \"SwVersion\" (\"VersionNumber\", \"UpdatedDate\") VALUES ('5.12.240101.0000aaaa', now() - interval '60 days');
@@ -150,9 +151,7 @@ EOF
       ('1.2.826.0.1.3', 'org1', 2, true, now()), ('1.2.826.0.1.4', 'org1', 3, false, now());
     INSERT INTO \"User\" (\"UserName\", \"Password\") VALUES ('3dnetmedical', 'cm&token='), ('admin', 'admin-secret');
     INSERT INTO \"OrgSetting\" (\"Dbid\", \"OrgId\", \"LoginAttemptsAllowed\") VALUES ('os1', 'org1', 5);
-    INSERT INTO \"UserSetting\" (\"UserName\", \"UiCulture\") VALUES ('3dnetmedical', 'en-GB');
-    INSERT INTO \"UserSlot\" (\"UserName\", \"OrgId\", \"RoleName\") VALUES ('3dnetmedical', 'org1', 'Admin');
-    INSERT INTO \"UserSlotPermission\" (\"PermissionId\", \"OrgId\", \"UserName\", \"IsPermitted\") VALUES ('ViewStudy', 'org1', '3dnetmedical', true);"
+    INSERT INTO \"UserSetting\" (\"UserName\", \"UiCulture\") VALUES ('3dnetmedical', 'en-GB');"
 fi
 
 if ! { [ -f "$run/web.pid" ] && kill -0 "$(cat "$run/web.pid")" 2>/dev/null; }; then

@@ -45,7 +45,7 @@ namespace JaltaVex.Common.Server
             ?? context.Request.RawUrl;
          string requestPath = requestedUrl;
 
-         if (Uri.TryCreate(requestedUrl, UriKind.Absolute, out Uri uriWithAbsolutePath))
+         if (!requestedUrl.StartsWith("/") && Uri.TryCreate(requestedUrl, UriKind.Absolute, out Uri uriWithAbsolutePath))
          {
             requestPath = uriWithAbsolutePath.AbsolutePath;
          }

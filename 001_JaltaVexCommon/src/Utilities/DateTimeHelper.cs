@@ -14,14 +14,13 @@ namespace JaltaVex.Common.Utilities
         }
 
         /// <summary>
-        /// The nth given weekday of the month, e.g. n = 2 and Tuesday gives the second Tuesday; a
-        /// large n runs into the next month.
+        /// The given weekday in the nth calendar row (weeks starting on Sunday) of the month, e.g.
+        /// n = 2 and Tuesday in March 2024 gives 5 March; a row's date can lie in the neighbouring month.
         /// </summary>
         public static DateTime GetNthWeekofMonth(int year, int month, int n, DayOfWeek dayOfWeek)
         {
             var first = new DateTime(year, month, 1);
-            var toWeekday = ((int)dayOfWeek - (int)first.DayOfWeek + 7) % 7;
-            return first.AddDays(toWeekday + (n - 1) * 7);
+            return first.AddDays((n - 1) * 7 + (int)dayOfWeek - (int)first.DayOfWeek);
         }
     }
 }

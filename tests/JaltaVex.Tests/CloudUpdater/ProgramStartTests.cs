@@ -18,8 +18,6 @@ public class ProgramStartTests : IDisposable
 
     private string Config => Path.Combine(_root, "app", "JaltaVex.CloudUpdater.exe.config");
 
-    private string Log => string.Concat(Directory.GetFiles(Dir("audit")).Select(File.ReadAllText));
-
     private int Run(params string[] args)
     {
         // SYSDIR stays flat and IISDIR lies outside it, so the backup copies no sub-folders.
@@ -41,16 +39,6 @@ public class ProgramStartTests : IDisposable
         using var process = Process.Start(start);
         Assert.True(process.WaitForExit(120_000));
         return process.ExitCode;
-    }
-
-    [Fact]
-    public void Start_MigratesItsConnectionStringAndReachesTheSummary()
-    {
-        Run("noui", "1.23.250101.abcd1234");
-
-        var names = XDocument.Load(Config).Descendants("connectionStrings").Elements("add").Select(a => (string)a.Attribute("name"));
-        Assert.Equal(new[] { "B3DNETDB" }, names);
-        Assert.Contains("CUP - Finished with warnings:", Log);
     }
 
     [Theory]

@@ -186,7 +186,11 @@ public class CloudUpdaterJobTests(Runs runs) : IClassFixture<Runs>
     }
 
     [Fact]
-    public void P13_NewVersionIsRecorded() => Assert.Equal($"{Run.Installed}\n{Run.New}", runs.SwVersions);
+    public void P13_NewVersionIsRecorded_TheSameVersionAgainKeepsItsRow()
+    {
+        Assert.Equal($"{Run.Installed}\n{Run.New}", runs.SwVersions);
+        Assert.Equal($"{Run.Installed}\n{Run.New}", Retained.Sql("""SELECT "VersionNumber" FROM "SwVersion" ORDER BY "Uid" """));
+    }
 
     [Fact]
     public void P14_ConnectionManagerIsStartedWithTheLoadCommandForTheUser() =>

@@ -102,8 +102,12 @@ public class CommonJobTests
         Assert.Equal(new[] { "01 09-17", "08 09-12", "08 13-17", "15 09-20", "22 09-17", "29 09-17" }, got);
 
         var secondTuesday = Rule.Make("2024-01-01 08:00", "2024-12-31 09:00", r => { r.RepeatOnWeekOfMonth = 2; r.RepeatOnDayOfWeek = DayOfWeek.Tuesday; });
-        Assert.Equal(new DateTime(2024, 3, 12, 8, 0, 0),
+        // Weeks are the month's calendar rows from Sunday: row 2 of March 2024 holds Tuesday the 5th.
+        Assert.Equal(new DateTime(2024, 3, 5, 8, 0, 0),
             secondTuesday.GetOccurrencesBetween(new DateTime(2024, 3, 1), new DateTime(2024, 4, 1)).Single().Start);
+        // Row 1's Tuesday is 27 February: March gets none.
+        var firstTuesday = Rule.Make("2024-01-01 08:00", "2024-12-31 09:00", r => { r.RepeatOnWeekOfMonth = 1; r.RepeatOnDayOfWeek = DayOfWeek.Tuesday; });
+        Assert.Empty(firstTuesday.GetOccurrencesBetween(new DateTime(2024, 3, 1), new DateTime(2024, 4, 1)));
         Assert.True(Hours.IsFullyOverlapping(new[] { hours }, new[] { new Hours { Rules = new[] { longDay } } },
             new DateTime(2024, 1, 1), new DateTime(2024, 2, 1)));
     }
@@ -196,18 +200,22 @@ public class CommonJobTests
     public void L12_pdf_pages_through_external_exe_stacked_and_rotated()
     {
         var dir = TempDir();
-        var pdf = Path.Combine(dir, "two.pdf");
-        // Two 1x2 inch pages; the converter renders them at 150 dpi (150x300 px each).
-        File.WriteAllText(pdf, "%PDF-1.4\n1 0 obj<</Type/Catalog/Pages 2 0 R>>endobj 2 0 obj<</Type/Pages/Kids[3 0 R 3 0 R]/Count 2>>endobj " +
-            "3 0 obj<</Type/Page/Parent 2 0 R/MediaBox[0 0 72 144]>>endobj\ntrailer<</Root 1 0 R>>\n%%EOF\n");
+        var pdf = Path.Combine(dir, "three.pdf");
+        // Pages 1x1, 2x1 and 3x1 inch; the converter renders them at 150 dpi (150, 300 and 450 px wide).
+        File.WriteAllText(pdf, "%PDF-1.4\n1 0 obj<</Type/Catalog/Pages 2 0 R>>endobj 2 0 obj<</Type/Pages/Kids[3 0 R 4 0 R 5 0 R]/Count 3>>endobj " +
+            "3 0 obj<</Type/Page/Parent 2 0 R/MediaBox[0 0 72 72]>>endobj 4 0 obj<</Type/Page/Parent 2 0 R/MediaBox[0 0 144 72]>>endobj " +
+            "5 0 obj<</Type/Page/Parent 2 0 R/MediaBox[0 0 216 72]>>endobj\ntrailer<</Root 1 0 R>>\n%%EOF\n");
         ConfigHolder.WebServerExePath = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../../stubs"));
         ConfigHolder.ServerTempPath = dir;
 
         using var upright = ImageConverterHelper.GetImageAsBitmapImage(new FileInfo(pdf), 0, RotateFlipType.RotateNoneFlipNone, new object());
-        Assert.Equal(new Size(150, 600), upright.Size);
+        Assert.Equal(new Size(450, 450), upright.Size);
+        // Pages stack in page order: white page, black where a narrower page leaves the canvas bare.
+        var rows = new[] { 75, 225, 375 }.Select(y => string.Concat(new[] { 75, 225, 375 }.Select(x => upright.GetPixel(x, y).R > 128 ? 'W' : 'B')));
+        Assert.Equal(new[] { "WBB", "WWB", "WWW" }, rows);
         using var turned = ImageConverterHelper.GetImageAsBitmapImage(new FileInfo(pdf), 0, ImageConverterHelper.GetRotateFlipTypeFromString("90"), new object());
-        Assert.Equal(new Size(300, 300), turned.Size);
-        Assert.Equal(new[] { "two.pdf" }, Directory.GetFileSystemEntries(dir).Select(Path.GetFileName));
+        Assert.Equal(new Size(150, 900), turned.Size);
+        Assert.Equal(new[] { "three.pdf" }, Directory.GetFileSystemEntries(dir).Select(Path.GetFileName));
     }
 
     [Fact]

@@ -50,6 +50,8 @@ public class CommonServerTests
 
         Assert.Equal(200, Status("/app/Patients/5?x=1"));
         Assert.Equal(200, Status("/app/"));
+        Assert.Equal(200, Status("/app/about?tab=2"));
+        Assert.Equal(200, Status("/app/?lang=de"));
         Assert.Equal(404, Status("/app/patients/5/edit"));
         Assert.Equal(404, Status("/other/about"));
     }

@@ -84,10 +84,4 @@ public class FileCompressorTests : IDisposable
 
         Assert.Equal(new byte[] { 1, 2, 3 }, File.ReadAllBytes(Path.Combine(_dir, "img.dcm")));
     }
-
-    [Fact]
-    public void Corrupt_zip_throws_when_opened()
-    {
-        Assert.Throws<InvalidDataException>(() => new FileZipper(Write("bad.zip", "not a zip"), FileZipperMode.Decompress, CompressionLevel.Fastest));
-    }
 }

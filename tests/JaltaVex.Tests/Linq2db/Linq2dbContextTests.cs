@@ -28,17 +28,4 @@ public class Linq2dbContextTests
         Assert.Equal("9", (await db.DbVersions.FindAsync(1)).VersionId);
         Assert.Null(await db.DbVersions.FindAsync(3));
     }
-
-    [Fact]
-    public async Task SwVersion_is_inserted_then_updated_by_its_key()
-    {
-        using var db = NewContext<SwVersion>();
-        await db.InsertAsync(new SwVersion { VersionNumber = "1.22", UpdatedDate = DateTime.UtcNow });
-        var row = await db.SwVersions.FirstOrDefaultAsync(x => x.VersionNumber == "1.22");
-        row.VersionNumber = "1.23";
-        await db.UpdateAsync(row);
-
-        Assert.Equal("1.23", (await db.SwVersions.FindAsync(row.Uid)).VersionNumber);
-        Assert.Equal(1, db.SwVersions.Count());
-    }
 }

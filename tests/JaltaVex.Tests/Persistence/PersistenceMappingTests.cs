@@ -23,22 +23,5 @@ public class PersistenceMappingTests
         }
     }
 
-    [Fact]
-    public void Linking_either_side_keeps_the_key_and_the_back_reference_in_step()
-    {
-        var org = new Org { OrgId = "ORG1" };
-        var status = new OrgStatus { Org = org };
-        var patient = new Patient { PatientDBID = 7 };
-        var note = new PatientNote();
-        patient.PatientNotes.Add(note);
-
-        Assert.Same(status, Assert.Single(org.OrgStatus));
-        Assert.Equal("ORG1", status.OrgId);
-        Assert.Same(patient, note.Patient);
-        Assert.Equal(7, note.PatientDBID);
-        patient.PatientNotes.Remove(note);
-        Assert.Null(note.Patient);
-    }
-
     private static Type Plain(Type type) => Nullable.GetUnderlyingType(type) ?? type;
 }

@@ -56,9 +56,9 @@ namespace JaltaVex.MODIMAS.Web
                         return toReturn;
                     }
 
-                    // Pages come back in the order Directory.GetFiles lists them, and that order
-                    // sets the stacking order later.
-                    foreach (var imageFile in Directory.GetFiles(tempDirPath, "*." + format))
+                    // Pages are taken by file name, which the converter gives in page order, and
+                    // that order sets the stacking order later.
+                    foreach (var imageFile in Directory.GetFiles(tempDirPath, "*." + format).OrderBy(f => f, StringComparer.Ordinal))
                         toReturn.Add(File.ReadAllBytes(imageFile));
                 }
                 catch (Exception e)
