@@ -1,3 +1,4 @@
+using System.Collections.Concurrent;
 using System.Configuration;
 using JaltaVex.Persistence;
 using JaltaVex.Persistence.linq2db;
@@ -42,6 +43,33 @@ using (var db = NewContext())
     found.StDesc = "reviewed";
     Console.WriteLine("L19 pending changes after an edit: " + tracker.HasPendingChanges);
 }
+
+// L16, L17, L18 as a caller builds them, on default contexts (the App.config's settings).
+using (var users = new UsersDBManager())
+{
+    users.InsertOrg(new Org { OrgId = "O1" });
+    foreach (var (name, ris) in new[] { ("ann", "R17;A1"), ("bob", "42") })
+    {
+        users.InsertUser(new User { UserName = name, FirstName = name, LastName = "Lee" });
+        users.Context.UserSlots.InsertOnSubmit(new UserSlot { UserSlotDBID = name, UserName = name, OrgId = "O1", RoleName = "Radiologist",
+            UserSlotSettings = new UserSlotSetting { DBID = name, RISID = ris } });
+    }
+    users.Commit();
+    Console.WriteLine("L16 UsersDBManager: users of O1: " + string.Join(", ", users.GetUserSlots().Where(s => s.Org.OrgId == "O1").Select(s => s.User.UserName + " (" + s.RoleName + ")")));
+}
+using (var manager = new IDICOMDataManager())
+{
+    manager.Context.Gateways.InsertOnSubmit(new Gateway { GatewayDBID = "GW1", IsHL7RetryEnabled = true });
+    manager.Context.SubmitChanges();
+}
+var gatewayMessages = new GatewayMessageDataAccess(new ConcurrentDictionary<string, bool>());
+foreach (var text in new[] { "MSH|^~\\&|RIS|1", "MSH|^~\\&|RIS|2", "MSH|^~\\&|RIS|3" })
+    gatewayMessages.InsertHL7Message(new GatewayHL7Message { GatewayDBID = "GW1", HL7Message = text });
+var firstTwo = gatewayMessages.GetGatewayHL7Messages("GW1", 2);
+gatewayMessages.DeleteHL7Message(firstTwo[0].DBID);
+Console.WriteLine($"L17 GatewayMessageDataAccess: stored DBIDs {string.Join(", ", firstTwo.Select(m => m.DBID))} (first two); after deleting {firstTwo[0].DBID}, GW1 holds {gatewayMessages.GetGatewayHL7Messages("GW1", 0).Count}; retry enabled for GW1: {gatewayMessages.GetIsHL7RetryEnabledForGateway("GW1")}");
+foreach (var referrer in new[] { "Dr Lee^A1", "ref 42", "xa1" })
+    Console.WriteLine($"L18 UserAssigment: \"{referrer}\" -> {IDICOMDataManager.UserAssigment.GetAssignedUserIDFromDB(referrer, "O1", new List<string> { "Radiologist" }) ?? "(none)"}");
 
 // L22: 008's JaltaVexContext from the same connection string name, a query through an accessor and Find.
 using (var l2db = new JaltaVexContext("B3DNETDB"))

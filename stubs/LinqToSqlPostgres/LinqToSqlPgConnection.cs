@@ -1,10 +1,12 @@
-// Stand-in for SQL Server under 004's LINQ to SQL (Mono's System.Data.Linq emits T-SQL and only
-// takes a DbConnection it did not make). This connection, with its command, transaction and data
-// reader, runs that T-SQL against PostgreSQL through Npgsql, rewritten by TSqlRewriter. Hand it to
-// IDICOMDBDataContext(IDbConnection). The tables come from 004_schema.sql beside this file.
+// Stand-in for SQL Server under 004's LINQ to SQL (Mono's System.Data.Linq emits T-SQL, and turns
+// a connection string into a SqlConnection). This connection, with its command, transaction and
+// data reader, runs that T-SQL against PostgreSQL through Npgsql, rewritten by TSqlRewriter. Hand
+// it to IDICOMDBDataContext(IDbConnection), or let a default IDICOMDBDataContext() make it through
+// LinqToSqlPgProviderFactory (see there). The tables come from 004_schema.sql beside this file.
 using System;
 using System.Data;
 using System.Data.Common;
+using System.Data.SqlServerCe;
 using Npgsql;
 
 namespace JaltaVex.Stubs
@@ -160,7 +162,7 @@ namespace JaltaVex.Stubs
         protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior)
         {
             DbDataReader reader = null;
-            RunBatch(() => reader = new LinqToSqlPgDataReader(_inner.ExecuteReader(behavior)), null);
+            RunBatch(() => reader = new SqlCeDataReader(_inner.ExecuteReader(behavior)), null);
             return reader;
         }
 
@@ -192,5 +194,19 @@ namespace JaltaVex.Stubs
                 _inner.Dispose();
             base.Dispose(disposing);
         }
+    }
+
+    /// <summary>
+    /// Makes the connection of a default IDICOMDBDataContext(). LINQ to SQL takes the connection
+    /// string of 004's setting B3DNETDBConnectionString; when its database name ends in .sdf it
+    /// runs in SQL Server Compact mode and asks the factory registered under the invariant name
+    /// System.Data.SqlServerCe.3.5 (the app's &lt;system.data&gt;&lt;DbProviderFactories&gt;) for the
+    /// connection. A PostgreSQL database may be named so.
+    /// </summary>
+    public class LinqToSqlPgProviderFactory : DbProviderFactory
+    {
+        public static readonly LinqToSqlPgProviderFactory Instance = new LinqToSqlPgProviderFactory();
+
+        public override DbConnection CreateConnection() => new LinqToSqlPgConnection(string.Empty);
     }
 }

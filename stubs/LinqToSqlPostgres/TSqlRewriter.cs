@@ -13,12 +13,15 @@ namespace JaltaVex.Stubs
         private static readonly Regex Top = new Regex(@"\bTOP\s*(?:\(\s*([^()]+?)\s*\)|(\d+))\s*", RegexOptions.RightToLeft);
         private static readonly Regex Function = new Regex(@"\b(CONVERT|CHARINDEX|DATALENGTH)\s*\(", RegexOptions.RightToLeft);
         private static readonly Regex BatchSeparator = new Regex(@"\r?\n[ \t]*\r?\n");
+        private static readonly Regex BareName = new Regex(@"""(?:[^""]|"""")*""|@@?\w+|\b(?=\w*[a-z])(?=\w*[A-Z])[A-Za-z_]\w*\b");
 
         /// <summary>
         /// Splits a batch into its statements (LINQ to SQL puts a blank line between them) and
-        /// rewrites each one: [x] → "x", TOP n → LIMIT n, SCOPE_IDENTITY() → lastval(), CONVERT,
-        /// CHARINDEX and DATALENGTH → their PostgreSQL forms. A statement that reads
-        /// @@ROWCOUNT keeps it; the command puts in the count of the statement before.
+        /// rewrites each one: [x] → "x", TOP n → LIMIT n, SCOPE_IDENTITY() and @@IDENTITY →
+        /// lastval(), CONVERT, CHARINDEX and DATALENGTH → their PostgreSQL forms. A bare name in
+        /// mixed case (SQL written by hand: T-SQL keywords are upper case) is quoted, since
+        /// PostgreSQL folds bare names to lower case. A statement that reads @@ROWCOUNT keeps it;
+        /// the command puts in the count of the statement before.
         /// </summary>
         public static List<string> Rewrite(string tsql)
         {
@@ -30,9 +33,10 @@ namespace JaltaVex.Stubs
                 if (part.Trim().Length == 0)
                     continue;
                 string sql = Bracketed.Replace(part, m => "\"" + m.Groups[1].Value.Replace("]]", "]").Replace("\"", "\"\"") + "\"");
-                sql = sql.Replace("SCOPE_IDENTITY()", "lastval()");
+                sql = sql.Replace("SCOPE_IDENTITY()", "lastval()").Replace("@@IDENTITY", "lastval()");
                 sql = RewriteTop(sql);
                 sql = RewriteFunctions(sql);
+                sql = BareName.Replace(sql, m => m.Value[0] == '"' || m.Value[0] == '@' ? m.Value : "\"" + m.Value + "\"");
                 statements.Add(Regex.Replace(sql, "\u0001(\\d+)\u0001", m => literals[int.Parse(m.Groups[1].Value)]).Trim());
             }
             return statements;

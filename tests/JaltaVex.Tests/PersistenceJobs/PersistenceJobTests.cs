@@ -7,11 +7,12 @@ using Npgsql;
 
 namespace JaltaVex.Tests.PersistenceJobs;
 
-// 004's jobs on PostgreSQL through the LINQ to SQL stand-in (stubs/LinqToSqlPostgres).
+// 004's jobs on PostgreSQL through the LINQ to SQL stand-in (stubs/LinqToSqlPostgres). Default
+// contexts (new IDICOMDBDataContext()) reach the same database through App.config.
 public class PersistenceJobTests
 {
     static readonly string ConnectionString = Environment.GetEnvironmentVariable("JALTAVEX_L2S_PG")
-        ?? "Host=localhost;Username=jaltavex;Password=jaltavex;Database=jaltavex_l2s";
+        ?? "Host=localhost;Username=jaltavex;Password=jaltavex;Database=jaltavex_l2s.sdf";
     static readonly Lazy<int> Schema = new(() =>
     {
         using var connection = new NpgsqlConnection(ConnectionString);
@@ -83,31 +84,71 @@ public class PersistenceJobTests
             Assert.Equal(new[] { org + "3", org + "2" }, grid.GetGRDMessages().Where(m => m.OrgId == org).OrderByDescending(m => m.MessageDate).Take(2).Select(m => m.DBID));
     }
 
-    // L17 builds its own SQL Server context, so only its cache runs here.
     [Fact]
-    public void L17_HL7_retry_flag_comes_from_the_shared_cache()
+    public void L16_UsersDBManager_stores_joins_and_deletes_users_orgs_sites_and_slots()
     {
-        var cache = new ConcurrentDictionary<string, bool>();
-        new GatewayMessageDataAccess(cache).SetIsHL7RetryEnabledForGateway("GW1", true);
-        Assert.True(new GatewayMessageDataAccess(cache).GetIsHL7RetryEnabledForGateway("GW1"));
+        _ = Schema.Value;
+        var org = Guid.NewGuid().ToString("N");
+        using (var users = new UsersDBManager())
+        {
+            users.InsertOrg(new Org { OrgId = org });
+            users.InsertSite(new Site { SiteId = org, OrgId = org, Name = "Main" });
+            users.InsertUser(new User { UserName = org, FirstName = "Ann" });
+            users.Context.UserSlots.InsertOnSubmit(new UserSlot { UserSlotDBID = org, UserName = org, OrgId = org, RoleName = "Admin" });
+            users.Commit();
+        }
+        using (var users = new UsersDBManager())
+        {
+            Assert.Equal("Ann Main", (from slot in users.GetUserSlots() join site in users.GetSite() on slot.OrgId equals site.OrgId
+                                      where slot.Org.OrgId == org select slot.User.FirstName + " " + site.Name).Single());
+            users.DeleteSiteWithoutAttach(users.GetSite().Single(s => s.SiteId == org));
+            users.Commit();
+        }
+        using (var users = new UsersDBManager())
+            Assert.Empty(users.GetSite().Where(s => s.OrgId == org));
     }
 
-    // L18 reads its users from SQL Server through a default context; here they sit in its cache.
-    static string Assigned(string referrer, DCMPatientName name = null)
+    [Fact]
+    public void L17_HL7_messages_are_stored_listed_and_deleted_and_the_retry_flag_read_from_the_gateway()
     {
-        var type = typeof(IDICOMDataManager.UserAssigment);
-        var account = type.GetNestedType("UserAccount", BindingFlags.NonPublic);
-        var users = (System.Collections.IList)Activator.CreateInstance(typeof(List<>).MakeGenericType(account));
+        _ = Schema.Value;
+        var gateway = Guid.NewGuid().ToString("N");
+        using (var manager = new IDICOMDataManager())
+        {
+            manager.Context.Gateways.InsertOnSubmit(new Gateway { GatewayDBID = gateway, IsHL7RetryEnabled = true });
+            manager.Context.SubmitChanges();
+        }
+        var store = new GatewayMessageDataAccess(new ConcurrentDictionary<string, bool>());
+        var messages = new[] { "MSH|1", "MSH|2" }.Select(m => new GatewayHL7Message { GatewayDBID = gateway, HL7Message = m }).ToList();
+        messages.ForEach(store.InsertHL7Message);
+
+        Assert.All(messages, m => Assert.True(m.DBID > 0));
+        Assert.Equal("MSH|2", store.GetGatewayHL7Message(messages[1].DBID).HL7Message);
+        Assert.Single(store.GetGatewayHL7Messages(gateway, 1));
+        store.DeleteHL7Message(messages[0].DBID);
+        Assert.Equal(new[] { "MSH|2" }, store.GetGatewayHL7Messages(gateway, 0).Select(m => m.HL7Message));
+        Assert.True(store.GetIsHL7RetryEnabledForGateway(gateway));
+        Assert.False(store.GetIsHL7RetryEnabledForGateway("unknown"));
+    }
+
+    // L18's users of org ORG18 in role R, stored through UsersDBManager.
+    static readonly Lazy<int> AssignableUsers = new(() =>
+    {
+        _ = Schema.Value;
+        using var users = new UsersDBManager();
         foreach (var (user, ris, pacs) in new (string, string, string)[] { ("ab", "zz;ab", null), ("num", "123", null), ("pacs", null, "P1;P2") })
         {
-            var a = Activator.CreateInstance(account);
-            account.GetProperty("UserName").SetValue(a, user);
-            account.GetProperty("RISIDs").SetValue(a, ris);
-            account.GetProperty("PACSIDs").SetValue(a, pacs);
-            account.GetProperty("DCMUserFullName").SetValue(a, new DCMPatientName { FirstName = "Ann", LastName = "Lee" });
-            users.Add(a);
+            users.InsertUser(new User { UserName = user, FirstName = "Ann", LastName = "Lee" });
+            users.Context.UserSlots.InsertOnSubmit(new UserSlot { UserSlotDBID = user, UserName = user, OrgId = "ORG18", RoleName = "R",
+                UserSlotSettings = new UserSlotSetting { DBID = user, RISID = ris, PACSID = pacs } });
         }
-        ((System.Collections.IDictionary)type.GetField("UsersDic", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null))["ORG18R"] = users;
+        users.Commit();
+        return 3;
+    });
+
+    static string Assigned(string referrer, DCMPatientName name = null)
+    {
+        _ = AssignableUsers.Value;
         return IDICOMDataManager.UserAssigment.GetAssignedUserIDFromDB(referrer, "ORG18", new List<string> { "R" }, name);
     }
 

@@ -1,17 +1,19 @@
 // Stand-in for SQL Server (part of the LINQ to SQL connection over PostgreSQL): the reader
 // LINQ to SQL reads rows from. Its typed getters convert PostgreSQL's values to the type asked
-// for, as bit columns and CASE results arrive as integers and tinyints as smallints.
+// for, as bit columns and CASE results arrive as integers and tinyints as smallints. It bears SQL
+// Server Compact's reader name: in that mode (a default context whose database name ends in .sdf)
+// LINQ to SQL looks the reader type up by this name in the connection's assembly.
 using System;
 using System.Collections;
 using System.Data.Common;
 
-namespace JaltaVex.Stubs
+namespace System.Data.SqlServerCe
 {
-    public class LinqToSqlPgDataReader : DbDataReader
+    public class SqlCeDataReader : DbDataReader
     {
         private readonly DbDataReader _inner;
 
-        public LinqToSqlPgDataReader(DbDataReader inner)
+        public SqlCeDataReader(DbDataReader inner)
         {
             _inner = inner;
         }
