@@ -91,7 +91,7 @@ namespace JaltaVex.Persistence
         /// <summary>
         /// Resolves ChangeConflictException caused by concurrency. Most likely on study data, but it is possible that
         /// a volume update conflict can occur, most likely if the same volume is being viewed by two users simultaneously.
-        /// Retries 10 times with a wait time of a 1 second for succeess before ignoring changes.
+        /// Retries 10 times with a wait time of a 1 second for succeess before rethrowing the conflict.
         /// </summary>
         public void SubmitChangesExt()
         {
@@ -114,13 +114,13 @@ namespace JaltaVex.Persistence
                         //  Wait 1 second before retrying
                         Thread.Sleep(1000);
                     }
-                    // Reached on the eleventh conflict. The loop ends without throwing, so the
-                    // caller cannot tell that the pending changes were not saved.
+                    // Reached on the eleventh conflict. The exception is rethrown, so the
+                    // caller can tell that the pending changes were not saved.
                     if (attemptCount == 10)
                     {
                         PlatformLogger.LogErr("Fatal Error, could not resolve optimistic concurrency error after 10 seconds", ce);
                         continueTravel = false;
-                        break;
+                        throw;
                     }
                     attemptCount++;
                     PlatformLogger.LogWarn("Optimistic concurrency error.", ce);
