@@ -5,7 +5,7 @@ using System.Xml.Linq;
 namespace JaltaVex.Tests.CloudUpdaterJobs;
 
 /// <summary>
-/// P1–P16 (shared/JOBS.md): JaltaVex.CloudUpdater.exe started by stubs/start.sh against the
+/// The updater's jobs: JaltaVex.CloudUpdater.exe started by stubs/start.sh against the
 /// stand-ins, each job read from the files, tables, stand-in records and tracker body; then the
 /// rules the jobs rest on.
 /// </summary>
@@ -16,7 +16,7 @@ public class CloudUpdaterJobTests(Runs runs) : IClassFixture<Runs>
     private Run Retained => runs.Retained.Value;
 
     [Fact]
-    public void P1_ConfigWithTheOldConnectionStringIsRewrittenAndStartsAgain()
+    public void ConfigWithTheOldConnectionStringIsRewrittenAndStartsAgain()
     {
         // The migrated string names the provider SqlServer, which the PostgreSQL stand-in cannot
         // serve, so the jobs that reach the database are off here.
@@ -34,7 +34,7 @@ public class CloudUpdaterJobTests(Runs runs) : IClassFixture<Runs>
     }
 
     [Fact]
-    public void P2_NewerUpdaterIsSwappedInAndRestartedWithTheSameArguments_OlderIsRefused()
+    public void NewerUpdaterIsSwappedInAndRestartedWithTheSameArguments_OlderIsRefused()
     {
         using var newer = new Run();
         var zip = Path.Combine(newer.Dir, "server/updater/1.01.240201.upd00002.zip");
@@ -62,7 +62,7 @@ public class CloudUpdaterJobTests(Runs runs) : IClassFixture<Runs>
     }
 
     [Fact]
-    public void P3_ChangedAssemblyBindingsReplaceTheRuntimeAndRestart_UnchangedAreSkipped()
+    public void ChangedAssemblyBindingsReplaceTheRuntimeAndRestart_UnchangedAreSkipped()
     {
         using var run = new Run("sed -i 's#</runtime>#<gcConcurrent enabled=\"true\"/></runtime>#' system/Updater/JaltaVex.CloudUpdater.AssemblyBindings");
         run.Start("noui", Run.New);
@@ -77,7 +77,7 @@ public class CloudUpdaterJobTests(Runs runs) : IClassFixture<Runs>
     }
 
     [Fact]
-    public void P4_BackupHoldsOneZipPerFolderOfTheInstalledBuild()
+    public void BackupHoldsOneZipPerFolderOfTheInstalledBuild()
     {
         var backup = Path.Combine(Full.Dir, "temp/Backups", Run.Installed);
 
@@ -89,7 +89,7 @@ public class CloudUpdaterJobTests(Runs runs) : IClassFixture<Runs>
     }
 
     [Fact]
-    public void P5_PsExecIsCalledPerMachineLine_ABadLineIsWarned()
+    public void PsExecIsCalledPerMachineLine_ABadLineIsWarned()
     {
         var calls = Full.Read("calls.log");
 
@@ -100,7 +100,7 @@ public class CloudUpdaterJobTests(Runs runs) : IClassFixture<Runs>
     }
 
     [Fact]
-    public void P6_ChosenBuildIsDownloadedWithBasicAuth_AnOlderBuildIsRefused()
+    public void ChosenBuildIsDownloadedWithBasicAuth_AnOlderBuildIsRefused()
     {
         Assert.Contains($"\"GET /builds/{Run.New}.zip HTTP/1.1\" 200", Retained.Read("web.log"));
         Assert.Equal(File.ReadAllBytes(Path.Combine(Retained.Dir, "server/builds", Run.New + ".zip")),
@@ -114,7 +114,7 @@ public class CloudUpdaterJobTests(Runs runs) : IClassFixture<Runs>
     }
 
     [Fact]
-    public void P7_BuildFolderHoldsTheZipsFiles_AnUnchangedOneIsNotDecompressedAgain()
+    public void BuildFolderHoldsTheZipsFiles_AnUnchangedOneIsNotDecompressedAgain()
     {
         var folder = Path.Combine(Retained.Dir, "temp/Builds", Run.New);
         using var zip = ZipFile.OpenRead(folder + ".zip");
@@ -125,7 +125,7 @@ public class CloudUpdaterJobTests(Runs runs) : IClassFixture<Runs>
     }
 
     [Fact]
-    public void P8_GatewayServiceUnderSysdirAndReleaseFolderFromGwdirAreTaken()
+    public void GatewayServiceUnderSysdirAndReleaseFolderFromGwdirAreTaken()
     {
         Assert.Contains("CUP - Stopping Services jaltavexvolumizer, jaltavexgateway waiting", Full.Log);
         Assert.DoesNotContain("othergateway", Full.Log);
@@ -133,7 +133,7 @@ public class CloudUpdaterJobTests(Runs runs) : IClassFixture<Runs>
     }
 
     [Fact]
-    public void P9_ServicesAndAppPoolStopBeforeTheCopyAndStartAfter()
+    public void ServicesAndAppPoolStopBeforeTheCopyAndStartAfter()
     {
         var calls = Full.Read("calls.log");
         foreach (var unit in new[] { "service {0} JaltaVexVolumizer", "service {0} JaltaVexGateway", "appcmd {0} apppool JaltaVexAppPool" })
@@ -147,14 +147,14 @@ public class CloudUpdaterJobTests(Runs runs) : IClassFixture<Runs>
     }
 
     [Fact]
-    public void P10_ProcessRunningFromSysdirIsKilled()
+    public void ProcessRunningFromSysdirIsKilled()
     {
         Assert.True(runs.Sleeper.WaitForExit(5000));
         Assert.Contains("CUP - Killed Process Name: sleeper", Full.Log);
     }
 
     [Fact]
-    public void P11_MissingScriptsRunAfterADatabaseBackup_NoneMissingIsNotNeeded()
+    public void MissingScriptsRunAfterADatabaseBackup_NoneMissingIsNotNeeded()
     {
         Assert.Equal("update_001.sql\nupdate_002.sql\nupdate_003.sql", runs.DbVersions);
         Assert.True(new FileInfo(Assert.Single(Directory.GetFiles(Path.Combine(Full.Dir, "temp/Backups", Run.Installed), "*.bak"))).Length > 0);
@@ -164,7 +164,7 @@ public class CloudUpdaterJobTests(Runs runs) : IClassFixture<Runs>
     }
 
     [Fact]
-    public void P12_ComponentsAreReplacedAndTheirConfigsEdited()
+    public void ComponentsAreReplacedAndTheirConfigsEdited()
     {
         foreach (var file in new[] { "IIS/bin/JaltaVex.Web.dll", "Volumizer/Release/3dnetvolumizerservice.exe", "gateway/release/jaltavex.gatewaywinservice.exe",
             "MSIGenerator/x64/JaltaVex.MSIServiceApp.exe", "PatientPortal/bin.dll", "ReferrerPortal/bin.dll", "HTML5/index.html", "OOConverter64/OOConverter.exe" })
@@ -186,18 +186,18 @@ public class CloudUpdaterJobTests(Runs runs) : IClassFixture<Runs>
     }
 
     [Fact]
-    public void P13_NewVersionIsRecorded_TheSameVersionAgainKeepsItsRow()
+    public void NewVersionIsRecorded_TheSameVersionAgainKeepsItsRow()
     {
         Assert.Equal($"{Run.Installed}\n{Run.New}", runs.SwVersions);
         Assert.Equal($"{Run.Installed}\n{Run.New}", Retained.Sql("""SELECT "VersionNumber" FROM "SwVersion" ORDER BY "Uid" """));
     }
 
     [Fact]
-    public void P14_ConnectionManagerIsStartedWithTheLoadCommandForTheUser() =>
+    public void ConnectionManagerIsStartedWithTheLoadCommandForTheUser() =>
         Assert.Contains("ConnectionManager jaltavex:///?command=load&userid=3dnetmedical&authtoken=cm%26token%3D&studyouid=", Full.Read("calls.log"));
 
     [Fact]
-    public void P15_TrackerReceivesMachineSiteVersionsConfigsAndDatabaseSettings()
+    public void TrackerReceivesMachineSiteVersionsConfigsAndDatabaseSettings()
     {
         var body = Full.Read("tracker/0001.json");
 
@@ -208,7 +208,7 @@ public class CloudUpdaterJobTests(Runs runs) : IClassFixture<Runs>
     }
 
     [Fact]
-    public void P16_SummaryPerStep_BuildFilesDeletedUnlessRetained()
+    public void SummaryPerStep_BuildFilesDeletedUnlessRetained()
     {
         Assert.Equal(0, runs.FullExitCode);
         foreach (var step in new[] { "Backup (step 1)", "Backup (step 2)", "Download", "Decompress", "Database backup", "Database update", "Deploy" })

@@ -12,7 +12,7 @@ using Newtonsoft.Json;
 
 namespace JaltaVex.Tests.Common;
 
-/// <summary>One test per library job of 001 (JOBS.md L1-L5, L8-L13); settings come from App.config.</summary>
+/// <summary>One test per library job of 001; settings come from App.config.</summary>
 public class CommonJobTests
 {
     internal static string TempDir()
@@ -23,7 +23,7 @@ public class CommonJobTests
     }
 
     [Fact]
-    public void L1_settings_from_app_config_xml_groups_hl7_and_ad()
+    public void settings_from_app_config_xml_groups_hl7_and_ad()
     {
         Assert.Equal(LogLevel.Warn, ConfigHolder.LogLevel);
         Assert.Equal(1234, new ConfigProvider().MasterAuthPin);
@@ -50,7 +50,7 @@ public class CommonJobTests
     }
 
     [Fact]
-    public void L2_platform_logger_writes_through_simple_file_logger()
+    public void platform_logger_writes_through_simple_file_logger()
     {
         var logger = new SimpleFileLogger("l2.log") { LogDirectory = TempDir(), LogLevel = LogLevel.Info };
         var before = PlatformLogger.Logger;
@@ -71,7 +71,7 @@ public class CommonJobTests
     }
 
     [Fact]
-    public void L3_archive_folders_find_existing_data_or_default()
+    public void archive_folders_find_existing_data_or_default()
     {
         var archives = new MultipleArchives();
         archives.Add(new Archive { ArchivePath = TempDir() });
@@ -90,7 +90,7 @@ public class CommonJobTests
     }
 
     [Fact]
-    public void L4_recurring_hours_occurrences_exceptions_and_merging()
+    public void recurring_hours_occurrences_exceptions_and_merging()
     {
         var mondays = Rule.Make("2024-01-01 09:00", "2024-12-31 17:00", r => r.RepeatOnDayOfWeek = DayOfWeek.Monday);
         var lunch = Rule.Make("2024-01-08 12:00", "2024-01-08 13:00", r => r.IsException = true);
@@ -113,7 +113,7 @@ public class CommonJobTests
     }
 
     [Fact]
-    public void L5_csv_export_with_headers_delimiter_and_escaping()
+    public void csv_export_with_headers_delimiter_and_escaping()
     {
         var csv = new CSVExporter<object>(new object[] { new { Name = "a;b", Qty = 2 }, new { Name = "say \"hi\"", Qty = 3 } })
             .WithDelimiter(';').WithHeaders(h => h.ToUpper()).ToCSV();
@@ -121,7 +121,7 @@ public class CommonJobTests
     }
 
     [Fact]
-    public void L8_country_code_lookups()
+    public void country_code_lookups()
     {
         Assert.Equal("DE", Countries.ParseCountryToAlpha2("DEU"));
         Assert.Equal("GB", Countries.ParseCountryToAlpha2("United Kingdom"));
@@ -131,7 +131,7 @@ public class CommonJobTests
     }
 
     [Fact]
-    public void L9_upload_checks_file_type_password_and_field_length()
+    public void upload_checks_file_type_password_and_field_length()
     {
         var png = new MemoryStream(new byte[] { 0x89, 0x50, 0x4E, 0x47, 0x0D, 0x0A, 0x1A, 0x0A, 0, 0, 0, 0x0D, 0x49, 0x48, 0x44, 0x52 });
         var types = new Dictionary<string, List<string>> { [".png"] = new() { "image/png" }, [".pdf"] = new() { "application/pdf" } };
@@ -147,7 +147,7 @@ public class CommonJobTests
     }
 
     [Fact]
-    public void L10_parsing_and_text_helpers()
+    public void parsing_and_text_helpers()
     {
         var blob = new BlobUrlParser();
         Assert.True(blob.Parse("https://h.example/cont/data/dicom/org1/1.2/1.2.3/1.2.3.4.dcm.gz"));
@@ -168,7 +168,7 @@ public class CommonJobTests
     }
 
     [Fact]
-    public void L11_experimental_features_defaults_config_providers_and_saving()
+    public void experimental_features_defaults_config_providers_and_saving()
     {
         Assert.True(ExperimentalFeature.SSOLockScreenUnlock.IsEnabled);      // default
         Assert.False(ExperimentalFeature.UserGroups.IsEnabled);              // App.config says 0
@@ -197,7 +197,7 @@ public class CommonJobTests
     }
 
     [Fact]
-    public void L12_pdf_pages_through_external_exe_stacked_and_rotated()
+    public void pdf_pages_through_external_exe_stacked_and_rotated()
     {
         var dir = TempDir();
         var pdf = Path.Combine(dir, "three.pdf");
@@ -219,7 +219,7 @@ public class CommonJobTests
     }
 
     [Fact]
-    public void L13_http_mail_and_di_helpers()
+    public void http_mail_and_di_helpers()
     {
         var client = DicomWebHttpClientFactory.Get("http://localhost:8042/wado/");
         Assert.Same(client, DicomWebHttpClientFactory.Get("http://localhost:8042/wado/"));

@@ -5,7 +5,7 @@ namespace JaltaVex.Tests.Common;
 public class TransliterationTests
 {
     [Fact]
-    public void L6_Unidecoder_transliterates_text_outside_the_code_pages()
+    public void Unidecoder_transliterates_text_outside_the_code_pages()
     {
         Assert.False(Unidecoder.Convert("Юлия Щукина – Nguyễn", out string output));
         Assert.Equal("Yuliya Shchukina - Nguyen", output);
@@ -33,7 +33,7 @@ public class TransliterationTests
         Assert.Equal(latin, Greeklish.Convert(greek));
 
     [Fact]
-    public void L7_PatientNameComparer_matches_names_that_sound_alike()
+    public void PatientNameComparer_matches_names_that_sound_alike()
     {
         Assert.Equal(new[] { true, true, false, false, false }, PatientNameComparer.CompareDicomPatientName("Smith^John", "Smyth^Jon"));
     }

@@ -5,7 +5,7 @@ using LinqToDB.Async;
 
 namespace JaltaVex.Tests.Linq2db;
 
-// L22: 008's context made from the connection string name B3DNETDB (App.config), on PostgreSQL.
+// 008's context made from the connection string name B3DNETDB (App.config), on PostgreSQL.
 public class Linq2dbContextTests
 {
     static JaltaVexContext NewContext<T>()

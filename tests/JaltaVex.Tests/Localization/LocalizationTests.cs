@@ -9,11 +9,11 @@ public class LocalizationTests
     public LocalizationTests() => LocStringsManager.Initialize();
 
     [Fact]
-    public void L8_Countries_give_localised_names() =>
+    public void Countries_give_localised_names() =>
         Assert.Equal("Germany", Countries.GetLocalizedCountry("DEU", new CultureInfo("de-DE")));
 
     [Fact]
-    public void L20_LocStringsManager_and_LocalizationHelper_serve_the_resource()
+    public void LocStringsManager_and_LocalizationHelper_serve_the_resource()
     {
         Assert.Equal("Andorra", LocStringsManager.GetLocString("STR001479", "Country", new CultureInfo("fr-FR")));
         Assert.Equal("Afghanistan", LocalizationHelper.GetResource("el")["STR001475"]);

@@ -43,7 +43,7 @@ public class PersistenceJobTests
     }
 
     [Fact]
-    public void L16_IDICOMDBManager_stores_and_reads_studies_series_volumes_and_associations()
+    public void IDICOMDBManager_stores_and_reads_studies_series_volumes_and_associations()
     {
         var ouid = SavedStudy("CT", "CT", "MR");
         using (var manager = Manager())
@@ -69,7 +69,7 @@ public class PersistenceJobTests
     }
 
     [Fact]
-    public void L16_GRIDDBManager_stores_and_queries_GRID_messages()
+    public void GRIDDBManager_stores_and_queries_GRID_messages()
     {
         var org = Guid.NewGuid().ToString("N");
         var messages = new[] { "1", "2", "3" }.Select(n => new GRIDMessage { DBID = org + n, OrgId = org, MessageDate = Day.AddHours(int.Parse(n)) }).ToList();
@@ -85,7 +85,7 @@ public class PersistenceJobTests
     }
 
     [Fact]
-    public void L16_UsersDBManager_stores_joins_and_deletes_users_orgs_sites_and_slots()
+    public void UsersDBManager_stores_joins_and_deletes_users_orgs_sites_and_slots()
     {
         _ = Schema.Value;
         var org = Guid.NewGuid().ToString("N");
@@ -109,7 +109,7 @@ public class PersistenceJobTests
     }
 
     [Fact]
-    public void L17_HL7_messages_are_stored_listed_and_deleted_and_the_retry_flag_read_from_the_gateway()
+    public void HL7_messages_are_stored_listed_and_deleted_and_the_retry_flag_read_from_the_gateway()
     {
         _ = Schema.Value;
         var gateway = Guid.NewGuid().ToString("N");
@@ -131,7 +131,7 @@ public class PersistenceJobTests
         Assert.False(store.GetIsHL7RetryEnabledForGateway("unknown"));
     }
 
-    // L18's users of org ORG18 in role R, stored through UsersDBManager.
+    // UserAssigment's users of org ORG18 in role R, stored through UsersDBManager.
     static readonly Lazy<int> AssignableUsers = new(() =>
     {
         _ = Schema.Value;
@@ -153,11 +153,11 @@ public class PersistenceJobTests
     }
 
     [Fact]
-    public void L18_Referrer_text_assigns_the_user_whose_RIS_ID_it_holds() =>
+    public void Referrer_text_assigns_the_user_whose_RIS_ID_it_holds() =>
         Assert.Equal("ab", Assigned("Dr X^AB"));
 
     [Fact]
-    public void L18_RIS_IDs_match_whole_tokens_or_the_first_number_then_PACS_IDs_whole_text_and_the_name_must_agree()
+    public void RIS_IDs_match_whole_tokens_or_the_first_number_then_PACS_IDs_whole_text_and_the_name_must_agree()
     {
         Assert.Null(Assigned("xab"));
         Assert.Null(Assigned("dr 12 ref 123"));
@@ -169,7 +169,7 @@ public class PersistenceJobTests
     }
 
     [Fact]
-    public void L19_Study_lists_the_modalities_of_its_series_and_the_scheduled_one()
+    public void Study_lists_the_modalities_of_its_series_and_the_scheduled_one()
     {
         var ouid = SavedStudy("US", "CT", "MR", "CT");
         using var db = NewContext();
@@ -179,7 +179,7 @@ public class PersistenceJobTests
     class Folders(ILookup<FolderId, string> folderIdsToOrgIds, bool isSuperAdmin) : BaseUserPermittedFoldersQueryable(folderIdsToOrgIds, isSuperAdmin);
 
     [Fact]
-    public void L19_Folder_permission_query_and_local_check_match_whole_org_folder_entries()
+    public void Folder_permission_query_and_local_check_match_whole_org_folder_entries()
     {
         var site = FolderId.ForSite("7");
         var folders = new Folders(new[] { "A", "B" }.ToLookup(_ => site), false);
