@@ -47,9 +47,9 @@ CFG
 }
 
 if [ ! -d "$run" ]; then
-  dotnet build "$stubs/../007_JaltaVexCloudUpdater/JaltaVex.CloudUpdater.csproj" -v q -nologo
+  dotnet build "$stubs/../JaltaVex.CloudUpdater/JaltaVex.CloudUpdater.csproj" -v q -nologo
   mkdir -p "$upd" "$run"/{services,server/updater,server/builds,tracker,temp/Builds,audits}
-  cp -r "$stubs/../007_JaltaVexCloudUpdater/bin/Debug/net48/." "$upd/"
+  cp -r "$stubs/../JaltaVex.CloudUpdater/bin/Debug/net48/." "$upd/"
 
   # The installed product, its services, app pool and the programs it runs.
   product "$sys" 5.12.240101.0000aaaa gateway
