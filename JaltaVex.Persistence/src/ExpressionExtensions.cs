@@ -25,8 +25,7 @@ namespace JaltaVex.Persistence
 			// serve as the new lambda's parameter.
 			var body = new ReplaceParameterVisitor(expr.Parameters[0], injectedFirstArg).Visit(expr.Body);
 
-			var predicate = Expression.Lambda<Func<TSecondArg, TReturn>>(body, expr.Parameters[1]);
-			return predicate;
+			return Expression.Lambda<Func<TSecondArg, TReturn>>(body, expr.Parameters[1]);
 		}
       
 		

@@ -26,8 +26,7 @@ namespace JaltaVex.Persistence
             {
                 using (IDICOMDBDataContext dbContext = new IDICOMDBDataContext())
                 {
-                    GatewayHL7Message gatewayHL7Message = dbContext.GatewayHL7Messages.SingleOrDefault(s => s.DBID == messageID);
-                    return gatewayHL7Message;
+                    return dbContext.GatewayHL7Messages.SingleOrDefault(s => s.DBID == messageID);
                 }
             }
             catch(Exception ex)
@@ -52,12 +51,10 @@ namespace JaltaVex.Persistence
                         // The gateway ID goes through the {0} placeholder, which ExecuteQuery
                         // turns into a parameter, so the double braces must stay.
                         string query = string.Format("SELECT TOP {0} * FROM GatewayHL7Messages WHERE GatewayDBID = {{0}}", count);
-                        List<GatewayHL7Message> gatewayHL7Messages = dbContext.ExecuteQuery<GatewayHL7Message>(query, gatewayDBID).ToList();
-                        return gatewayHL7Messages;
+                        return dbContext.ExecuteQuery<GatewayHL7Message>(query, gatewayDBID).ToList();
                     }
 
-                    List<GatewayHL7Message> gatewayHL7Messages1 = dbContext.GatewayHL7Messages.Where(s => s.GatewayDBID == gatewayDBID).ToList();
-                    return gatewayHL7Messages1;
+                    return dbContext.GatewayHL7Messages.Where(s => s.GatewayDBID == gatewayDBID).ToList();
                 }
             }
             catch (Exception ex)

@@ -119,7 +119,7 @@ namespace JaltaVex.Persistence
                 {
                     // Cleared before Remove, so any call back into this setter during Remove finds
                     // no current org to detach.
-                    this._Org.Entity = (Org)null;
+                    this._Org.Entity = null;
                     entity.HPHarmonisationMacros.Remove(this);
                 }
                 this._Org.Entity = value;
@@ -131,7 +131,7 @@ namespace JaltaVex.Persistence
                     this._OrgId = value.OrgId;
                 }
                 else
-                    this._OrgId = (string)null;
+                    this._OrgId = null;
                 this.SendPropertyChanged("Org");
             }
         }
@@ -154,7 +154,7 @@ namespace JaltaVex.Persistence
             if (this.PropertyChanging == null)
                 return;
             // Invoked only when at least one handler is attached.
-            this.PropertyChanging((object)this, emptyChangingEventArgs);
+            this.PropertyChanging(this, emptyChangingEventArgs);
         }
 
         /// <summary>
@@ -167,7 +167,7 @@ namespace JaltaVex.Persistence
         {
             if (this.PropertyChanged == null)
                 return;
-            this.PropertyChanged((object)this, new PropertyChangedEventArgs(propertyName));
+            this.PropertyChanged(this, new PropertyChangedEventArgs(propertyName));
         }
     }
 }
