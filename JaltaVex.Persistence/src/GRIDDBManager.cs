@@ -5,7 +5,7 @@ using System.Linq;
 namespace JaltaVex.Persistence
 {
     /// <summary>
-    /// The GRIDDBContext, with the studies in the database.
+    /// The GRID messages in the database, through an IDICOMDBDataContext.
     /// </summary>
     public class GRIDDBManager : IDisposable
     {
@@ -20,7 +20,7 @@ namespace JaltaVex.Persistence
         #region Init
 
         /// <summary>
-        /// Initializes the .
+        /// Initializes the manager.
         /// </summary>
         /// <param name="dbContext">The existing database context</param>
         public GRIDDBManager(IDICOMDBDataContext dbContext)
@@ -29,7 +29,7 @@ namespace JaltaVex.Persistence
         }
 
         /// <summary>
-        /// Initializes the .
+        /// Initializes the manager.
         /// </summary>
         public GRIDDBManager()
         {

@@ -1033,7 +1033,7 @@ namespace JaltaVex.Persistence
 		
 		private System.Nullable<bool> _EnablePatientPortal;
 
-		/// Turn on or off PELMERIA-2522 Patient Portal functionality for the org
+		/// Turn on or off Patient Portal functionality for the org
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_EnablePatientPortal", DbType="Bit")]
 		public System.Nullable<bool> EnablePatientPortal
 		{
@@ -1076,7 +1076,7 @@ namespace JaltaVex.Persistence
 		private System.Nullable<bool> _UserSignatureImageEnabled;
 
 		
-		/// PELMERIA-2963 Switch to enable/disable the upload of a signature image
+		/// Switch to enable/disable the upload of a signature image
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_UserSignatureImageEnabled", DbType="Bit")]
 		public System.Nullable<bool> UserSignatureImageEnabled
 		{
@@ -1207,7 +1207,7 @@ namespace JaltaVex.Persistence
 		private bool _EnableForcePasswordChangeNewUsers;
 
 		
-		/// LQR Users can have their accounts enabled upon a password update. LQR-784.
+		/// LQR Users can have their accounts enabled upon a password update.
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_EnableForcePasswordChangeNewUsers", DbType="Bit NOT NULL")]
 		public bool EnableForcePasswordChangeNewUsers
 		{
@@ -1229,7 +1229,7 @@ namespace JaltaVex.Persistence
 		private bool _EnableReferrerAssignmentNotifications;
 
 		
-		/// LQR C5-630 Turn on and off email alerts to referring physicians upon creation of studies assigned to them.
+		/// LQR Turn on and off email alerts to referring physicians upon creation of studies assigned to them.
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_EnableReferrerAssignmentNotifications", DbType="Bit NOT NULL")]
 		public bool EnableReferrerAssignmentNotifications
 		{
@@ -1251,7 +1251,7 @@ namespace JaltaVex.Persistence
 		private bool _EnableTranscribedReportNotifications;
 
 		
-		/// LQR C5-631 Turn on and off email alerts to referring physicians upon availability of transcribed preliminary reports.
+		/// LQR Turn on and off email alerts to referring physicians upon availability of transcribed preliminary reports.
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_EnableTranscribedReportNotifications", DbType="Bit NOT NULL")]
 		public bool EnableTranscribedReportNotifications
 		{
@@ -1445,7 +1445,7 @@ namespace JaltaVex.Persistence
 		
 		private System.Nullable<bool> _ViewerSeriesOrderByID;
 
-		/// If a new series is received at PELMERIA DB (Publish to DB or PACS), indicates that the new series needs to be ordered by their inserted date order (LQR-155).
+		/// If a new series is received at PELMERIA DB (Publish to DB or PACS), indicates that the new series needs to be ordered by their inserted date order.
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ViewerSeriesOrderByID", DbType="Bit")]
 		public System.Nullable<bool> ViewerSeriesOrderByID
 		{
@@ -1720,7 +1720,7 @@ namespace JaltaVex.Persistence
 		
 		private string _PPSupportEmail;
 
-		/// Patient Portal - Support Email "DALLARIO-5093"
+		/// Patient Portal - Support Email
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PPSupportEmail", DbType="NVarChar(250)")]
 		public string PPSupportEmail
 		{
@@ -1741,7 +1741,7 @@ namespace JaltaVex.Persistence
 		
 		private string _PPSupportPhone;
 
-		/// Patient Portal - Support Phone Number "DALLARIO-5093"
+		/// Patient Portal - Support Phone Number
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PPSupportPhone", DbType="NVarChar(100)")]
 		public string PPSupportPhone
 		{
@@ -2417,7 +2417,7 @@ namespace JaltaVex.Persistence
 		
 		private string _PELMERIAShareURL;
 
-		/// Indicates the URL for investigation sharing.PELMERIA-5168.
+		/// Indicates the URL for investigation sharing.
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PELMERIAShareURL", DbType="NVarChar(250)")]
 		public string PELMERIAShareURL
 		{
@@ -2438,7 +2438,7 @@ namespace JaltaVex.Persistence
 		
 		private string _PPShareURL;
 
-		/// Patient Portal - Indicates the URL for investigation sharing.PELMERIA-5168.
+		/// Patient Portal - Indicates the URL for investigation sharing.
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PPShareURL", DbType="NVarChar(250)")]
 		public string PPShareURL
 		{
@@ -2459,7 +2459,7 @@ namespace JaltaVex.Persistence
 		
 		private byte _PPLinkedAccountsSupport;
 
-		/// Enables or disables the LinkedAccount functionality.DALLARIO-5126.Default value is 2 (patient must be authenticated to list linked accounts)
+		/// Enables or disables the LinkedAccount functionality. Default value is 2 (patient must be authenticated to list linked accounts)
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PPLinkedAccountsSupport", DbType="TinyInt NOT NULL")]
 		public byte PPLinkedAccountsSupport
 		{
@@ -2753,7 +2753,7 @@ namespace JaltaVex.Persistence
 		
 		private bool _EnableStudyQuarantine;
 
-		/// LQR-380: Enables the study quarantine process.
+		/// Enables the study quarantine process.
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_EnableStudyQuarantine", DbType="Bit NOT NULL")]
 		public bool EnableStudyQuarantine
 		{
@@ -2775,7 +2775,7 @@ namespace JaltaVex.Persistence
 		private short _PACSSortingOrder;
 
 		
-		/// LQR-517: PACS sorting order for series thumbnail & viewer hanging protocol. 0: Default, 1: Order By Series Number, 2: Order By Series Description
+		/// PACS sorting order for series thumbnail & viewer hanging protocol. 0: Default, 1: Order By Series Number, 2: Order By Series Description
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PACSSortingOrder", DbType="SmallInt NOT NULL")]
 		public short PACSSortingOrder
 		{
@@ -3377,7 +3377,7 @@ namespace JaltaVex.Persistence
 		
 		private bool _EnableVersionedFinalReports;
 
-		/// LQR-1559: Allows updating finalised reports.
+		/// Allows updating finalised reports.
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_EnableVersionedFinalReports", DbType="Bit NOT NULL")]
 		public bool EnableVersionedFinalReports
 		{
@@ -3525,7 +3525,7 @@ namespace JaltaVex.Persistence
 		private string _AnonymiseTags;
 
 		
-		/// This value should contain a list of tags e.g., 0008, 0012 (Each tag is separated by a comma) - LQR-2057
+		/// This value should contain a list of tags e.g., 0008, 0012 (Each tag is separated by a comma)
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_AnonymiseTags", DbType="NVarChar(MAX)")]
 		public string AnonymiseTags
 		{
@@ -3735,7 +3735,7 @@ namespace JaltaVex.Persistence
 		
 		private bool _EnableStorageTierManagement;
 
-		/// PELMERIA-2523 - Enable or not global mp sync for remote relinking - Org preference for remote MP linking.
+		/// Enable or not global mp sync for remote relinking - Org preference for remote MP linking.
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_EnableStorageTierManagement", DbType="Bit NOT NULL")]
 		public bool EnableStorageTierManagement
 		{
@@ -3799,7 +3799,7 @@ namespace JaltaVex.Persistence
 		
 		private short _PPBookAScanType;
 
-		/// Patient Portal - Enable the Book a Scan feature type. 0: use Calendly embedded inside PELMERIA's Patient Portal. 1: Direct the user to Calendly with GET parameters. 2: Use the (upcoming) module (C2-1043).
+		/// Patient Portal - Enable the Book a Scan feature type. 0: use Calendly embedded inside PELMERIA's Patient Portal. 1: Direct the user to Calendly with GET parameters. 2: Use the (upcoming) module.
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PPBookAScanType", DbType="SmallInt NOT NULL")]
 		public short PPBookAScanType
 		{
@@ -3906,7 +3906,7 @@ namespace JaltaVex.Persistence
 		private string _BRayZIntegrationOrgInfo;
 
 		
-		/// JSON string. Information about the BRayZ org. C5-830
+		/// JSON string. Information about the BRayZ org.
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_BRayZIntegrationOrgInfo", DbType="NVarChar(4000)")]
 		public string BRayZIntegrationOrgInfo
 		{
@@ -3949,7 +3949,7 @@ namespace JaltaVex.Persistence
 		
 		private string _PathToCDViewer;
 
-		/// PELMERIA LQR-724 - This is the file path of a CD Viewer Javascript.
+		/// This is the file path of a CD Viewer Javascript.
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PathToCDViewer", DbType="NVarChar(MAX)")]
 		public string PathToCDViewer
 		{
@@ -3971,7 +3971,7 @@ namespace JaltaVex.Persistence
 		private string _HPIgnoredModalities;
 
 		
-		/// PELMERIA LQR-1349 - Ignore these modalities for Hanging Protocols.
+		/// Ignore these modalities for Hanging Protocols.
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_HPIgnoredModalities", DbType="NVarChar(MAX)")]
 		public string HPIgnoredModalities
 		{
@@ -4058,7 +4058,7 @@ namespace JaltaVex.Persistence
 		
 		private bool _EnableArchiveTier;
 
-		/// PELMERIA-1421 Archive Storage Tier.
+		/// Archive Storage Tier.
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_EnableArchiveTier", DbType="Bit NOT NULL")]
 		public bool EnableArchiveTier
 		{
@@ -4079,7 +4079,7 @@ namespace JaltaVex.Persistence
 		
 		private bool _EnableMultipleStudiesPerReport;
 
-		/// Enable multiple studies per report org level Flag - DALLARIO-1144.
+		/// Enable multiple studies per report org level Flag.
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_EnableMultipleStudiesPerReport", DbType="Bit NOT NULL")]
 		public bool EnableMultipleStudiesPerReport
 		{
@@ -4142,7 +4142,7 @@ namespace JaltaVex.Persistence
 		
 		private System.Nullable<bool> _EnableSCOTIntegration;
 		
-		/// Enable Philips SCOT integration from settings -DALLARIO-5180
+		/// Enable Philips SCOT integration from settings
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_EnableSCOTIntegration", DbType="Bit")]
 		public System.Nullable<bool> EnableSCOTIntegration
 		{
@@ -4164,7 +4164,7 @@ namespace JaltaVex.Persistence
 		private System.Nullable<bool> _EnableUploadInstitution;
 
 		
-		/// LQR-778: Enable upload institution name manually in Global Upload.
+		/// Enable upload institution name manually in Global Upload.
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_EnableUploadInstitution", DbType="Bit")]
 		public System.Nullable<bool> EnableUploadInstitution
 		{
@@ -4208,7 +4208,7 @@ namespace JaltaVex.Persistence
 		private string _PhilipsIntegrationOrgInfo;
 
 		
-		/// JSON string. Information about the Philips org. C5-722
+		/// JSON string. Information about the Philips org.
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_PhilipsIntegrationOrgInfo", DbType="NVarChar(4000)")]
 		public string PhilipsIntegrationOrgInfo
 		{
@@ -4295,7 +4295,7 @@ namespace JaltaVex.Persistence
 		
 		private bool _EnableAppointmentEmailNotifications;
 
-		/// PELMERIA-2985 Enables email notifications for a patient's appointments and scans through the RIS module.
+		/// Enables email notifications for a patient's appointments and scans through the RIS module.
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_EnableAppointmentEmailNotifications", DbType="Bit")]
 		public bool EnableAppointmentEmailNotifications
 		{
@@ -4337,7 +4337,7 @@ namespace JaltaVex.Persistence
 		
 		private bool _AutoAssignProvider;
 
-		/// LQR-1795: When a study with no provider set is sent at HL7 status TO or SC, update st.ProviderID to logged in user when fingerprinting event occurs.
+		/// When a study with no provider set is sent at HL7 status TO or SC, update st.ProviderID to logged in user when fingerprinting event occurs.
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_AutoAssignProvider", DbType="Bit NOT NULL")]
 		public bool AutoAssignProvider
 		{
@@ -4359,7 +4359,7 @@ namespace JaltaVex.Persistence
 		private bool _EnableQC;
 
 		
-		/// PELMERIA-3760 - A user needs to configure if DataQC will be performed on each series upload, and also global matching series.description regexes, enabled indicator and Criticality.
+		/// A user needs to configure if DataQC will be performed on each series upload, and also global matching series.description regexes, enabled indicator and Criticality.
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_EnableQC", DbType="Bit NOT NULL")]
 		public bool EnableQC
 		{
@@ -4381,7 +4381,7 @@ namespace JaltaVex.Persistence
 		private string _SeriesDescriptionRegex;
 
 		
-		/// PELMERIA-3760 - A user needs to configure if DataQC will be performed on each series upload, and also global matching series description regexes, enabled indicator and Criticality.
+		/// A user needs to configure if DataQC will be performed on each series upload, and also global matching series description regexes, enabled indicator and Criticality.
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_SeriesDescriptionRegex", DbType="NVarChar(256)")]
 		public string SeriesDescriptionRegex
 		{
@@ -4471,7 +4471,7 @@ namespace JaltaVex.Persistence
 		
 		private System.Nullable<bool> _CompareAcrossFolders;
 
-		/// PELMERIA-3154 - Compare with priors across different folders/accession-groups
+		/// Compare with priors across different folders/accession-groups
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CompareAcrossFolders", DbType="Bit")]
 		public System.Nullable<bool> CompareAcrossFolders
 		{
@@ -4514,7 +4514,7 @@ namespace JaltaVex.Persistence
 		private bool _ExcludeCumulativeReportTextFromSameSignator;
 
 		
-		/// LQR-996: Cumulative - option to hide text generated if report signed by same physician as the context log in
+		/// Cumulative - option to hide text generated if report signed by same physician as the context log in
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ExcludeCumulativeReportTextFromSameSignator", DbType="Bit NOT NULL")]
 		public bool ExcludeCumulativeReportTextFromSameSignator
 		{
@@ -4535,7 +4535,7 @@ namespace JaltaVex.Persistence
 		
 		private bool _ReverseOrderOfCumulativeReportText;
 
-		/// LQR-1025: Cumulative - report content
+		/// Cumulative - report content
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_ReverseOrderOfCumulativeReportText", DbType="Bit NOT NULL")]
 		public bool ReverseOrderOfCumulativeReportText
 		{
@@ -4556,7 +4556,7 @@ namespace JaltaVex.Persistence
 		
 		private System.Nullable<bool> _CreateDicomInfoDoc;
 
-		/// Create Dicom InfoDoc using Orthanc when study@DocumentWorkType == "MPE". This is as part of the DIR2PDF Integration (C3-581)
+		/// Create Dicom InfoDoc using Orthanc when study@DocumentWorkType == "MPE". This is as part of the DIR2PDF Integration.
 		[global::System.Data.Linq.Mapping.ColumnAttribute(Storage="_CreateDicomInfoDoc", DbType="Bit")]
 		public System.Nullable<bool> CreateDicomInfoDoc
 		{
