@@ -25,7 +25,7 @@ namespace JaltaVex.Persistence
             // ",org-folder," matches only a whole entry. For example, folder 7 granted by orgs A
             // and B gives ",A-7,B-7,".
             _permittedFolderIdsCSV =
-                "," + string.Join(",", _permittedFolderIdsToOrgIds.SelectMany(id => id.Select(orgId => orgId + "-" + id.Key))) + ",";
+                "," + string.Join(",", _permittedFolderIdsToOrgIds.SelectMany(folderGroup => folderGroup.Select(orgId => orgId + "-" + folderGroup.Key))) + ",";
         }
 
         /// <summary>
@@ -50,11 +50,11 @@ namespace JaltaVex.Persistence
         /// <summary>
         /// Has no folders and is not super admin, so every check returns false.
         /// </summary>
-        public static readonly BaseUserPermittedFoldersQueryable Empty = new EmptyUserPermittedSiteIds();
+        public static readonly BaseUserPermittedFoldersQueryable Empty = new EmptyUserPermittedFolders();
 
-        private class EmptyUserPermittedSiteIds : BaseUserPermittedFoldersQueryable
+        private class EmptyUserPermittedFolders : BaseUserPermittedFoldersQueryable
         {
-            public EmptyUserPermittedSiteIds() : base(Utility.CreateEmptyLookup<FolderId, string>(), false)
+            public EmptyUserPermittedFolders() : base(Utility.CreateEmptyLookup<FolderId, string>(), false)
             {
             }
         }

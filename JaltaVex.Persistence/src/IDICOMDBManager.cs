@@ -96,7 +96,7 @@ namespace JaltaVex.Persistence
         public void SubmitChangesExt()
         {
             int attemptCount = 0;
-            bool continueTravel = true;
+            bool keepRetrying = true;
             do
             {
                 try
@@ -104,7 +104,7 @@ namespace JaltaVex.Persistence
                     // ContinueOnConflict makes the submit try every row before throwing, so
                     // ChangeConflicts lists all conflicting objects at once.
                     Context.SubmitChanges(ConflictMode.ContinueOnConflict);
-                    continueTravel = false;
+                    keepRetrying = false;
                 }
                 catch (ChangeConflictException ce)
                 {
@@ -119,7 +119,7 @@ namespace JaltaVex.Persistence
                     if (attemptCount == 10)
                     {
                         PlatformLogger.LogErr("Fatal Error, could not resolve optimistic concurrency error after 10 seconds", ce);
-                        continueTravel = false;
+                        keepRetrying = false;
                         throw;
                     }
                     attemptCount++;
@@ -151,7 +151,7 @@ namespace JaltaVex.Persistence
                     }
                 }
             }
-            while (continueTravel);
+            while (keepRetrying);
         }
 
         public void Dispose()

@@ -59,46 +59,46 @@ namespace JaltaVex.Persistence
             /// the remaining slots repeat its last ID, so every slot holds a real ID from the list.
             /// Example: input {7, 9} gives studyDBID0 = 7 and studyDBID1 through studyDBID31 = 9.
             /// </summary>
-            public MyStudyDBIDs(List<long> myInput)
+            public MyStudyDBIDs(List<long> studyDBIDs)
             {
                 // An empty list leaves every slot at -1; without this check the index Count - 1
                 // would be -1 and throw. A null list throws on Count.
-                if (myInput.Count > 0)
+                if (studyDBIDs.Count > 0)
                 {
                     // Each line uses the entry at its own index when the list is long enough, and
                     // otherwise uses the last entry. Entries beyond index 31 are ignored.
-                    studyDBID0 = myInput.Count > 0 ? myInput[0] : myInput[myInput.Count - 1];
-                    studyDBID1 = myInput.Count > 1 ? myInput[1] : myInput[myInput.Count - 1];
-                    studyDBID2 = myInput.Count > 2 ? myInput[2] : myInput[myInput.Count - 1];
-                    studyDBID3 = myInput.Count > 3 ? myInput[3] : myInput[myInput.Count - 1];
-                    studyDBID4 = myInput.Count > 4 ? myInput[4] : myInput[myInput.Count - 1];
-                    studyDBID5 = myInput.Count > 5 ? myInput[5] : myInput[myInput.Count - 1];
-                    studyDBID6 = myInput.Count > 6 ? myInput[6] : myInput[myInput.Count - 1];
-                    studyDBID7 = myInput.Count > 7 ? myInput[7] : myInput[myInput.Count - 1];
-                    studyDBID8 = myInput.Count > 8 ? myInput[8] : myInput[myInput.Count - 1];
-                    studyDBID9 = myInput.Count > 9 ? myInput[9] : myInput[myInput.Count - 1];
-                    studyDBID10 = myInput.Count > 10 ? myInput[10] : myInput[myInput.Count - 1];
-                    studyDBID11 = myInput.Count > 11 ? myInput[11] : myInput[myInput.Count - 1];
-                    studyDBID12 = myInput.Count > 12 ? myInput[12] : myInput[myInput.Count - 1];
-                    studyDBID13 = myInput.Count > 13 ? myInput[13] : myInput[myInput.Count - 1];
-                    studyDBID14 = myInput.Count > 14 ? myInput[14] : myInput[myInput.Count - 1];
-                    studyDBID15 = myInput.Count > 15 ? myInput[15] : myInput[myInput.Count - 1];
-                    studyDBID16 = myInput.Count > 16 ? myInput[16] : myInput[myInput.Count - 1];
-                    studyDBID17 = myInput.Count > 17 ? myInput[17] : myInput[myInput.Count - 1];
-                    studyDBID18 = myInput.Count > 18 ? myInput[18] : myInput[myInput.Count - 1];
-                    studyDBID19 = myInput.Count > 19 ? myInput[19] : myInput[myInput.Count - 1];
-                    studyDBID20 = myInput.Count > 20 ? myInput[20] : myInput[myInput.Count - 1];
-                    studyDBID21 = myInput.Count > 21 ? myInput[21] : myInput[myInput.Count - 1];
-                    studyDBID22 = myInput.Count > 22 ? myInput[22] : myInput[myInput.Count - 1];
-                    studyDBID23 = myInput.Count > 23 ? myInput[23] : myInput[myInput.Count - 1];
-                    studyDBID24 = myInput.Count > 24 ? myInput[24] : myInput[myInput.Count - 1];
-                    studyDBID25 = myInput.Count > 25 ? myInput[25] : myInput[myInput.Count - 1];
-                    studyDBID26 = myInput.Count > 26 ? myInput[26] : myInput[myInput.Count - 1];
-                    studyDBID27 = myInput.Count > 27 ? myInput[27] : myInput[myInput.Count - 1];
-                    studyDBID28 = myInput.Count > 28 ? myInput[28] : myInput[myInput.Count - 1];
-                    studyDBID29 = myInput.Count > 29 ? myInput[29] : myInput[myInput.Count - 1];
-                    studyDBID30 = myInput.Count > 30 ? myInput[30] : myInput[myInput.Count - 1];
-                    studyDBID31 = myInput.Count > 31 ? myInput[31] : myInput[myInput.Count - 1];
+                    studyDBID0 = studyDBIDs.Count > 0 ? studyDBIDs[0] : studyDBIDs[studyDBIDs.Count - 1];
+                    studyDBID1 = studyDBIDs.Count > 1 ? studyDBIDs[1] : studyDBIDs[studyDBIDs.Count - 1];
+                    studyDBID2 = studyDBIDs.Count > 2 ? studyDBIDs[2] : studyDBIDs[studyDBIDs.Count - 1];
+                    studyDBID3 = studyDBIDs.Count > 3 ? studyDBIDs[3] : studyDBIDs[studyDBIDs.Count - 1];
+                    studyDBID4 = studyDBIDs.Count > 4 ? studyDBIDs[4] : studyDBIDs[studyDBIDs.Count - 1];
+                    studyDBID5 = studyDBIDs.Count > 5 ? studyDBIDs[5] : studyDBIDs[studyDBIDs.Count - 1];
+                    studyDBID6 = studyDBIDs.Count > 6 ? studyDBIDs[6] : studyDBIDs[studyDBIDs.Count - 1];
+                    studyDBID7 = studyDBIDs.Count > 7 ? studyDBIDs[7] : studyDBIDs[studyDBIDs.Count - 1];
+                    studyDBID8 = studyDBIDs.Count > 8 ? studyDBIDs[8] : studyDBIDs[studyDBIDs.Count - 1];
+                    studyDBID9 = studyDBIDs.Count > 9 ? studyDBIDs[9] : studyDBIDs[studyDBIDs.Count - 1];
+                    studyDBID10 = studyDBIDs.Count > 10 ? studyDBIDs[10] : studyDBIDs[studyDBIDs.Count - 1];
+                    studyDBID11 = studyDBIDs.Count > 11 ? studyDBIDs[11] : studyDBIDs[studyDBIDs.Count - 1];
+                    studyDBID12 = studyDBIDs.Count > 12 ? studyDBIDs[12] : studyDBIDs[studyDBIDs.Count - 1];
+                    studyDBID13 = studyDBIDs.Count > 13 ? studyDBIDs[13] : studyDBIDs[studyDBIDs.Count - 1];
+                    studyDBID14 = studyDBIDs.Count > 14 ? studyDBIDs[14] : studyDBIDs[studyDBIDs.Count - 1];
+                    studyDBID15 = studyDBIDs.Count > 15 ? studyDBIDs[15] : studyDBIDs[studyDBIDs.Count - 1];
+                    studyDBID16 = studyDBIDs.Count > 16 ? studyDBIDs[16] : studyDBIDs[studyDBIDs.Count - 1];
+                    studyDBID17 = studyDBIDs.Count > 17 ? studyDBIDs[17] : studyDBIDs[studyDBIDs.Count - 1];
+                    studyDBID18 = studyDBIDs.Count > 18 ? studyDBIDs[18] : studyDBIDs[studyDBIDs.Count - 1];
+                    studyDBID19 = studyDBIDs.Count > 19 ? studyDBIDs[19] : studyDBIDs[studyDBIDs.Count - 1];
+                    studyDBID20 = studyDBIDs.Count > 20 ? studyDBIDs[20] : studyDBIDs[studyDBIDs.Count - 1];
+                    studyDBID21 = studyDBIDs.Count > 21 ? studyDBIDs[21] : studyDBIDs[studyDBIDs.Count - 1];
+                    studyDBID22 = studyDBIDs.Count > 22 ? studyDBIDs[22] : studyDBIDs[studyDBIDs.Count - 1];
+                    studyDBID23 = studyDBIDs.Count > 23 ? studyDBIDs[23] : studyDBIDs[studyDBIDs.Count - 1];
+                    studyDBID24 = studyDBIDs.Count > 24 ? studyDBIDs[24] : studyDBIDs[studyDBIDs.Count - 1];
+                    studyDBID25 = studyDBIDs.Count > 25 ? studyDBIDs[25] : studyDBIDs[studyDBIDs.Count - 1];
+                    studyDBID26 = studyDBIDs.Count > 26 ? studyDBIDs[26] : studyDBIDs[studyDBIDs.Count - 1];
+                    studyDBID27 = studyDBIDs.Count > 27 ? studyDBIDs[27] : studyDBIDs[studyDBIDs.Count - 1];
+                    studyDBID28 = studyDBIDs.Count > 28 ? studyDBIDs[28] : studyDBIDs[studyDBIDs.Count - 1];
+                    studyDBID29 = studyDBIDs.Count > 29 ? studyDBIDs[29] : studyDBIDs[studyDBIDs.Count - 1];
+                    studyDBID30 = studyDBIDs.Count > 30 ? studyDBIDs[30] : studyDBIDs[studyDBIDs.Count - 1];
+                    studyDBID31 = studyDBIDs.Count > 31 ? studyDBIDs[31] : studyDBIDs[studyDBIDs.Count - 1];
                 }
             }
         }

@@ -197,7 +197,7 @@ public partial class IDICOMDataManager : IDisposable
 			}
 			string userName = null;
 			DCMPatientName dbUserFullName = new DCMPatientName();
-			double riskCounter = 0.0;
+			double stage = 0.0;
 			try
 			{
 				// Matching is case-insensitive: the input is lower-cased here and stored IDs are
@@ -209,7 +209,7 @@ public partial class IDICOMDataManager : IDisposable
 					char[] CharSeparators = new char[7] { '^', ',', ';', '.', '-', '/', ' ' };
 					if (compareString.Length > 0)
 					{
-						riskCounter = 1.0;
+						stage = 1.0;
 						List<UserAccount> accounts = new List<UserAccount>();
 						lock (UserLock)
 						{
@@ -218,55 +218,55 @@ public partial class IDICOMDataManager : IDisposable
 							// a trailing ';' matches every text here and is skipped later.
 							accounts = UsersOfOrg(OrgID, RoleNameList).Where((UserAccount y) => !string.IsNullOrEmpty(y.RISIDs) && y.RISIDs.Split(';').Any((string x) => compareString.Contains(x.ToLower().Trim()))).ToList();
 						}
-						riskCounter = 2.0;
+						stage = 2.0;
 						foreach (UserAccount account in accounts)
 						{
-							riskCounter = 2.1;
-							string[] array = account.RISIDs.ToLower().Split(';');
-							foreach (string risid in array)
+							stage = 2.1;
+							string[] risIds = account.RISIDs.ToLower().Split(';');
+							foreach (string risid in risIds)
 							{
-								riskCounter = 2.2;
+								stage = 2.2;
 								if (string.IsNullOrEmpty(risid))
 								{
 									continue;
 								}
-								riskCounter = 2.3;
+								stage = 2.3;
 								// Only the first occurrence is tested; a later whole-token
 								// occurrence of the same ID is not found.
-								int match = compareString.IndexOf(risid);
-								riskCounter = 2.4;
-								if (match == -1)
+								int matchIndex = compareString.IndexOf(risid);
+								stage = 2.4;
+								if (matchIndex == -1)
 								{
 									continue;
 								}
-								riskCounter = 2.5;
+								stage = 2.5;
 								// An all-digit RIS ID only matches when it equals the first run of
 								// digits in the text; for "dr 12 ref 123" the first run is "12",
 								// so ID "123" is skipped even though IndexOf found it.
 								if (risid.All((char x) => char.IsNumber(x)))
 								{
-									riskCounter = 2.6;
+									stage = 2.6;
 									Match numberMatch = Regex.Match(compareString, "[0-9]+");
 									if (numberMatch != null && numberMatch.Success && numberMatch.Value == risid)
 									{
 										userName = account.UserName;
 										dbUserFullName = account.DCMUserFullName;
 										PlatformLogger.LogInfo("IDM - Assigning " + account.UserName + " with RISID " + risid + " in " + compareString + ", RISIDs " + account.RISIDs);
-										riskCounter = 2.7;
+										stage = 2.7;
 										break;
 									}
 								}
 								else
 								{
-									riskCounter = 2.8;
-									int keywordEnd = match + risid.Length;
-									int keywordStart = match - 1;
+									stage = 2.8;
+									int indexAfter = matchIndex + risid.Length;
+									int indexBefore = matchIndex - 1;
 									// A non-numeric RIS ID must stand as a whole token: the
 									// character before and after it is a separator or the string
 									// edge, so ID "ab" matches "x^ab" but not "xab".
-									bool startAreValid = keywordStart < 0 || CharSeparators.Contains(compareString[keywordStart]);
-									bool endsAreValid = keywordEnd >= compareString.Length || CharSeparators.Contains(compareString[keywordEnd]);
-									riskCounter = 2.9;
+									bool startAreValid = indexBefore < 0 || CharSeparators.Contains(compareString[indexBefore]);
+									bool endsAreValid = indexAfter >= compareString.Length || CharSeparators.Contains(compareString[indexAfter]);
+									stage = 2.9;
 									if (startAreValid && endsAreValid)
 									{
 										userName = account.UserName;
@@ -283,19 +283,19 @@ public partial class IDICOMDataManager : IDisposable
 							}
 						}
 					}
-					riskCounter = 3.0;
+					stage = 3.0;
 					if (string.IsNullOrEmpty(userName))
 					{
-						riskCounter = 3.1;
+						stage = 3.1;
 						// PACS IDs are tried only when no RIS ID matched, and one must equal the
 						// whole trimmed, lower-cased input, not just appear inside it.
 						List<UserAccount> pacsAccounts = UsersOfOrg(OrgID, RoleNameList).Where((UserAccount y) => !string.IsNullOrEmpty(y.PACSIDs) && y.PACSIDs.ToLower().Split(';').Any((string x) => compareString.ToLower().Contains(x.ToLower()))).ToList();
 						foreach (UserAccount pacsAccount in pacsAccounts)
 						{
-							riskCounter = 3.2;
+							stage = 3.2;
 							string[] PACSIDs = (from y in pacsAccount.PACSIDs.ToLower().Split(';')
 								select y.ToLower()).ToArray();
-							riskCounter = 3.3;
+							stage = 3.3;
 							if (PACSIDs.Contains(compareString.ToLower()))
 							{
 								userName = pacsAccount.UserName;
@@ -303,18 +303,18 @@ public partial class IDICOMDataManager : IDisposable
 								PlatformLogger.LogInfo("IDM - Assigning " + pacsAccount.UserName + " with PACSID " + pacsAccount.PACSIDs + " in " + compareString);
 								break;
 							}
-							riskCounter = 3.3;
+							stage = 3.3;
 						}
 					}
-					riskCounter = 4.0;
+					stage = 4.0;
 				}
 			}
 			catch (Exception ex)
 			{
-				// riskCounter records the last stage reached so the warning shows where matching
+				// stage records the last stage reached so the warning shows where matching
 				// threw; the exception is swallowed and whatever userName was set by then still
 				// goes through the name check.
-				PlatformLogger.LogWarn("IDM - GetAssignedUserIDFromDB failed! Stage " + riskCounter, ex);
+				PlatformLogger.LogWarn("IDM - GetAssignedUserIDFromDB failed! Stage " + stage, ex);
 			}
 			// When a name to match is given, both first and last names must be present on both
 			// sides and equal ignoring case; otherwise the assignment is dropped and null is
