@@ -49,7 +49,7 @@ namespace JaltaVex.Common
         {
             get
             {
-                return Path.Combine((string)ArchivePath, DataPathRel);
+                return Path.Combine(ArchivePath, DataPathRel);
             }
         }
 
@@ -57,7 +57,7 @@ namespace JaltaVex.Common
         {
             get
             {
-                return Path.Combine((string)ArchivePath, OrgDataDataPathRel);
+                return Path.Combine(ArchivePath, OrgDataDataPathRel);
             }
         }
 
@@ -65,7 +65,7 @@ namespace JaltaVex.Common
         {
             get
             {
-                return Path.Combine((string)ArchivePath, HL7DataPathRel);
+                return Path.Combine(ArchivePath, HL7DataPathRel);
             }
         }
 
@@ -73,7 +73,7 @@ namespace JaltaVex.Common
         {
             get
             {
-                return Path.Combine((string)ArchivePath, GWSDataPathRel);
+                return Path.Combine(ArchivePath, GWSDataPathRel);
             }
         }
 
@@ -81,7 +81,7 @@ namespace JaltaVex.Common
         {
             get
             {
-                return Path.Combine((string)ArchivePath, CSVDataPathRel);
+                return Path.Combine(ArchivePath, CSVDataPathRel);
             }
         }
 
@@ -91,7 +91,7 @@ namespace JaltaVex.Common
         {
             get
             {
-                return Path.Combine((string)ArchivePath, DicomPathRel);
+                return Path.Combine(ArchivePath, DicomPathRel);
             }
         }
 
@@ -99,7 +99,7 @@ namespace JaltaVex.Common
         {
             get
             {
-                return Path.Combine((string)ArchivePath, SeriesCheckServiceDataPathRel);
+                return Path.Combine(ArchivePath, SeriesCheckServiceDataPathRel);
             }
         }
 
@@ -107,7 +107,7 @@ namespace JaltaVex.Common
         {
             get
             {
-                return Path.Combine((string)ArchivePath, BackupSecondaryStorageCheckDataPathRel);
+                return Path.Combine(ArchivePath, BackupSecondaryStorageCheckDataPathRel);
             }
         }
 
@@ -117,7 +117,7 @@ namespace JaltaVex.Common
         {
             get
             {
-                return Path.Combine((string)ArchivePath, EmailsDataPathRel);
+                return Path.Combine(ArchivePath, EmailsDataPathRel);
             }
         }
 
@@ -127,7 +127,7 @@ namespace JaltaVex.Common
         {
             get
             {
-                return Path.Combine((string)ArchivePath, VolumesPathRel);
+                return Path.Combine(ArchivePath, VolumesPathRel);
             }
         }
 
@@ -135,14 +135,14 @@ namespace JaltaVex.Common
         {
             get
             {
-                return Path.Combine((string)ArchivePath, ActiveSessionsRel);
+                return Path.Combine(ArchivePath, ActiveSessionsRel);
             }
         }
         public string UsersDataPath
         {
             get
             {
-                return Path.Combine((string)ArchivePath, UsersDataPathRel);
+                return Path.Combine(ArchivePath, UsersDataPathRel);
             }
         }
 
@@ -150,7 +150,7 @@ namespace JaltaVex.Common
         {
             get
             {
-                return Path.Combine((string)ArchivePath, DerivedDataPathRel);
+                return Path.Combine(ArchivePath, DerivedDataPathRel);
             }
         }
 
@@ -158,7 +158,7 @@ namespace JaltaVex.Common
         {
             get
             {
-                return Path.Combine((string)ArchivePath, ReportsDataPathRel);
+                return Path.Combine(ArchivePath, ReportsDataPathRel);
             }
         }
 
@@ -166,7 +166,7 @@ namespace JaltaVex.Common
         {
             get
             {
-                return Path.Combine((string)ArchivePath, ESignedReportsDataPathRel);
+                return Path.Combine(ArchivePath, ESignedReportsDataPathRel);
             }
         }
 
@@ -174,7 +174,7 @@ namespace JaltaVex.Common
         {
             get
             {
-                return Path.Combine((string)ArchivePath, SnapshotsDataPathRel);
+                return Path.Combine(ArchivePath, SnapshotsDataPathRel);
             }
         }
 
@@ -182,7 +182,7 @@ namespace JaltaVex.Common
         {
             get
             {
-                return Path.Combine((string)ArchivePath, DocumentsDataPathRel);
+                return Path.Combine(ArchivePath, DocumentsDataPathRel);
             }
         }
 
@@ -190,7 +190,7 @@ namespace JaltaVex.Common
         {
             get
             {
-                return Path.Combine((string)ArchivePath, AppointmentDocumentsDataPathRel);
+                return Path.Combine(ArchivePath, AppointmentDocumentsDataPathRel);
             }
         }
 
@@ -198,7 +198,7 @@ namespace JaltaVex.Common
         {
             get
             {
-                return Path.Combine((string)ArchivePath, DictatedAudioDataPathRel);
+                return Path.Combine(ArchivePath, DictatedAudioDataPathRel);
             }
         }
 
@@ -206,7 +206,7 @@ namespace JaltaVex.Common
         {
             get
             {
-                return Path.Combine((string)ArchivePath, ExportsDataPathRel);
+                return Path.Combine(ArchivePath, ExportsDataPathRel);
             }
         }
 
@@ -214,7 +214,7 @@ namespace JaltaVex.Common
         {
             get
             {
-                return Path.Combine((string)ArchivePath, ModuleDataPathRel);
+                return Path.Combine(ArchivePath, ModuleDataPathRel);
             }
         }
 
@@ -222,7 +222,7 @@ namespace JaltaVex.Common
         {
             get
             {
-                return Path.Combine((string)ArchivePath, BinaryDataPathRel);
+                return Path.Combine(ArchivePath, BinaryDataPathRel);
             }
         }
 
@@ -230,7 +230,7 @@ namespace JaltaVex.Common
         {
             get
             {
-                return Path.Combine((string)ArchivePath, ParkedPathRel);
+                return Path.Combine(ArchivePath, ParkedPathRel);
             }
         }
 
@@ -247,7 +247,7 @@ namespace JaltaVex.Common
         {
             get
             {
-                return Path.Combine((string)ArchivePath, CTColonPathRel);
+                return Path.Combine(ArchivePath, CTColonPathRel);
             }
         }
 
@@ -255,7 +255,7 @@ namespace JaltaVex.Common
         {
             get
             {
-                return Path.Combine((string)ArchivePath, CTColonCADPathRel);
+                return Path.Combine(ArchivePath, CTColonCADPathRel);
             }
         }
 
@@ -263,7 +263,7 @@ namespace JaltaVex.Common
         {
             get
             {
-                return Path.Combine((string)ArchivePath, CTColonPipelinePathRel);
+                return Path.Combine(ArchivePath, CTColonPipelinePathRel);
             }
         }
 

@@ -49,7 +49,7 @@ namespace JaltaVex.Common
         {
             // Compares paths exactly and case-sensitively, so a trailing separator or different
             // casing finds nothing, and the result is null.
-            return Archives.Find((Predicate<Archive>) delegate(Archive archive)
+            return Archives.Find(delegate(Archive archive)
             {
                 return archive.ArchivePath == basePath;
             });

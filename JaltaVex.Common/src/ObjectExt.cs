@@ -129,8 +129,6 @@ public static class ObjectExt
         // The stream is rewound so ReadObject starts at the serialized data.
         stream.Position = 0;
 
-        T newObj = (T)serializer.ReadObject(stream);
-
-        return newObj;
+        return (T)serializer.ReadObject(stream);
     }
 }

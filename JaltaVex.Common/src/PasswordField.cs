@@ -101,8 +101,7 @@ namespace JaltaVex.Common
             var commonPwdPath = Path.Combine(ConfigHolder.ConfigPath, "CommonPasswords.txt");
             if (File.Exists(commonPwdPath))
             {
-                var tmpArray = File.ReadAllLines(commonPwdPath).ToArray();
-                commonPasswords.AddRange(tmpArray);
+                commonPasswords.AddRange(File.ReadAllLines(commonPwdPath));
             }
             else
             {
