@@ -15,25 +15,25 @@ namespace JaltaVex.Common
             {
                 if (!string.IsNullOrEmpty(connStr))
                 {
-                    Dictionary<string, string> crt = new Dictionary<string, string>();
+                    Dictionary<string, string> settings = new Dictionary<string, string>();
 
                     string[] args = connStr.Split(';');
                     foreach (var arg in args)
                     {
-                        string[] arr = arg.Split(new char[] { '=' }, 2);
-                        if (arr.Length == 2)
+                        string[] keyValue = arg.Split(new char[] { '=' }, 2);
+                        if (keyValue.Length == 2)
                         {
                             // A repeated key throws on Add and the empty catch drops it. The
                             // object then stays not configured.
-                            crt.Add(arr[0].Trim().ToUpper(), arr[1].Trim());
+                            settings.Add(keyValue[0].Trim().ToUpper(), keyValue[1].Trim());
                         }
                     }
 
-                    Server = crt.TryGet("SERVER");
-                    Root = crt.TryGet("ROOT");
-                    UserId = crt.TryGet("USERID");
-                    UserPassword = crt.TryGet("PASSWORD");
-                    IsLocal = crt.TryGet("LOCAL") == "1";
+                    Server = settings.TryGet("SERVER");
+                    Root = settings.TryGet("ROOT");
+                    UserId = settings.TryGet("USERID");
+                    UserPassword = settings.TryGet("PASSWORD");
+                    IsLocal = settings.TryGet("LOCAL") == "1";
 
                     // Configured only when SERVER, ROOT, USERID and PASSWORD are all present.
                     // LOCAL is optional, and only "1" means true.

@@ -36,21 +36,21 @@ public static class CollectionExt
             deleteCount = source.Count - start;
         }
 
-        List<T> items1;
+        List<T> removed;
         if (deleteCount > 0 && start < source.Count)
         {
-            items1 = source.GetRange(start, deleteCount);
+            removed = source.GetRange(start, deleteCount);
             source.RemoveRange(start, deleteCount);
         }
         else
         {
-            items1 = new List<T>();
+            removed = new List<T>();
         }
 
         // Insertion happens after removal, at the same start index.
         source.InsertRange(start, items);
 
-        return items1;
+        return removed;
     }
 
     // same as the built in All() but returns false for an empty list when requireNotEmpty is set

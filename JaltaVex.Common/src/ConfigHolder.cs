@@ -1421,8 +1421,8 @@ namespace JaltaVex.Common
 				int tmp_NumberOfInsertImagesThreads = Utility.ConvertToInt(ConfigurationManager.AppSettings["NumberOfInsertImagesThreads"]);
 				NumberOfInsertImagesThreads = tmp_NumberOfInsertImagesThreads > 0 ? tmp_NumberOfInsertImagesThreads : 4;
 
-				int tmp_NumberOfIntegrityThreads = Utility.ConvertToInt(ConfigurationManager.AppSettings["NumberOfCheckDeletionThreads"]);
-				NumberOfCheckDeletionThreads = tmp_NumberOfIntegrityThreads > 0 ? tmp_NumberOfIntegrityThreads : 1;
+				int tmp_NumberOfCheckDeletionThreads = Utility.ConvertToInt(ConfigurationManager.AppSettings["NumberOfCheckDeletionThreads"]);
+				NumberOfCheckDeletionThreads = tmp_NumberOfCheckDeletionThreads > 0 ? tmp_NumberOfCheckDeletionThreads : 1;
 
 				int tmp_NumberOfAssociationDeletionThreads = Utility.ConvertToInt(ConfigurationManager.AppSettings["NumberOfAssociationDeletionThreads"]);
 				NumberOfAssociationDeletionThreads = tmp_NumberOfAssociationDeletionThreads > 0 ? tmp_NumberOfAssociationDeletionThreads : 1;

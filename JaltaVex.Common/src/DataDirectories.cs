@@ -120,7 +120,6 @@ namespace JaltaVex.Common
         /// <param name="preferredArchive">
         /// Use this archive, if none has been found before. We need this in case the master archive is not available.
         /// Otherwise we unnecessarily create stuff twice.
-        /// Bug: SER-1743
         /// </param>
         public string GetAvailablePath(MultipleArchives archivePaths, string relPath, bool isFile, DataDirectoryType type,
                                               bool ignoreDefault, Archive preferredArchive = null)
@@ -145,15 +144,15 @@ namespace JaltaVex.Common
                 }
             }
 
-            string firstArchiveDataPath = null;
+            string archiveDataPath = null;
 
             // Archives are searched in list order. The first archive holding the path is cached
             // for this type.
             foreach (Archive arch in archivePaths.Archives)
             {
-                firstArchiveDataPath = arch.GetPath(type);
+                archiveDataPath = arch.GetPath(type);
 
-                string path = Path.Combine(firstArchiveDataPath, relPath);
+                string path = Path.Combine(archiveDataPath, relPath);
                 if (path == null) return null;
 
                 if (isFile)
@@ -163,7 +162,7 @@ namespace JaltaVex.Common
                     {
                         lock (LastValidArchiveByType)
                         {
-                            LastValidArchiveByType[type] = firstArchiveDataPath;
+                            LastValidArchiveByType[type] = archiveDataPath;
                         }
                         return path;
                     }
@@ -175,7 +174,7 @@ namespace JaltaVex.Common
                     {
                         lock (LastValidArchiveByType)
                         {
-                            LastValidArchiveByType[type] = firstArchiveDataPath;
+                            LastValidArchiveByType[type] = archiveDataPath;
                         }
                         return path;
                     }

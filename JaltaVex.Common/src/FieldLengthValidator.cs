@@ -115,17 +115,17 @@ public abstract class FieldLengthValidator<T>
 				break;
 			case FieldLengthCheck.TRUNCATE:
 				{
-					var failed = "truncated (WARNING ONLY). Not an error, text value successfully trimmed, but will show up incomplete.";
+					var outcome = "truncated (WARNING ONLY). Not an error, text value successfully trimmed, but will show up incomplete.";
 					LogWarn(nameof(Check),
-						$"Field(s) {failed} Support, please check with customer, they are sending values longer than can be handled. Those field(s) are: {logMessage}");
+						$"Field(s) {outcome} Support, please check with customer, they are sending values longer than can be handled. Those field(s) are: {logMessage}");
 					break;
 				}
 			default:
 				{
-					var failed = "failed (ERROR). Data will be rejected!";
+					var outcome = "failed (ERROR). Data will be rejected!";
 					// FAIL is also logged as a warning, before the exception below.
 					LogWarn(nameof(Check),
-						$"Field(s) {failed} Support, please check with customer, they are sending values longer than can be handled. Those field(s) are: {logMessage}");
+						$"Field(s) {outcome} Support, please check with customer, they are sending values longer than can be handled. Those field(s) are: {logMessage}");
 					break;
 				}
 		}

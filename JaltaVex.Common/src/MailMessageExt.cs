@@ -19,8 +19,8 @@ namespace JaltaVex.Common
             }
 
             // MailWriter is internal to System.dll, so it is found by name through reflection.
-            Type MessageWriter = typeof(SmtpClient).Assembly.GetType("System.Net.Mail.MailWriter");
-            if (MessageWriter == null)
+            Type MailWriterType = typeof(SmtpClient).Assembly.GetType("System.Net.Mail.MailWriter");
+            if (MailWriterType == null)
             {
                 // Mono's System.dll has no MailWriter; its SmtpClient writes the same .eml into a
                 // pickup folder, from where the file is moved.
@@ -37,7 +37,7 @@ namespace JaltaVex.Common
 
             using (var FileStream = new FileStream(FileName, FileMode.Create))
             {
-                var MailWriter = MessageWriter.GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic, null,
+                var MailWriter = MailWriterType.GetConstructor(BindingFlags.Instance | BindingFlags.NonPublic, null,
                     new[] { typeof(Stream) }, null).Invoke(new object[] { FileStream });
 
                 var SendMethod = typeof(MailMessage).GetMethod("Send", BindingFlags.Instance | BindingFlags.NonPublic);

@@ -105,7 +105,7 @@ namespace JaltaVex.Common
         /// <summary>
         /// Extracts a valid modalities array from the input string
         /// because the input string might contain wrong modalities.
-        /// For example, studies imported from CSV file may contain wrong modalities 'XR|ML' (t6158).
+        /// For example, studies imported from CSV file may contain wrong modalities 'XR|ML'.
         /// </summary>
         public static string[] ParseKnownModalities(string modalities)
         {

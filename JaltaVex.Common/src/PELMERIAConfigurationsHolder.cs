@@ -34,17 +34,17 @@ namespace JaltaVex.Common
         public static string GetConfigAsString(string configName)
         {
             #region BOC
-            var systemMsgs = LoadXml();
+            var root = LoadXml();
             if (!string.IsNullOrEmpty(configName))
             {
                 // Config names must be unique in the file, because SingleOrDefault throws when two
                 // configs match.
-                var msgInfos = systemMsgs.Elements("config").SingleOrDefault(y => ((string)y.Attribute("name")).Equals(configName));
-                if (msgInfos != null)
+                var configElement = root.Elements("config").SingleOrDefault(y => ((string)y.Attribute("name")).Equals(configName));
+                if (configElement != null)
                 {
                     // The match is wrapped in a root element so that ConvertToPELMERIAConfig can
                     // read it back as a document.
-                    return "<configurations>" + msgInfos.ToString() + "</configurations>";
+                    return "<configurations>" + configElement.ToString() + "</configurations>";
                 }
             }
             return null;
@@ -60,14 +60,14 @@ namespace JaltaVex.Common
             if (!string.IsNullOrEmpty(configAsString))
             {
                 // XElement.Load throws on malformed text; that error is not caught here.
-                XElement systemMsgs = XElement.Load(new StringReader(configAsString));
-                var msgInfos = systemMsgs.Elements("config").FirstOrDefault();
-                if (msgInfos != null)
+                XElement root = XElement.Load(new StringReader(configAsString));
+                var configElement = root.Elements("config").FirstOrDefault();
+                if (configElement != null)
                 {
                     var config = new PELMERIAConfig
                     {
-                        Name = (string)msgInfos.Attribute("name"),
-                        Items = msgInfos.Elements("configitem").Select(configItem => new PELMERIAConfigItem()
+                        Name = (string)configElement.Attribute("name"),
+                        Items = configElement.Elements("configitem").Select(configItem => new PELMERIAConfigItem()
                         {
                             Name = (string)configItem.Attribute("name"),
                             Value = (string)configItem.Attribute("value"),
@@ -88,16 +88,16 @@ namespace JaltaVex.Common
         public static PELMERIAConfig GetConfig(string configName)
         {
             #region BOC
-            var systemMsgs = LoadXml();
+            var root = LoadXml();
             if (!string.IsNullOrEmpty(configName))
             {
-                var msgInfos = systemMsgs.Elements("config").SingleOrDefault(y => ((string)y.Attribute("name")).Equals(configName));
-                if (msgInfos != null)
+                var configElement = root.Elements("config").SingleOrDefault(y => ((string)y.Attribute("name")).Equals(configName));
+                if (configElement != null)
                 {
                     var config = new PELMERIAConfig
                     {
-                        Name = (string)msgInfos.Attribute("name"),
-                        Items = msgInfos.Elements("configitem").Select(configItem => new PELMERIAConfigItem()
+                        Name = (string)configElement.Attribute("name"),
+                        Items = configElement.Elements("configitem").Select(configItem => new PELMERIAConfigItem()
                         {
                             Name = (string)configItem.Attribute("name"),
                             Value = (string)configItem.Attribute("value"),
@@ -119,17 +119,17 @@ namespace JaltaVex.Common
         {
             var result = new Dictionary<string, string>();
             #region BOC
-            var systemMsgs = LoadXml();
+            var root = LoadXml();
             if (!string.IsNullOrEmpty(configName))
             {
-                var msgInfos = systemMsgs.Elements("config").SingleOrDefault(y => ((string)y.Attribute("name")).Equals(configName));
-                if (msgInfos != null)
+                var configElement = root.Elements("config").SingleOrDefault(y => ((string)y.Attribute("name")).Equals(configName));
+                if (configElement != null)
                 {
-                    foreach (XElement msgInfo in msgInfos.Elements("configitem"))
+                    foreach (XElement configItem in configElement.Elements("configitem"))
                     {
                         // Add throws on a repeated item name, so item names must be unique within
                         // a config.
-                        result.Add((string)msgInfo.Attribute("name"), (string)msgInfo.Attribute("value"));
+                        result.Add((string)configItem.Attribute("name"), (string)configItem.Attribute("value"));
                     }
                 }
             }
@@ -143,8 +143,8 @@ namespace JaltaVex.Common
         public static List<PELMERIAConfig> GetAllConfigs()
         {
             var configurations = new List<PELMERIAConfig>();
-            var systemMsgs = LoadXml();
-            var configurationInfos = systemMsgs.Elements("config");
+            var root = LoadXml();
+            var configurationInfos = root.Elements("config");
             foreach (XElement configurationInfo in configurationInfos)
             {
                 configurations.Add(new PELMERIAConfig
@@ -227,11 +227,11 @@ namespace JaltaVex.Common
             var doc = LoadXml();
             if (!string.IsNullOrEmpty(configName))
             {
-                foreach (var filteredElements in doc.Elements("config").SingleOrDefault(y => ((string)y.Attribute("name")).Equals(configName)).Elements("configitem"))
+                foreach (var configItem in doc.Elements("config").SingleOrDefault(y => ((string)y.Attribute("name")).Equals(configName)).Elements("configitem"))
                 {
-                    if ((string) filteredElements.Attribute("name") == key)
+                    if ((string) configItem.Attribute("name") == key)
                     {
-                        filteredElements.Attribute("value").SetValue(value);
+                        configItem.Attribute("value").SetValue(value);
                         // Only the first item with this key is changed.
                         break;
                     }
@@ -266,8 +266,7 @@ namespace JaltaVex.Common
                 var uploadhttp = GetConfig("uploadhttp");
                 // Returns null when "uploadhttp" is absent or RemoteHost is missing; the missing
                 // case ends up in the catch.
-                var uploadHostString = uploadhttp?.Items.SingleOrDefault(y => y.Name.Equals("RemoteHost")).Value;
-                return uploadHostString;
+                return uploadhttp?.Items.SingleOrDefault(y => y.Name.Equals("RemoteHost")).Value;
             }
             catch (Exception e)
             {
@@ -294,10 +293,9 @@ namespace JaltaVex.Common
         {
             try
             {
-                string xmlFile = ConfigFile;
                 // Overwrites the whole file with the document that was loaded and changed by the
                 // caller.
-                xml.Save(xmlFile);
+                xml.Save(ConfigFile);
                 return true;
             }
             catch (Exception e)

@@ -191,11 +191,9 @@ namespace JaltaVex.Common {
             // leaves the overlapper's merged intervals unchanged. The comparison is element by
             // element and uses the occurrence type's equality.
             var unionOccurrences  = MergeOccurrences(overlapperOccurrences.Concat(overlapeeOccurrences).ToArray());
-            var overlapperMerged2 = MergeOccurrences(overlapperOccurrences.ToArray());
+            var overlapperMerged = MergeOccurrences(overlapperOccurrences.ToArray());
 
-            bool areSame = unionOccurrences.SequenceEqual(overlapperMerged2);
-
-            return areSame;
+            return unionOccurrences.SequenceEqual(overlapperMerged);
         }
 
         /// <summary>
@@ -302,9 +300,9 @@ namespace JaltaVex.Common {
                     // Start. The extra -1 day keeps an earlier occurrence that crosses midnight
                     // into `from`. With Start on Jan 1, an interval of 7 and `from` on Jan 31, the
                     // difference is 29 days, 29 - 29 % 7 = 28, so stepping begins on Jan 29.
-                    var intervalDiffToThisYear = Math.Floor((from - currentDay).TotalDays) - 1;
-                    if (intervalDiffToThisYear > 0) {
-                        currentDay = currentDay.AddDays(intervalDiffToThisYear - (intervalDiffToThisYear % interval));
+                    var daysFromStart = Math.Floor((from - currentDay).TotalDays) - 1;
+                    if (daysFromStart > 0) {
+                        currentDay = currentDay.AddDays(daysFromStart - (daysFromStart % interval));
                     }
                 }
                 while (true) {

@@ -31,10 +31,10 @@ namespace JaltaVex.Common
 
             // Greek text is converted first, and every check and the fallback below work on the
             // converted string.
-            string greekLetters = Greeklish.IsApplicable( input ) ? 
+            string text = Greeklish.IsApplicable( input ) ? 
                                   Greeklish.Convert( input ) : 
                                   input;
-            output = greekLetters;
+            output = text;
 
             bool success = false;
             // The exception fallbacks make GetBytes throw on any character the code page lacks,
@@ -43,7 +43,7 @@ namespace JaltaVex.Common
             Encoding e = Encoding.GetEncoding(1252, new EncoderExceptionFallback(), new DecoderExceptionFallback()); // 1252 western european
             try
             {
-                e.GetBytes(greekLetters);
+                e.GetBytes(text);
                 success = true;
             }
             catch (Exception)
@@ -56,7 +56,7 @@ namespace JaltaVex.Common
                 var e2 = Encoding.GetEncoding(1250, new EncoderExceptionFallback(), new DecoderExceptionFallback()); // 1250 eastern european
                 try
                 {
-                    e2.GetBytes(greekLetters);
+                    e2.GetBytes(text);
                     success = true;
                 }
                 catch (Exception)
@@ -69,7 +69,7 @@ namespace JaltaVex.Common
                 var eT = Encoding.GetEncoding(1254, new EncoderExceptionFallback(), new DecoderExceptionFallback()); // 1254 turkish
                 try
                 {
-                    eT.GetBytes(greekLetters);
+                    eT.GetBytes(text);
                     success = true;
                 }
                 catch (Exception)
@@ -83,7 +83,7 @@ namespace JaltaVex.Common
             {
                 //Transliterate unicode
                 StringBuilder sb = new StringBuilder();
-                foreach (char c in greekLetters.ToCharArray())
+                foreach (char c in text.ToCharArray())
                 {
                     // The lookup uses the high byte and low byte, e.g. U+03A9 gives block 3, index
                     // 0xA9. Each table entry must hold 256 strings.

@@ -38,29 +38,29 @@ namespace JaltaVex.Common
         /// </summary>
         public static LogLevel ConvertLogLevel(int category)
         {
-            var iCategory = LogLevel.All;
+            var level = LogLevel.All;
             switch (category)
             {
                 case 0:
-                    iCategory = LogLevel.All;
+                    level = LogLevel.All;
                     break;
                 case 1:
-                    iCategory = LogLevel.Debug;
+                    level = LogLevel.Debug;
                     break;
                 case 2:
-                    iCategory = LogLevel.Info;
+                    level = LogLevel.Info;
                     break;
                 case 3:
-                    iCategory = LogLevel.Warn;
+                    level = LogLevel.Warn;
                     break;
                 case 4:
-                    iCategory = LogLevel.Error;
+                    level = LogLevel.Error;
                     break;
                 case 5:
-                    iCategory = LogLevel.Fatal;
+                    level = LogLevel.Fatal;
                     break;
             }
-            return iCategory;
+            return level;
         }
 
         /// <summary>
@@ -76,32 +76,32 @@ namespace JaltaVex.Common
         /// <returns></returns>
         public static LogLevel ConvertLogLevelFromPELMERIACore(this int category)
         {
-            var iCategory = LogLevel.All;
+            var level = LogLevel.All;
             switch (category)
             {
                 case -1:
-                    iCategory = LogLevel.Fatal;
+                    level = LogLevel.Fatal;
                     break;
                 case 0:
-                    iCategory = LogLevel.Error;
+                    level = LogLevel.Error;
                     break;
                 case 1:
-                    iCategory = LogLevel.Warn;
+                    level = LogLevel.Warn;
                     break;
                 case 2:
-                    iCategory = LogLevel.Info;
+                    level = LogLevel.Info;
                     break;
                 case 3:
-                    iCategory = LogLevel.Debug;
+                    level = LogLevel.Debug;
                     break;
                 case 4:
-                    iCategory = LogLevel.Debug;
+                    level = LogLevel.Debug;
                     break;
                 case 5:
-                    iCategory = LogLevel.All;
+                    level = LogLevel.All;
                     break;
             }
-            return iCategory;
+            return level;
         }
 
         /// <summary>

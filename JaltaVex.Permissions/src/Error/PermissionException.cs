@@ -64,9 +64,9 @@ public class PermissionException : SecurityException, IPermissionErrorInfo<Permi
         return this;
     }
 
-    public PermissionException ForStudyOUID(string studyDBID)
+    public PermissionException ForStudyOUID(string studyOUID)
     {
-        _errorInfo.ForStudyOUID(studyDBID);
+        _errorInfo.ForStudyOUID(studyOUID);
         return this;
     }
 

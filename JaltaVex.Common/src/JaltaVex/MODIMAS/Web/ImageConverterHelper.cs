@@ -139,7 +139,7 @@ namespace JaltaVex.MODIMAS.Web
                 FrameDimension frameDimension = new FrameDimension(image.FrameDimensionsList[0]);
 
                 // Gets the number of pages from the tiff image (if multipage) 
-                int max = 0, heightLocal = 0, frameCount = image.GetFrameCount(frameDimension);
+                int maxWidth = 0, totalHeight = 0, frameCount = image.GetFrameCount(frameDimension);
 
                 List<Bitmap> Pages = new List<Bitmap>();
                 for (int frame = 0; frame < frameCount; frame++)
@@ -153,22 +153,22 @@ namespace JaltaVex.MODIMAS.Web
                     tmpImage.RotateFlip(rotation);
 
                     Pages.Add(tmpImage);
-                    max = Math.Max(tmpImage.Width, max);
-                    heightLocal += tmpImage.Height;
+                    maxWidth = Math.Max(tmpImage.Width, maxWidth);
+                    totalHeight += tmpImage.Height;
                 }
 
-                using (var bmp = new Bitmap(max, heightLocal))
+                using (var bmp = new Bitmap(maxWidth, totalHeight))
                 {
                     using (Graphics g = Graphics.FromImage(bmp))
                     {
                         g.Clear(Color.Black);
 
                         int Running_Height = 0;
-                        for (int maxs = 0; maxs < frameCount; maxs++)
+                        for (int page = 0; page < frameCount; page++)
                         {
-                            g.DrawImage(Pages[maxs], new Rectangle(0, Running_Height, Pages[maxs].Width, Pages[maxs].Height));
+                            g.DrawImage(Pages[page], new Rectangle(0, Running_Height, Pages[page].Width, Pages[page].Height));
 
-                            Running_Height += Pages[maxs].Height;
+                            Running_Height += Pages[page].Height;
                         }
                     }
 
