@@ -69,7 +69,7 @@ namespace JaltaVex.CloudUpdater
 
         //Adding a template for possibly calling the program at a specified time
         private static bool bWaitForScheduledTime = false;
-        private static DateTime btargetTime;
+        private static DateTime targetTime;
         private static string _scheduledRunTime = string.Empty;
 
         private static async Task<int> Main(string[] args)
@@ -88,7 +88,7 @@ namespace JaltaVex.CloudUpdater
                     bWaitForScheduledTime = true;
                     _scheduledRunTime = args[2];
 
-                    if (!DateTime.TryParseExact(_scheduledRunTime, "HH:mm", CultureInfo.InvariantCulture, DateTimeStyles.None, out btargetTime))
+                    if (!DateTime.TryParseExact(_scheduledRunTime, "HH:mm", CultureInfo.InvariantCulture, DateTimeStyles.None, out targetTime))
                     {
                         PlatformLogger.LogErr("CLU - Invalid time format. Please use HH:mm");
                         Environment.Exit(0);
@@ -479,10 +479,10 @@ namespace JaltaVex.CloudUpdater
             var bIsOk = true;
             try
             {
-                string verzeichnis = Path.Combine(ConfigHolder.TempFolder, "Backups", ConfigManager.ReadIISVersion().VersionNumber);
+                string backupDirectory = Path.Combine(ConfigHolder.TempFolder, "Backups", ConfigManager.ReadIISVersion().VersionNumber);
 
-                string sqlAppendix = "\"BACKUP DATABASE [" + ConfigHolder.DBNAME?.Replace("]", "]]") + @"] TO DISK = '" + (verzeichnis + @"\" + ConfigHolder.DBNAME + @".bak").Replace("'", "''") + @"' WITH STATS = 10""";
-                var args = " -S " + ConfigHolder.DBINSTANCE + " -b -Q " + sqlAppendix;
+                string backupQuery = "\"BACKUP DATABASE [" + ConfigHolder.DBNAME?.Replace("]", "]]") + @"] TO DISK = '" + (backupDirectory + @"\" + ConfigHolder.DBNAME + @".bak").Replace("'", "''") + @"' WITH STATS = 10""";
+                var args = " -S " + ConfigHolder.DBINSTANCE + " -b -Q " + backupQuery;
                 if (ConfigHolder.SQLUSER != null && ConfigHolder.SQLPASSWORD != null)
                 {
                     args = "-U \"" + ConfigHolder.SQLUSER + "\" -P \"" + ConfigHolder.SQLPASSWORD + "\"" + args;
@@ -492,7 +492,7 @@ namespace JaltaVex.CloudUpdater
                     args = "-E -b" + args;
                 }
 
-                PlatformLogger.LogInfo("CUP - Starting backing up Database to " + sqlAppendix);
+                PlatformLogger.LogInfo("CUP - Starting backing up Database to " + backupQuery);
 
                 string stdout = "";
                 string stderr = "";
@@ -500,7 +500,7 @@ namespace JaltaVex.CloudUpdater
                 bIsOk = RunProcess("SQLCMD", args, out stdout, out stderr, true);
                 if (!bIsOk)
                 {
-                    PlatformLogger.LogWarn("CUP - ERROR Backing up Database " + sqlAppendix + " OutString:" + stdout + " ErrorString:" + stderr);
+                    PlatformLogger.LogWarn("CUP - ERROR Backing up Database " + backupQuery + " OutString:" + stdout + " ErrorString:" + stderr);
                 }
                 else
                 {
@@ -526,12 +526,12 @@ namespace JaltaVex.CloudUpdater
             doc.PreserveWhitespace = true;
             doc.Load(configPath);
 
-            XmlNode kvpNode = doc.SelectSingleNode(@"configuration/appSettings");
-            XmlNode kvpMatchingNode = kvpNode.SelectSingleNode($"add[@key='{key}']");
+            XmlNode appSettingsNode = doc.SelectSingleNode(@"configuration/appSettings");
+            XmlNode kvpMatchingNode = appSettingsNode.SelectSingleNode($"add[@key='{key}']");
             if (kvpMatchingNode != null)
             {
                 PlatformLogger.LogInfo("RAS - Removing key " + key + " from config " + configPath);
-                kvpNode.RemoveChild(kvpMatchingNode);
+                appSettingsNode.RemoveChild(kvpMatchingNode);
             }
 
             doc.Save(configPath);
@@ -590,10 +590,10 @@ namespace JaltaVex.CloudUpdater
             doc.PreserveWhitespace = true;
             doc.Load(configPath);
 
-            XmlNode kvpNode = doc.SelectSingleNode(@"configuration/appSettings");
+            XmlNode appSettingsNode = doc.SelectSingleNode(@"configuration/appSettings");
 
             //Skip updating the DeleteTempFilesService items if they're already added
-            if (kvpNode.SelectSingleNode($"add[@key='{key}']") == null)
+            if (appSettingsNode.SelectSingleNode($"add[@key='{key}']") == null)
             {
                 PlatformLogger.LogInfo("AAS - Adding key " + key + " to config " + configPath);
                 XmlElement newKVP = doc.CreateElement("add");
@@ -601,11 +601,11 @@ namespace JaltaVex.CloudUpdater
                 newKVP.SetAttribute("value", value);
                 if (AddNewLine)
                 {
-                    kvpNode.AppendChild(doc.CreateTextNode("\n"));
+                    appSettingsNode.AppendChild(doc.CreateTextNode("\n"));
                 }
-                kvpNode.AppendChild(doc.CreateTextNode("\t"));
-                kvpNode.AppendChild(newKVP);
-                kvpNode.AppendChild(doc.CreateTextNode("\n"));
+                appSettingsNode.AppendChild(doc.CreateTextNode("\t"));
+                appSettingsNode.AppendChild(newKVP);
+                appSettingsNode.AppendChild(doc.CreateTextNode("\n"));
             }
 
             //Or just always try to write
@@ -726,8 +726,8 @@ namespace JaltaVex.CloudUpdater
                            }
                            );
                     PlatformLogger.LogInfo($"CUP - Getting current running processes ... done!");
-                    var proclistString = procList.Distinct().Select(y => y.ProcessName.ToLower()).Distinct().ToList();
-                    PlatformLogger.LogInfo($"CUP - Current running processes {string.Join(",", proclistString)} waiting {ConfigHolder.WaitBeforeKillingProccessMins} minutes before killing them off.");
+                    var processNames = procList.Distinct().Select(y => y.ProcessName.ToLower()).Distinct().ToList();
+                    PlatformLogger.LogInfo($"CUP - Current running processes {string.Join(",", processNames)} waiting {ConfigHolder.WaitBeforeKillingProccessMins} minutes before killing them off.");
                     if ((DateTime.UtcNow - waitStartTime).TotalMinutes > ConfigHolder.WaitBeforeKillingProccessMins / 10 && procList.Count() > 0)
                     {
                         PlatformLogger.LogInfo($"CUP - Waited {ConfigHolder.WaitBeforeKillingProccessMins} minutes for processes to die off, attempting to kill them.");
@@ -961,8 +961,8 @@ namespace JaltaVex.CloudUpdater
                 {
                     var filesToDelete = Directory.GetFiles(ConfigHolder.SYSDIR, "*.*", SearchOption.AllDirectories).Where(file =>
                         {
-                            var iFileName = Path.GetFileName(file);
-                            if (iFileName.EndsWith(".config", StringComparison.OrdinalIgnoreCase) && !iFileName.EndsWith(".dll.config", StringComparison.OrdinalIgnoreCase))
+                            var fileName = Path.GetFileName(file);
+                            if (fileName.EndsWith(".config", StringComparison.OrdinalIgnoreCase) && !fileName.EndsWith(".dll.config", StringComparison.OrdinalIgnoreCase))
                             {
                                 return false;
                             }
@@ -1013,7 +1013,7 @@ namespace JaltaVex.CloudUpdater
                     if (bIsOk)
                     {
                         PlatformLogger.LogInfo("CUP - Copy of new IIS files completed.");
-                        iProgressCopyBuild = (int)(100 / iStepMultiplier);
+                        iProgressCopyBuild = 100 / iStepMultiplier;
                         UpdateProgress();
                     }
                     else
@@ -1024,7 +1024,7 @@ namespace JaltaVex.CloudUpdater
                 else
                 {
                     PlatformLogger.LogInfo("CUP - Skipped IIS Copy.");
-                    iProgressCopyBuild = (int)(100 / iStepMultiplier);
+                    iProgressCopyBuild = 100 / iStepMultiplier;
                     UpdateProgress();
                 }
 
@@ -1046,7 +1046,7 @@ namespace JaltaVex.CloudUpdater
                     if (bIsOk)
                     {
                         PlatformLogger.LogInfo("CUP - Copy of new Volumizer files completed.");
-                        iProgressCopyBuild = (int)((200) / iStepMultiplier);
+                        iProgressCopyBuild = 200 / iStepMultiplier;
                         UpdateProgress();
                     }
                     else
@@ -1057,7 +1057,7 @@ namespace JaltaVex.CloudUpdater
                 else
                 {
                     PlatformLogger.LogInfo("CUP - Skipped Volumizer Copy.");
-                    iProgressCopyBuild = (int)((200) / iStepMultiplier);
+                    iProgressCopyBuild = 200 / iStepMultiplier;
                     UpdateProgress();
                 }
                 if (Directory.Exists(Path.Combine(_BuildFolder, "Gateway")) && gatewayDiscoveryService.GatewayDirectories.Any())
@@ -1081,7 +1081,7 @@ namespace JaltaVex.CloudUpdater
                     if (bIsOk)
                     {
                         PlatformLogger.LogInfo("CUP - Copy of new Gateways files completed.");
-                        iProgressCopyBuild = (int)((300) / iStepMultiplier);
+                        iProgressCopyBuild = 300 / iStepMultiplier;
                         UpdateProgress();
                     }
                     else
@@ -1092,7 +1092,7 @@ namespace JaltaVex.CloudUpdater
                 else
                 {
                     PlatformLogger.LogInfo("CUP - Skipped Gateway Copy.");
-                    iProgressCopyBuild = (int)((300) / iStepMultiplier);
+                    iProgressCopyBuild = 300 / iStepMultiplier;
                     UpdateProgress();
                 }
 
@@ -1108,7 +1108,7 @@ namespace JaltaVex.CloudUpdater
                     if (bIsOk)
                     {
                         PlatformLogger.LogInfo("CUP - Copy of new MSI files completed.");
-                        iProgressCopyBuild = (int)((400) / iStepMultiplier);
+                        iProgressCopyBuild = 400 / iStepMultiplier;
                         UpdateProgress();
                     }
                     else
@@ -1119,7 +1119,7 @@ namespace JaltaVex.CloudUpdater
                 else
                 {
                     PlatformLogger.LogInfo("CUP - Skipped MSIGenerator Copy.");
-                    iProgressCopyBuild = (int)((400) / iStepMultiplier);
+                    iProgressCopyBuild = 400 / iStepMultiplier;
                     UpdateProgress();
                 }
 
@@ -1135,7 +1135,7 @@ namespace JaltaVex.CloudUpdater
                     if (bIsOk)
                     {
                         PlatformLogger.LogInfo("CUP - Copy of new Conection Manager files completed.");
-                        iProgressCopyBuild = (int)((500) / iStepMultiplier);
+                        iProgressCopyBuild = 500 / iStepMultiplier;
                         UpdateProgress();
                     }
                     else
@@ -1146,7 +1146,7 @@ namespace JaltaVex.CloudUpdater
                 else
                 {
                     PlatformLogger.LogInfo("CUP - Skipped Conection Manager Copy.");
-                    iProgressCopyBuild = (int)((500) / iStepMultiplier);
+                    iProgressCopyBuild = 500 / iStepMultiplier;
                     UpdateProgress();
                 }
 
@@ -1162,7 +1162,7 @@ namespace JaltaVex.CloudUpdater
                     if (bIsOk)
                     {
                         PlatformLogger.LogInfo("CUP - Copy of new HTML5 files completed.");
-                        iProgressCopyBuild = (int)((600) / iStepMultiplier);
+                        iProgressCopyBuild = 600 / iStepMultiplier;
                         UpdateProgress();
                     }
                     else
@@ -1173,7 +1173,7 @@ namespace JaltaVex.CloudUpdater
                 else
                 {
                     PlatformLogger.LogInfo("CUP - Skipped HTML5 Copy.");
-                    iProgressCopyBuild = (int)((600) / iStepMultiplier);
+                    iProgressCopyBuild = 600 / iStepMultiplier;
                     UpdateProgress();
                 }
 
@@ -1189,7 +1189,7 @@ namespace JaltaVex.CloudUpdater
                     if (bIsOk)
                     {
                         PlatformLogger.LogInfo("CUP - Copy of new PatientPortal files completed.");
-                        iProgressCopyBuild = (int)((700) / iStepMultiplier);
+                        iProgressCopyBuild = 700 / iStepMultiplier;
                         UpdateProgress();
                     }
                     else
@@ -1200,7 +1200,7 @@ namespace JaltaVex.CloudUpdater
                 else
                 {
                     PlatformLogger.LogInfo("CUP - Skipped PatientPortal Copy.");
-                    iProgressCopyBuild = (int)((700) / iStepMultiplier);
+                    iProgressCopyBuild = 700 / iStepMultiplier;
                     UpdateProgress();
                 }
 
@@ -1222,7 +1222,7 @@ namespace JaltaVex.CloudUpdater
                     if (bIsOk)
                     {
                         PlatformLogger.LogInfo("CUP - Copy of new REN IIS files completed.");
-                        iProgressCopyBuild = (int)((800) / iStepMultiplier);
+                        iProgressCopyBuild = 800 / iStepMultiplier;
                         UpdateProgress();
                     }
                     else
@@ -1233,7 +1233,7 @@ namespace JaltaVex.CloudUpdater
                 else
                 {
                     PlatformLogger.LogInfo("CUP - Skipped REN IIS Copy.");
-                    iProgressCopyBuild = (int)((800) / iStepMultiplier);
+                    iProgressCopyBuild = 800 / iStepMultiplier;
                     UpdateProgress();
                 }
 
@@ -1249,7 +1249,7 @@ namespace JaltaVex.CloudUpdater
                     if (bIsOk)
                     {
                         PlatformLogger.LogInfo("CUP - Copy of new ReferrerPortal files completed.");
-                        iProgressCopyBuild = (int)((900) / iStepMultiplier);
+                        iProgressCopyBuild = 900 / iStepMultiplier;
                         UpdateProgress();
                     }
                     else
@@ -1260,7 +1260,7 @@ namespace JaltaVex.CloudUpdater
                 else
                 {
                     PlatformLogger.LogInfo("CUP - Skipped ReferrerPortal Copy.");
-                    iProgressCopyBuild = (int)((900) / iStepMultiplier);
+                    iProgressCopyBuild = 900 / iStepMultiplier;
                     UpdateProgress();
                 }
 
@@ -1276,7 +1276,7 @@ namespace JaltaVex.CloudUpdater
                     if (bIsOk)
                     {
                         PlatformLogger.LogInfo("CUP - Copy of new OOConverter64 files completed.");
-                        iProgressCopyBuild = (int)((1000) / iStepMultiplier);
+                        iProgressCopyBuild = 1000 / iStepMultiplier;
                         UpdateProgress();
                     }
                     else
@@ -1287,7 +1287,7 @@ namespace JaltaVex.CloudUpdater
                 else
                 {
                     PlatformLogger.LogInfo("CUP - Skipped OOConverter64 Copy.");
-                    iProgressCopyBuild = (int)((1000) / iStepMultiplier);
+                    iProgressCopyBuild = 1000 / iStepMultiplier;
                     UpdateProgress();
                 }
 
@@ -1434,7 +1434,7 @@ namespace JaltaVex.CloudUpdater
 
                                         result[x.Index].iProgress = progress;
 
-                                        iProgressBackupStep2 = (int)result.Sum(t => t.iProgress) / folders.Count();
+                                        iProgressBackupStep2 = result.Sum(t => t.iProgress) / folders.Count();
 
                                         UpdateProgress();
                                     };
@@ -1609,20 +1609,20 @@ namespace JaltaVex.CloudUpdater
 
             DirectoryInfo dir = new DirectoryInfo(sourceDirName);
 
-            string stheSourceDestDirectory = Path.Combine(destDirName,
+            string rootDestDirectory = Path.Combine(destDirName,
                   dir.FullName.ReplaceFirstOccurrance(sourceDirName, "").Trim('\\', '/'));
 
             dir.EnumerateFiles().AsParallel().ForAll(file =>
             {
                 try
                 {
-                    var pathTemp = Path.Combine(stheSourceDestDirectory, file.Name);
+                    var pathTemp = Path.Combine(rootDestDirectory, file.Name);
                     file.CopyTo(pathTemp, true);
                 }
                 catch (Exception e)
                 {
                     PlatformLogger.LogWarn("CUP - Could not copy file " + file.Name, e);
-                    bOk = (bOk ? false : false);
+                    bOk = false;
                 }
             });
 
@@ -1633,14 +1633,14 @@ namespace JaltaVex.CloudUpdater
                 if (bOk)
                 {
                     var directory = directories[index];
-                    var stheRelativeDestDirectory = directory.FullName.ReplaceFirstOccurrance(sourceDirName, "").Trim('\\', '/');
-                    string sDestDirectory = Path.Combine(destDirName, stheRelativeDestDirectory);
+                    var relativeDirectory = directory.FullName.ReplaceFirstOccurrance(sourceDirName, "").Trim('\\', '/');
+                    string sDestDirectory = Path.Combine(destDirName, relativeDirectory);
                     if (!Directory.Exists(sDestDirectory))
                     {
                         Directory.CreateDirectory(sDestDirectory);
                     }
 
-                    progress = ((int)((index * (100) / iNoDir)));
+                    progress = index * 100 / iNoDir;
 
                     UpdateProgress();
 
@@ -1655,7 +1655,7 @@ namespace JaltaVex.CloudUpdater
                         catch (Exception e)
                         {
                             PlatformLogger.LogWarn("CUP - Could not copy file " + file.Name, e);
-                            bOk = (bOk ? false : false);
+                            bOk = false;
                         }
                     });
                 }
@@ -1749,7 +1749,7 @@ namespace JaltaVex.CloudUpdater
             outputString = outputBuilder.ToString();
             errString = errorBuilder.ToString();
 
-            return process.ExitCode == 0 ? true : false;
+            return process.ExitCode == 0;
         }
 
         private static void StopServices(IGatewayDiscoveryService gatewayDiscoveryService)
@@ -1841,7 +1841,7 @@ namespace JaltaVex.CloudUpdater
                 var createTime = System.DateTime.Now;
                 while ((sc.Status != ServiceControllerStatus.Running) && (DateTime.Now - createTime).TotalMilliseconds < timeoutMilliseconds)
                 {
-                    PlatformLogger.LogInfo("CUP - Services not started yet, waiting " + Convert.ToInt32(timeoutMilliseconds / 1000) + " seconds.");
+                    PlatformLogger.LogInfo("CUP - Services not started yet, waiting " + timeoutMilliseconds / 1000 + " seconds.");
                     Thread.Sleep(timeoutMilliseconds);
                 }
                 PlatformLogger.LogInfo("CUP - Starting service " + serviceName + " ... done!");
@@ -1950,8 +1950,7 @@ namespace JaltaVex.CloudUpdater
             try
             {
                 string stdout = "", stderr = "";
-                var iOk = RunProcess("sqlcmd", "-?", out stdout, out stderr);
-                return iOk;
+                return RunProcess("sqlcmd", "-?", out stdout, out stderr);
             }
             catch (System.ComponentModel.Win32Exception)
             {
@@ -1979,7 +1978,7 @@ namespace JaltaVex.CloudUpdater
                 {
                     var request = (HttpWebRequest)WebRequest.Create(ConfigHolder.UpdaterURL);
 
-                    var sFileList = new List<PELMERIAVersion>();
+                    var availableVersions = new List<PELMERIAVersion>();
 
                     using (var response = (HttpWebResponse)request.GetResponse())
                     {
@@ -1987,7 +1986,7 @@ namespace JaltaVex.CloudUpdater
                         {
                             while (sr.Peek() >= 0)
                             {
-                                string strLine = sr.ReadToEnd();
+                                string listingHtml = sr.ReadToEnd();
 
                                 var predefinedMasks = string.Join("||", ConfigManager.VersionDateFormats.Select(x => $"[0-9]{{{x.Length}}}"));
 
@@ -1997,7 +1996,7 @@ namespace JaltaVex.CloudUpdater
                                     ")" +
                                     "\\.[0-9a-z]{8}\\.[a-z]{3}");
 
-                                MatchCollection mc = reg.Matches(strLine);
+                                MatchCollection mc = reg.Matches(listingHtml);
                                 var mcList = new List<string>();
                                 if (mc.Count > 0)
                                 {
@@ -2017,7 +2016,7 @@ namespace JaltaVex.CloudUpdater
                                     {
                                         DateTime createdDate = DateTime.ParseExact(y.Split('.')[2], ConfigManager.VersionDateFormats, CultureInfo.InvariantCulture, DateTimeStyles.None);
 
-                                        sFileList.Add(new PELMERIAVersion()
+                                        availableVersions.Add(new PELMERIAVersion()
                                         {
                                             DateCreated = createdDate,
                                             FileName = y,
@@ -2029,15 +2028,15 @@ namespace JaltaVex.CloudUpdater
                         }
                     }
 
-                    if (sFileList.Count() > 0)
+                    if (availableVersions.Count() > 0)
                     {
                         var currentUpdaterVersion = ConfigManager.ReadUpdaterVersion();
 
                         var updaterVersionDate = currentUpdaterVersion.DateCreated;
 
-                        var newVersionDate = sFileList.OrderByDescending(x => x.DateCreated).First().DateCreated;
+                        var newVersionDate = availableVersions.OrderByDescending(x => x.DateCreated).First().DateCreated;
 
-                        var newUpdaterFileList = sFileList.Where(x => x.DateCreated.Date == newVersionDate.Date).ToList();
+                        var newUpdaterFileList = availableVersions.Where(x => x.DateCreated.Date == newVersionDate.Date).ToList();
 
                         foreach (var f in newUpdaterFileList.Where(v => !string.IsNullOrEmpty(v.FileName)))
                         {
@@ -2145,7 +2144,7 @@ namespace JaltaVex.CloudUpdater
                 bIsOKLocal = false;
                 var fileList = new List<string>();
                 {
-                    var sFileList = new List<PELMERIAVersion>();
+                    var availableVersions = new List<PELMERIAVersion>();
 
                     if (!ConfigHolder.OfflineUpdate)
                     {
@@ -2157,7 +2156,7 @@ namespace JaltaVex.CloudUpdater
                             {
                                 while (sr.Peek() >= 0)
                                 {
-                                    string strLine = sr.ReadToEnd();
+                                    string listingHtml = sr.ReadToEnd();
 
                                     var predefinedMasks = string.Join("||", ConfigManager.VersionDateFormats.Select(x => $"[0-9]{{{x.Length}}}"));
 
@@ -2167,7 +2166,7 @@ namespace JaltaVex.CloudUpdater
                                     ")" +
                                     "\\.[0-9a-z]{8}\\.[a-z]{3}");
 
-                                    MatchCollection mc = reg.Matches(strLine);
+                                    MatchCollection mc = reg.Matches(listingHtml);
                                     if (mc.Count > 0)
                                     {
                                         foreach (Match m in mc)
@@ -2199,7 +2198,7 @@ namespace JaltaVex.CloudUpdater
                         {
                             DateTime createdDate = DateTime.ParseExact(y.Split('.')[2], ConfigManager.VersionDateFormats, CultureInfo.InvariantCulture, DateTimeStyles.None);
 
-                            sFileList.Add(new PELMERIAVersion()
+                            availableVersions.Add(new PELMERIAVersion()
                             {
                                 DateCreated = createdDate,
                                 FileName = y,
@@ -2208,30 +2207,30 @@ namespace JaltaVex.CloudUpdater
                         }
                     });
 
-                    if (sFileList.Count() > 0)
+                    if (availableVersions.Count() > 0)
                     {
                         var currentVersion = ConfigManager.ReadIISVersion();
 
-                        sFileList = sFileList.OrderByDescending(x => x.DateCreated).ToList();
+                        availableVersions = availableVersions.OrderByDescending(x => x.DateCreated).ToList();
 
                         if (bShowUI)
                         {
                             Console.WriteLine("Available builds:");
-                            for (var i = 0; i < sFileList.Count(); i++)
+                            for (var i = 0; i < availableVersions.Count(); i++)
                             {
-                                var build = sFileList[i];
+                                var build = availableVersions[i];
                                 Console.WriteLine($"({i}) {build.FileName}");
                             }
                             var isValidSelection = false;
                             while (!isValidSelection)
                             {
-                                Console.WriteLine($"Please enter the build to use (0 - {sFileList.Count() - 1})?");
+                                Console.WriteLine($"Please enter the build to use (0 - {availableVersions.Count() - 1})?");
                                 int selection;
                                 if (int.TryParse(Console.ReadLine(), out selection))
                                 {
-                                    if (selection >= 0 && selection < sFileList.Count())
+                                    if (selection >= 0 && selection < availableVersions.Count())
                                     {
-                                        var version = sFileList[selection];
+                                        var version = availableVersions[selection];
                                         Console.WriteLine("Current version: " + currentVersion.VersionNumber);
                                         Console.WriteLine("New     version: " + version.VersionNumber);
                                         Console.WriteLine("Confirm (y/n)?");
@@ -2251,7 +2250,7 @@ namespace JaltaVex.CloudUpdater
                         else
                         {
                             PlatformLogger.LogInfo("CUP - Trying to find " + _inputVersionNumber + " build zip");
-                            ConfigHolder.NewVersion = sFileList.Where(f => f.VersionNumber == _inputVersionNumber).FirstOrDefault();
+                            ConfigHolder.NewVersion = availableVersions.Where(f => f.VersionNumber == _inputVersionNumber).FirstOrDefault();
                             if (ConfigHolder.NewVersion != null)
                             {
                                 PlatformLogger.LogInfo("CUP - Found " + ConfigHolder.NewVersion.FileName + " build zip");
@@ -2313,14 +2312,14 @@ namespace JaltaVex.CloudUpdater
                         if (bWaitForScheduledTime)
                         {
                             var now = System.DateTime.UtcNow;
-                            btargetTime = new DateTime(now.Year, now.Month, now.Day, btargetTime.Hour, btargetTime.Minute, 0, DateTimeKind.Utc);
-                            if (now > btargetTime)
+                            targetTime = new DateTime(now.Year, now.Month, now.Day, targetTime.Hour, targetTime.Minute, 0, DateTimeKind.Utc);
+                            if (now > targetTime)
                             {
-                                btargetTime = btargetTime.AddDays(1);
+                                targetTime = targetTime.AddDays(1);
                             }
-                            TimeSpan durationToWait = btargetTime - now;
+                            TimeSpan durationToWait = targetTime - now;
 
-                            PlatformLogger.LogInfo($"CUP - Waiting {durationToWait.Hours} hours {durationToWait.Minutes} minutes until {btargetTime:HH:mm} UTC to start the update.");
+                            PlatformLogger.LogInfo($"CUP - Waiting {durationToWait.Hours} hours {durationToWait.Minutes} minutes until {targetTime:HH:mm} UTC to start the update.");
 
                             Thread.Sleep(durationToWait);
 
@@ -2370,7 +2369,7 @@ namespace JaltaVex.CloudUpdater
             Environment.Exit(0);
         }
 
-        private static bool DownloadFileHTTP(string Uri, string Username, string Password, string fileName, string sFolder, string sFileName, ref int iProgress)
+        private static bool DownloadFileHTTP(string baseUrl, string username, string password, string fileName, string sFolder, string sFileName, ref int iProgress)
         {
             bool bOk = false;
             int bytesRead = 0;
@@ -2395,10 +2394,10 @@ namespace JaltaVex.CloudUpdater
                         File.Delete(filePath);
                     }
 
-                    PlatformLogger.LogInfo($"CUP - Creating HTTPWebRequest to {Uri} ...");
+                    PlatformLogger.LogInfo($"CUP - Creating HTTPWebRequest to {baseUrl} ...");
 
-                    var request = (HttpWebRequest)WebRequest.Create(new Uri(new Uri(Uri + "/"), fileName));
-                    request.Credentials = new NetworkCredential(Username, Password);
+                    var request = (HttpWebRequest)WebRequest.Create(new Uri(new Uri(baseUrl + "/"), fileName));
+                    request.Credentials = new NetworkCredential(username, password);
 
                     using (HttpWebResponse response = (HttpWebResponse)request.GetResponse())
                     {
@@ -2427,7 +2426,7 @@ namespace JaltaVex.CloudUpdater
                                 if (bytesRead == 0)
                                     break;
 
-                                PlatformLogger.LogDebug($"CUP - Downloaded {bytesRead} Bytes Chunk of file {Path.GetFileName(filePath)} from server {Uri}");
+                                PlatformLogger.LogDebug($"CUP - Downloaded {bytesRead} Bytes Chunk of file {Path.GetFileName(filePath)} from server {baseUrl}");
 
                                 totalBytesRead += bytesRead;
 
@@ -2442,7 +2441,7 @@ namespace JaltaVex.CloudUpdater
 
                                 if (bDidLogBegin == false)
                                 {
-                                    PlatformLogger.LogInfo($"CUP - Downloading file {Path.GetFileName(filePath)} from server {Uri} ...");
+                                    PlatformLogger.LogInfo($"CUP - Downloading file {Path.GetFileName(filePath)} from server {baseUrl} ...");
                                     bDidLogBegin = true;
                                 }
                             }
