@@ -150,15 +150,12 @@ namespace JaltaVex.CloudUpdater
         {
             try
             {
-                var _webconfigName = Path.Combine(IISDIR, "Web.config");
-                if (File.Exists(_webconfigName))
+                var webConfigPath = Path.Combine(IISDIR, "Web.config");
+                if (File.Exists(webConfigPath))
                 {
                     ExeConfigurationFileMap exemap = new ExeConfigurationFileMap();
-                    exemap.ExeConfigFilename = _webconfigName;
-                    var _configValue = System.Configuration.ConfigurationManager.OpenMappedExeConfiguration(exemap, ConfigurationUserLevel.None).AppSettings.Settings["ServerPublicName"]?.Value;
-                    if (_configValue == null)
-                        _configValue = null;
-                    return _configValue;
+                    exemap.ExeConfigFilename = webConfigPath;
+                    return System.Configuration.ConfigurationManager.OpenMappedExeConfiguration(exemap, ConfigurationUserLevel.None).AppSettings.Settings["ServerPublicName"]?.Value;
                 }
                 return null;
             }

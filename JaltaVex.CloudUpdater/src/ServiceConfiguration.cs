@@ -30,11 +30,11 @@ namespace JaltaVex.CloudUpdater
 
         private void ConfigureServices(IServiceCollection services)
         {
-            ConfigureLibaryWrappers(services);
+            ConfigureLibraryWrappers(services);
             ConfigureCloudUpdaterServices(services);
         }
 
-        private void ConfigureLibaryWrappers(IServiceCollection services)
+        private void ConfigureLibraryWrappers(IServiceCollection services)
         {
             services.AddSingleton<IFileSystem, FileSystem>();
             services.AddTransient<IProcessFactory, ProcessFactory>();

@@ -32,10 +32,10 @@ namespace JaltaVex.CloudUpdater
                 httpServer.sw.WriteLine();
                 httpServer.sw.WriteLine("Stopping HTTP Lister...");
                 httpServer._listener.Stop();
-                DateTime timeout = DateTime.Now;
+                DateTime waitStart = DateTime.Now;
                 // Polls at most 30 seconds in 5-second steps, so Stop can block for up to about 30
                 // seconds.
-                while (httpServer._listener.IsListening && (DateTime.Now - timeout).TotalMilliseconds < 30000)
+                while (httpServer._listener.IsListening && (DateTime.Now - waitStart).TotalMilliseconds < 30000)
                 {
                     PlatformLogger.LogDebug("HTTP Server Thread not yet dead, waiting 5 seconds.");
                     Thread.Sleep(5000);

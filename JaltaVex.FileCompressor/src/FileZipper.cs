@@ -55,11 +55,11 @@ namespace JaltaVex.FileCompressor
         {
             try
             {
-                var root = inputFolder.TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar).Length + 1;
+                var relativePathStart = inputFolder.TrimEnd(Path.DirectorySeparatorChar, Path.AltDirectorySeparatorChar).Length + 1;
                 var files = Directory.GetFiles(inputFolder, "*", SearchOption.AllDirectories);
                 for (var i = 0; i < files.Length; i++)
                 {
-                    _archive.CreateEntryFromFile(files[i], files[i].Substring(root).Replace(Path.DirectorySeparatorChar, '/'), _compression);
+                    _archive.CreateEntryFromFile(files[i], files[i].Substring(relativePathStart).Replace(Path.DirectorySeparatorChar, '/'), _compression);
                     ProgressChanged?.Invoke((i + 1) * 100 / files.Length);
                 }
 

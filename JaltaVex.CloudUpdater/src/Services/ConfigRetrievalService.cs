@@ -79,10 +79,10 @@ namespace JaltaVex.CloudUpdater.Services
         /// <summary>
         /// Redact any sensitive information in the config
         /// </summary>
-        private XDocument SanitiseConfig(XDocument file)
+        private XDocument SanitiseConfig(XDocument document)
         {
             // Works on a copy, so the loaded document is left unchanged.
-            var sanitisedXDocument = new XDocument(file);
+            var sanitisedXDocument = new XDocument(document);
             // Comments are removed first so that secrets left in commented-out settings do not
             // leak.
             sanitisedXDocument.DescendantNodes().OfType<XComment>().Remove();
@@ -97,11 +97,11 @@ namespace JaltaVex.CloudUpdater.Services
                 }
 
                 // redact all sensitive member values within sections such as add, appSettings etc
-                foreach (var sensitiveElement in element.Elements().ToList())
+                foreach (var settingElement in element.Elements().ToList())
                 {
                     // Children without a key attribute match against the empty string, which
                     // contains none of the non-empty entries, so their values are kept.
-                    var configKeyToMatch = sensitiveElement.Attribute("key")?.Value ?? String.Empty;
+                    var configKeyToMatch = settingElement.Attribute("key")?.Value ?? String.Empty;
 
                     // if the value should be preserved, continue with the next config item.
                     if (_configProvider.ConfigKeysToPreserve.Any(allowedConfigKey => configKeyToMatch.Contains(allowedConfigKey, StringComparison.OrdinalIgnoreCase)))
@@ -112,7 +112,7 @@ namespace JaltaVex.CloudUpdater.Services
                     // clear the value attribute if key match is found to be sensitive and should be redacted
                     if (_configProvider.ConfigKeysToRedact.Any(sensitiveConfigOption => configKeyToMatch.Contains(sensitiveConfigOption, StringComparison.OrdinalIgnoreCase)))
                     {
-                        var valueAttribute = sensitiveElement.Attribute("value");
+                        var valueAttribute = settingElement.Attribute("value");
                         if (valueAttribute != null)
                         {
                             // Only the value is blanked; the key stays, so the reader can still

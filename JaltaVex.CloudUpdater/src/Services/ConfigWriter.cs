@@ -50,9 +50,9 @@ namespace JaltaVex.CloudUpdater.Services
       {
         var configName = _fileSystem.Path.GetFileNameWithoutExtension(bindingFile);
         var isWebConfig = string.Equals(configName, WebConfigName, StringComparison.OrdinalIgnoreCase);
-        var cwd = _fileSystem.Path.GetDirectoryName(bindingFile);
-        var configPath = _fileSystem.Path.Combine(cwd, isWebConfig ? "Web.config" : $"{configName}.exe.config");
-        var exePath = _fileSystem.Path.Combine(cwd, $"{configName}.exe");
+        var bindingDirectory = _fileSystem.Path.GetDirectoryName(bindingFile);
+        var configPath = _fileSystem.Path.Combine(bindingDirectory, isWebConfig ? "Web.config" : $"{configName}.exe.config");
+        var exePath = _fileSystem.Path.Combine(bindingDirectory, $"{configName}.exe");
         // Only exe configs are ever created, and only when the exe sits next to the binding file.
         var createIfMissing = !isWebConfig && _fileSystem.File.Exists(exePath);
 

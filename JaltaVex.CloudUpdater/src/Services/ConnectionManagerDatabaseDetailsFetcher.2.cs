@@ -18,7 +18,7 @@ namespace JaltaVex.CloudUpdater.Services
         /// Set once when the instance is created; since this service is transient, the cutoff is
         /// 100 days before each resolve.
         /// </summary>
-        private readonly DateTime _mostRecentStudies = DateTime.UtcNow.AddDays(-100);
+        private readonly DateTime _oldestStudyDate = DateTime.UtcNow.AddDays(-100);
 
         public ConnectionManagerDatabaseDetailsFetcher(IB3DnetContextFactory jaltavexContextFactory)
         {
@@ -35,7 +35,7 @@ namespace JaltaVex.CloudUpdater.Services
             return await (from study in dbContext.Studies
                           where study.EntityStatus == (int)StudyEntityStatus.Volumised &&
                           study.IsFirstImageAdded &&
-                          study.StDate >= _mostRecentStudies
+                          study.StDate >= _oldestStudyDate
                           orderby study.StDate descending
                           select study)
                         .FirstOrDefaultAsync(token);

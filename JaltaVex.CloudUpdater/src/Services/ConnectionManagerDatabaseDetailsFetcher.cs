@@ -17,7 +17,7 @@ namespace JaltaVex.CloudUpdater.Services
     /// Computed once at construction, so the cutoff is 100 days before this instance was created,
     /// not before each query.
     /// </summary>
-    private readonly DateTime _mostRecentStudies = DateTime.UtcNow.AddDays(-100);
+    private readonly DateTime _oldestStudyDate = DateTime.UtcNow.AddDays(-100);
     private readonly IB3DnetContextFactory _jaltavexContextFactory;
 
     public ConnectionManagerDatabaseDetailsFetcher(IB3DnetContextFactory jaltavexContextFactory)
@@ -31,7 +31,7 @@ namespace JaltaVex.CloudUpdater.Services
       {
         // Newest qualifying study within the cutoff, or null when none qualifies.
         return await dbContext.Studies
-                              .Where(y => y.EntityStatus == 3 && y.IsFirstImageAdded && y.StDate >= _mostRecentStudies)
+                              .Where(y => y.EntityStatus == 3 && y.IsFirstImageAdded && y.StDate >= _oldestStudyDate)
                               .OrderByDescending(y => y.StDate)
                               .FirstOrDefaultAsync(token);
       }

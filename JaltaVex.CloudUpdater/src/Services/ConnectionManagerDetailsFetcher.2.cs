@@ -13,7 +13,7 @@ namespace JaltaVex.CloudUpdater.Services;
 public class ConnectionManagerDetailsFetcher : IConnectionManagerDetailsFetcher
 {
     private readonly IConfigProvider _configProvider;
-    private readonly IConnectionManagerDatabaseDetailsFetcher _connectionManagerDatabaseDetails;
+    private readonly IConnectionManagerDatabaseDetailsFetcher _connectionManagerDatabaseDetailsFetcher;
     private readonly IFileSystem _filesystem;
     private readonly ICloudUpdaterLogger _logger;
 
@@ -25,14 +25,14 @@ public class ConnectionManagerDetailsFetcher : IConnectionManagerDetailsFetcher
          ICloudUpdaterLogger logger)
     {
         _configProvider = configProvider ?? throw new ArgumentNullException(nameof(configProvider));
-        _connectionManagerDatabaseDetails = connectionManagerDatabaseDetailsFetcher ?? throw new ArgumentNullException(nameof(connectionManagerDatabaseDetailsFetcher));
+        _connectionManagerDatabaseDetailsFetcher = connectionManagerDatabaseDetailsFetcher ?? throw new ArgumentNullException(nameof(connectionManagerDatabaseDetailsFetcher));
         _filesystem = filesystem ?? throw new ArgumentNullException(nameof(filesystem));
         _logger = logger ?? throw new ArgumentNullException(nameof(logger));
     }
 
     public async Task<ConnectionManagerDetailsDto> RetrieveConnectionManagerDetailsAsync(CancellationToken token = default)
     {
-        var study = await _connectionManagerDatabaseDetails.GetValidStudyForConnectionManagerAsync(token);
+        var study = await _connectionManagerDatabaseDetailsFetcher.GetValidStudyForConnectionManagerAsync(token);
 
         // With no study there is nothing to open, so the exe and user lookups are skipped
         // entirely.
@@ -56,7 +56,7 @@ public class ConnectionManagerDetailsFetcher : IConnectionManagerDetailsFetcher
             return null;
         }
 
-        var user = await _connectionManagerDatabaseDetails.Get3DNetMedicalUserAsync(token);
+        var user = await _connectionManagerDatabaseDetailsFetcher.Get3DNetMedicalUserAsync(token);
         if (user == null)
         {
             return null;

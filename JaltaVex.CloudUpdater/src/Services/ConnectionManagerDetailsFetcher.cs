@@ -12,14 +12,14 @@ namespace JaltaVex.CloudUpdater.Services
   {
     private const string _connectionManagerExe = "JaltaVex.ConnectionManager.exe";
     private readonly IConfigProvider _configProvider;
-    private readonly IConnectionManagerDatabaseDetailsFetcher _connectionManagerDatabaseDetails;
+    private readonly IConnectionManagerDatabaseDetailsFetcher _connectionManagerDatabaseDetailsFetcher;
     private readonly IFileSystem _filesystem;
     private readonly ICloudUpdaterLogger _logger;
 
     public ConnectionManagerDetailsFetcher(IConfigProvider configProvider, IConnectionManagerDatabaseDetailsFetcher connectionManagerDatabaseDetailsFetcher, IFileSystem filesystem, ICloudUpdaterLogger logger)
     {
       _configProvider = configProvider ?? throw new ArgumentNullException(nameof(configProvider));
-      _connectionManagerDatabaseDetails = connectionManagerDatabaseDetailsFetcher ?? throw new ArgumentNullException(nameof(connectionManagerDatabaseDetailsFetcher));
+      _connectionManagerDatabaseDetailsFetcher = connectionManagerDatabaseDetailsFetcher ?? throw new ArgumentNullException(nameof(connectionManagerDatabaseDetailsFetcher));
       _filesystem = filesystem ?? throw new ArgumentNullException(nameof(filesystem));
       _logger = logger ?? throw new ArgumentNullException(nameof(logger));
     }
@@ -30,7 +30,7 @@ namespace JaltaVex.CloudUpdater.Services
     /// </summary>
     public async Task<ConnectionManagerDetailsDto> RetrieveConnectionManagerDetailsAsync(CancellationToken token = default)
     {
-      var study = await _connectionManagerDatabaseDetails.GetValidStudyForConnectionManagerAsync(token);
+      var study = await _connectionManagerDatabaseDetailsFetcher.GetValidStudyForConnectionManagerAsync(token);
       if (study == null)
       {
         _logger.LogWarn("CUP - LaunchConnectionManager, there is no study to load in the system.");
@@ -50,7 +50,7 @@ namespace JaltaVex.CloudUpdater.Services
         return null;
       }
 
-      var user = await _connectionManagerDatabaseDetails.GetcalroZaUserAsync(token);
+      var user = await _connectionManagerDatabaseDetailsFetcher.GetcalroZaUserAsync(token);
 
       if (user == null)
       {

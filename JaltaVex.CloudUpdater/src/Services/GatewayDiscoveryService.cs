@@ -50,21 +50,21 @@ public class GatewayDiscoveryService : IGatewayDiscoveryService
 
         // A '#' anywhere in GWDIR disables the setting. The method then returns before adding
         // defaults or scanning release folders, leaving both sets empty.
-        var commentedDirectoriesConfig = !gatewayDirectoriesConfig?.Contains("#");
+        var gatewayDirectoriesEnabled = !gatewayDirectoriesConfig?.Contains("#");
 
-        if (commentedDirectoriesConfig is false)
+        if (gatewayDirectoriesEnabled is false)
         {
             return;
         }
 
         if (string.IsNullOrWhiteSpace(gatewayDirectoriesConfig) is false)
         {
-            foreach (var gatewayDirs in gatewayDirectoriesConfig.Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries))
+            foreach (var gatewayDir in gatewayDirectoriesConfig.Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries))
             {
                 // Configured folders that do not exist are silently dropped.
-                if (_fileSystem.Directory.Exists(gatewayDirs))
+                if (_fileSystem.Directory.Exists(gatewayDir))
                 {
-                    GatewayDirectories.Add(gatewayDirs);
+                    GatewayDirectories.Add(gatewayDir);
                 }
             }
         }

@@ -22,7 +22,7 @@ public class VersionService : IVersionService
     /// <summary>
     /// Fallback for unreadable files: yesterday's UTC date, fixed when this instance is created.
     /// </summary>
-    private readonly PELMERIAVersion sDefaultVersion = new PELMERIAVersion
+    private readonly PELMERIAVersion _defaultVersion = new PELMERIAVersion
     {
         VersionNumber = "1.1." + DateTime.UtcNow.AddDays(-1).ToString(VersionDateFormats[0]) + ".0001",
         DateCreated = DateTime.UtcNow.AddDays(-1),
@@ -95,6 +95,6 @@ public class VersionService : IVersionService
             _cloudUpdaterLogger.LogWarn("VersionService - Could not read current " + service + " Version", ex);
         }
 
-        return sDefaultVersion;
+        return _defaultVersion;
     }
 }
