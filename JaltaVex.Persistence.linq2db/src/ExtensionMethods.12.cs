@@ -262,8 +262,6 @@ public static partial class ExtensionMethods
     /// </summary>
     public static AuditEvent Find(this ITable<AuditEvent> table, DateTime eventTimestamp, long auditEventId)
     {
-        // Only a synchronous lookup is defined for this entity; callers that need cancellation
-        // cannot get it through this helper.
         return table.FirstOrDefault(e => e.EventTimestamp == eventTimestamp && e.AuditEventId == auditEventId);
     }
 

@@ -7,7 +7,7 @@ namespace JaltaVex.Persistence.linq2db
     public static partial class ExtensionMethods
     {
         /// <summary>
-        /// Synchronous only; blocks until the query returns, null if no match.
+        /// Blocks until the query returns; null if no match.
         /// </summary>
         public static PatientPortalLinkedRecord Find(this ITable<PatientPortalLinkedRecord> table, long patientPortalLinkedRecordDbid)
         {

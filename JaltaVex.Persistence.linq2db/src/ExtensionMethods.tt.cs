@@ -17,12 +17,7 @@ namespace JaltaVex.Persistence.linq2db
 		/// </summary>
 		public static Task<PatientPortalLinkedRecord> FindAsync(this ITable<PatientPortalLinkedRecord> table, long patientPortalLinkedRecordDbid, CancellationToken cancellationToken = default)
 		{
-			// The cast makes the call bind to the IQueryable<T> overload of FirstOrDefaultAsync.
-			// linq2db then turns the lambda into a SQL WHERE clause and fetches at most one row,
-			// rather than reading the table into memory. The task is returned without await, so
-			// this wrapper builds no state machine of its own and the caller's await is where the
-			// row arrives.
-			return ((IQueryable<PatientPortalLinkedRecord>)table).FirstOrDefaultAsync(e => e.PatientPortalLinkedRecordDbid == patientPortalLinkedRecordDbid, cancellationToken);
+			return table.FirstOrDefaultAsync(e => e.PatientPortalLinkedRecordDbid == patientPortalLinkedRecordDbid, cancellationToken);
 		}
 
 		/// <summary>
@@ -44,7 +39,7 @@ namespace JaltaVex.Persistence.linq2db
 		{
 			// No ordering is applied, so "first" is only well defined while the key column holds
 			// unique values. If several rows matched, the database decides which one is returned.
-			return ((IQueryable<PatientPortalLog>)table).FirstOrDefaultAsync(e => e.PatientPortalLogDbid == patientPortalLogDbid, cancellationToken);
+			return table.FirstOrDefaultAsync(e => e.PatientPortalLogDbid == patientPortalLogDbid, cancellationToken);
 		}
 
 		/// <summary>
@@ -65,7 +60,7 @@ namespace JaltaVex.Persistence.linq2db
 		{
 			// The token is handed straight to linq2db. Leaving it at its default means the query
 			// cannot be cancelled from here.
-			return ((IQueryable<PatientRehydrationNotification>)table).FirstOrDefaultAsync(e => e.StudyDbid == studyDbid && e.PatientDbid == patientDbid, cancellationToken);
+			return table.FirstOrDefaultAsync(e => e.StudyDbid == studyDbid && e.PatientDbid == patientDbid, cancellationToken);
 		}
 
 		/// <summary>
@@ -83,7 +78,7 @@ namespace JaltaVex.Persistence.linq2db
 		/// </summary>
 		public static Task<PatientSmsDestination> FindAsync(this ITable<PatientSmsDestination> table, long patientDbid, long smsDestinationDbid, CancellationToken cancellationToken = default)
 		{
-			return ((IQueryable<PatientSmsDestination>)table).FirstOrDefaultAsync(e => e.PatientDbid == patientDbid && e.SmsDestinationDbid == smsDestinationDbid, cancellationToken);
+			return table.FirstOrDefaultAsync(e => e.PatientDbid == patientDbid && e.SmsDestinationDbid == smsDestinationDbid, cancellationToken);
 		}
 
 		/// <summary>
@@ -99,7 +94,7 @@ namespace JaltaVex.Persistence.linq2db
 		/// </summary>
 		public static Task<PeerReviewResult> FindAsync(this ITable<PeerReviewResult> table, long dbid, CancellationToken cancellationToken = default)
 		{
-			return ((IQueryable<PeerReviewResult>)table).FirstOrDefaultAsync(e => e.Dbid == dbid, cancellationToken);
+			return table.FirstOrDefaultAsync(e => e.Dbid == dbid, cancellationToken);
 		}
 
 		/// <summary>
@@ -115,7 +110,7 @@ namespace JaltaVex.Persistence.linq2db
 		/// </summary>
 		public static Task<PeerReviewSchemeGroup> FindAsync(this ITable<PeerReviewSchemeGroup> table, long dbid, CancellationToken cancellationToken = default)
 		{
-			return ((IQueryable<PeerReviewSchemeGroup>)table).FirstOrDefaultAsync(e => e.Dbid == dbid, cancellationToken);
+			return table.FirstOrDefaultAsync(e => e.Dbid == dbid, cancellationToken);
 		}
 
 		/// <summary>
@@ -131,7 +126,7 @@ namespace JaltaVex.Persistence.linq2db
 		/// </summary>
 		public static Task<PeerReviewScheme> FindAsync(this ITable<PeerReviewScheme> table, long peerReviewSchemeDbid, CancellationToken cancellationToken = default)
 		{
-			return ((IQueryable<PeerReviewScheme>)table).FirstOrDefaultAsync(e => e.PeerReviewSchemeDbid == peerReviewSchemeDbid, cancellationToken);
+			return table.FirstOrDefaultAsync(e => e.PeerReviewSchemeDbid == peerReviewSchemeDbid, cancellationToken);
 		}
 
 		/// <summary>
@@ -147,7 +142,7 @@ namespace JaltaVex.Persistence.linq2db
 		/// </summary>
 		public static Task<PeerReviewValidationRule> FindAsync(this ITable<PeerReviewValidationRule> table, long dbid, CancellationToken cancellationToken = default)
 		{
-			return ((IQueryable<PeerReviewValidationRule>)table).FirstOrDefaultAsync(e => e.Dbid == dbid, cancellationToken);
+			return table.FirstOrDefaultAsync(e => e.Dbid == dbid, cancellationToken);
 		}
 
 		/// <summary>
@@ -165,7 +160,7 @@ namespace JaltaVex.Persistence.linq2db
 		/// </summary>
 		public static Task<PeerReview> FindAsync(this ITable<PeerReview> table, long peerReviewDbid, CancellationToken cancellationToken = default)
 		{
-			return ((IQueryable<PeerReview>)table).FirstOrDefaultAsync(e => e.PeerReviewDbid == peerReviewDbid, cancellationToken);
+			return table.FirstOrDefaultAsync(e => e.PeerReviewDbid == peerReviewDbid, cancellationToken);
 		}
 
 		/// <summary>
@@ -182,7 +177,7 @@ namespace JaltaVex.Persistence.linq2db
 		/// </summary>
 		public static Task<PermissionsGroup> FindAsync(this ITable<PermissionsGroup> table, System.Guid groupUid, CancellationToken cancellationToken = default)
 		{
-			return ((IQueryable<PermissionsGroup>)table).FirstOrDefaultAsync(e => e.GroupUid == groupUid, cancellationToken);
+			return table.FirstOrDefaultAsync(e => e.GroupUid == groupUid, cancellationToken);
 		}
 
 		/// <summary>
@@ -202,7 +197,7 @@ namespace JaltaVex.Persistence.linq2db
 		{
 			// Both the group Guid and the user name must match. Either one alone is not enough to
 			// identify the row.
-			return ((IQueryable<PermissionsGroupsUser>)table).FirstOrDefaultAsync(e => e.GroupUid == groupUid && e.UserName == userName, cancellationToken);
+			return table.FirstOrDefaultAsync(e => e.GroupUid == groupUid && e.UserName == userName, cancellationToken);
 		}
 
 		/// <summary>
@@ -218,7 +213,7 @@ namespace JaltaVex.Persistence.linq2db
 		/// </summary>
 		public static Task<PostProcessingJobDatum> FindAsync(this ITable<PostProcessingJobDatum> table, long dbid, CancellationToken cancellationToken = default)
 		{
-			return ((IQueryable<PostProcessingJobDatum>)table).FirstOrDefaultAsync(e => e.Dbid == dbid, cancellationToken);
+			return table.FirstOrDefaultAsync(e => e.Dbid == dbid, cancellationToken);
 		}
 
 		/// <summary>
@@ -234,7 +229,7 @@ namespace JaltaVex.Persistence.linq2db
 		/// </summary>
 		public static Task<PostProcessingJob> FindAsync(this ITable<PostProcessingJob> table, long dbid, CancellationToken cancellationToken = default)
 		{
-			return ((IQueryable<PostProcessingJob>)table).FirstOrDefaultAsync(e => e.Dbid == dbid, cancellationToken);
+			return table.FirstOrDefaultAsync(e => e.Dbid == dbid, cancellationToken);
 		}
 
 		/// <summary>
@@ -252,7 +247,7 @@ namespace JaltaVex.Persistence.linq2db
 		/// </summary>
 		public static Task<Preparation> FindAsync(this ITable<Preparation> table, long preparationDbid, CancellationToken cancellationToken = default)
 		{
-			return ((IQueryable<Preparation>)table).FirstOrDefaultAsync(e => e.PreparationDbid == preparationDbid, cancellationToken);
+			return table.FirstOrDefaultAsync(e => e.PreparationDbid == preparationDbid, cancellationToken);
 		}
 
 		/// <summary>
@@ -268,7 +263,7 @@ namespace JaltaVex.Persistence.linq2db
 		/// </summary>
 		public static Task<GalmeRenSeriesInfo> FindAsync(this ITable<GalmeRenSeriesInfo> table, long seriesUid, CancellationToken cancellationToken = default)
 		{
-			return ((IQueryable<GalmeRenSeriesInfo>)table).FirstOrDefaultAsync(e => e.SeriesUid == seriesUid, cancellationToken);
+			return table.FirstOrDefaultAsync(e => e.SeriesUid == seriesUid, cancellationToken);
 		}
 
 		/// <summary>
@@ -284,7 +279,7 @@ namespace JaltaVex.Persistence.linq2db
 		/// </summary>
 		public static Task<GalmeRenUserSlotSitePermission> FindAsync(this ITable<GalmeRenUserSlotSitePermission> table, long pid, CancellationToken cancellationToken = default)
 		{
-			return ((IQueryable<GalmeRenUserSlotSitePermission>)table).FirstOrDefaultAsync(e => e.Pid == pid, cancellationToken);
+			return table.FirstOrDefaultAsync(e => e.Pid == pid, cancellationToken);
 		}
 
 		/// <summary>
@@ -302,7 +297,7 @@ namespace JaltaVex.Persistence.linq2db
 		/// </summary>
 		public static Task<ProcedurePreparation> FindAsync(this ITable<ProcedurePreparation> table, long procedureDbid, long preparationDbid, CancellationToken cancellationToken = default)
 		{
-			return ((IQueryable<ProcedurePreparation>)table).FirstOrDefaultAsync(e => e.ProcedureDbid == procedureDbid && e.PreparationDbid == preparationDbid, cancellationToken);
+			return table.FirstOrDefaultAsync(e => e.ProcedureDbid == procedureDbid && e.PreparationDbid == preparationDbid, cancellationToken);
 		}
 
 		/// <summary>
@@ -320,7 +315,7 @@ namespace JaltaVex.Persistence.linq2db
 		/// </summary>
 		public static Task<ProcedureResource> FindAsync(this ITable<ProcedureResource> table, long procedureDbid, long resourceDbid, CancellationToken cancellationToken = default)
 		{
-			return ((IQueryable<ProcedureResource>)table).FirstOrDefaultAsync(e => e.ProcedureDbid == procedureDbid && e.ResourceDbid == resourceDbid, cancellationToken);
+			return table.FirstOrDefaultAsync(e => e.ProcedureDbid == procedureDbid && e.ResourceDbid == resourceDbid, cancellationToken);
 		}
 
 		/// <summary>
@@ -338,7 +333,7 @@ namespace JaltaVex.Persistence.linq2db
 		/// </summary>
 		public static Task<ProcedureSafetyQuestion> FindAsync(this ITable<ProcedureSafetyQuestion> table, long procedureDbid, long safetyQuestionDbid, CancellationToken cancellationToken = default)
 		{
-			return ((IQueryable<ProcedureSafetyQuestion>)table).FirstOrDefaultAsync(e => e.ProcedureDbid == procedureDbid && e.SafetyQuestionDbid == safetyQuestionDbid, cancellationToken);
+			return table.FirstOrDefaultAsync(e => e.ProcedureDbid == procedureDbid && e.SafetyQuestionDbid == safetyQuestionDbid, cancellationToken);
 		}
 
 		/// <summary>
@@ -354,7 +349,7 @@ namespace JaltaVex.Persistence.linq2db
 		/// </summary>
 		public static Task<ProcedureSpeciality> FindAsync(this ITable<ProcedureSpeciality> table, long dbid, CancellationToken cancellationToken = default)
 		{
-			return ((IQueryable<ProcedureSpeciality>)table).FirstOrDefaultAsync(e => e.Dbid == dbid, cancellationToken);
+			return table.FirstOrDefaultAsync(e => e.Dbid == dbid, cancellationToken);
 		}
 
 		/// <summary>
@@ -372,7 +367,7 @@ namespace JaltaVex.Persistence.linq2db
 		/// </summary>
 		public static Task<Procedure> FindAsync(this ITable<Procedure> table, long procedureDbid, CancellationToken cancellationToken = default)
 		{
-			return ((IQueryable<Procedure>)table).FirstOrDefaultAsync(e => e.ProcedureDbid == procedureDbid, cancellationToken);
+			return table.FirstOrDefaultAsync(e => e.ProcedureDbid == procedureDbid, cancellationToken);
 		}
 
 		/// <summary>
@@ -394,7 +389,7 @@ namespace JaltaVex.Persistence.linq2db
 			// additionalReferralField is a short, so a caller holding an int has to cast it. An
 			// unchecked cast of a value outside short's range wraps; for example, (short)40000
 			// becomes -25536 and looks up a different field.
-			return ((IQueryable<RpAdditionalReferralField>)table).FirstOrDefaultAsync(e => e.OrgId == orgId && e.AdditionalReferralField == additionalReferralField, cancellationToken);
+			return table.FirstOrDefaultAsync(e => e.OrgId == orgId && e.AdditionalReferralField == additionalReferralField, cancellationToken);
 		}
 	}
 }
