@@ -123,7 +123,7 @@ namespace JaltaVex.Common
 				WaitForAssociationProcessingIntervalInSec = 15;
 				// When this value parses, it overrides the 15-second default of
 				// WaitForAssociationProcessingIntervalInSec.
-				if (int.TryParse(ConfigurationManager.AppSettings["EnableAzureTempUploadDirectory"], out int tmp))
+				if (int.TryParse(ConfigurationManager.AppSettings["WaitForAssociationProcessingIntervalInSec"], out int tmp))
 				{
 					WaitForAssociationProcessingIntervalInSec = tmp;
 				}
@@ -1787,7 +1787,7 @@ namespace JaltaVex.Common
 				}
 				// Only the time of day matters. The date part comes from the day the settings were
 				// loaded.
-				if (DateTime.TryParseExact(ConfigurationManager.AppSettings["SMSScheduleSendTime"], "hh:mm", CultureInfo.InvariantCulture, DateTimeStyles.None, out var tmpSchedSendTime))
+				if (DateTime.TryParseExact(ConfigurationManager.AppSettings["SMSScheduleSendTime"], "HH:mm", CultureInfo.InvariantCulture, DateTimeStyles.None, out var tmpSchedSendTime))
 				{
 					SMSScheduleSendTime = tmpSchedSendTime;
 				}
