@@ -54,7 +54,7 @@ namespace JaltaVex.Common.ExperimentalFeatures
         }
 
         [DataMemberAttribute]
-        public string ID { get; }
+        public string ID { get; private set; }
 
         [DataMemberAttribute]
         public string Name { get; internal set; }
@@ -252,8 +252,6 @@ namespace JaltaVex.Common.ExperimentalFeatures
             // Outside ASP.NET hosting, or when saving is off, no Web.config is written, so no
             // restart is reported.
             if (!isWebConfig || configPath == null)
-                return false;
-            if (options.LinkWebConfigToExternalFile)
                 return false;
             try
             {

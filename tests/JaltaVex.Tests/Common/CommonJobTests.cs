@@ -173,6 +173,7 @@ public class CommonJobTests
         Assert.True(ExperimentalFeature.SSOLockScreenUnlock.IsEnabled);      // default
         Assert.False(ExperimentalFeature.UserGroups.IsEnabled);              // App.config says 0
         Assert.True(ExperimentalFeature.UserGroups.IsModified);
+        Assert.Equal("UserGroups", ExperimentalFeature.UserGroups.SlowDeepCloneViaDataContract().ID);
         Assert.Equal(new Dictionary<string, bool> { ["UserGroups"] = false }, ExperimentalFeature.All.ToExperimentalFeatureOverridesDictionary());
 
         ExperimentalFeature.Provider = new TestExperimentalFeaturesProvider(new() { ["UserGroups"] = true });
