@@ -99,8 +99,11 @@ namespace JaltaVex.Common
                 {
                     ports.Add(info.HL7Port);
                     // Target key is "host:port", e.g. "Lab1:2575" becomes "lab1:2575"; an unset
-                    // host gives ":0".
-                    hl7TargetHosts.Add($"{info.HL7TargetHost}:{info.HL7TargetPort}".ToLower());
+                    // host adds no key.
+                    if (!string.IsNullOrEmpty(info.HL7TargetHost))
+                    {
+                        hl7TargetHosts.Add($"{info.HL7TargetHost}:{info.HL7TargetPort}".ToLower());
+                    }
                 }
                 else
                 {

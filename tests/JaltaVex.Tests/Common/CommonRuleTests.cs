@@ -18,7 +18,7 @@ public class CommonRuleTests
         NameValueCollection Two(string port2, string semble2 = "0") => new()
         {
             ["HL7BaseReceiverFolder"] = "/hl7", ["HL7Configuration"] = "A;B",
-            ["A.Enabled"] = "1", ["A.GatewayID"] = "GA", ["A.Port"] = "2575", ["A.HL7TargetHost"] = "h1",
+            ["A.Enabled"] = "1", ["A.GatewayID"] = "GA", ["A.Port"] = "2575",
             ["B.Enabled"] = "1", ["B.GatewayID"] = "GB", ["B.Port"] = port2, ["B.UseSemble"] = semble2,
         };
         Assert.Contains("HL7BaseReceiverFolder", Assert.Throws<ConfigurationErrorsException>(() => Read(new NameValueCollection())).Message);
