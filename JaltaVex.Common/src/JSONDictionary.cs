@@ -55,9 +55,9 @@ namespace JaltaVex.Common
 
             if (!CanConvert(objectType)) throw new Exception($"This converter is not for {objectType}.");
 
-            // The value type is taken from the first generic argument; for a two-argument
-            // Dictionary this is the key type, not the value type.
-            var elementType = objectType.GetGenericArguments()[0];
+            // The value type is taken from the last generic argument, which is the value type
+            // for both one-argument and two-argument dictionary types.
+            var elementType = objectType.GetGenericArguments()[objectType.GetGenericArguments().Length - 1];
             var dict = (IDictionary)Activator.CreateInstance(typeof(JSONDictionary<>).MakeGenericType(elementType));
 
             // A JSON null gives a null result instead of an empty dictionary.

@@ -164,6 +164,7 @@ public class CommonJobTests
         var json = JsonConvert.SerializeObject(new JSONDictionary<int> { ["x"] = 1 });
         Assert.Equal("{\"x\":1}", json);
         Assert.Equal(1, JsonConvert.DeserializeObject<JSONDictionary<int>>(json)["x"]);
+        Assert.Equal(1, JsonConvert.DeserializeObject<Dictionary<string, int>>(json, new JsonDictionaryConverter())["x"]);
         Assert.Equal("\"2024-05-06T07:08:09\"", JsonConvert.SerializeObject(new DateTimeOffset(2024, 5, 6, 7, 8, 9, TimeSpan.FromHours(2)), new NoTimeZoneISODateTimeConverter()));
     }
 
