@@ -121,6 +121,9 @@ namespace JaltaVex.MODIMAS.Web
                             Running_Height += Pages[i].Height;
                         }
                     }
+
+                    foreach (var p in Pages)
+                        p.Dispose();
                 }
 
             }
@@ -171,6 +174,10 @@ namespace JaltaVex.MODIMAS.Web
                             Running_Height += Pages[page].Height;
                         }
                     }
+
+                    foreach (var p in Pages)
+                        p.Dispose();
+                    image.Dispose();
 
                     // Copying out of bmp lets the using block dispose it while the caller keeps
                     // the copy.
