@@ -349,9 +349,10 @@ namespace JaltaVex.Common {
                             }
                         } else throw new InvalidOperationException("Repeating for whole week under single rule not yet supported!");
                     } else {
-                        // Only the first month of the range starts from ruleFrom's day. Every
-                        // later month starts on the 1st.
-                        var d = (y == ruleFrom.Year && m == ruleFrom.Month) ? ruleFrom.Day : 1;
+                        // Only the first month of the range starts from the day before ruleFrom's
+                        // day, so a shift crossing midnight into the window is kept. Every later
+                        // month starts on the 1st.
+                        var d = (y == ruleFrom.Year && m == ruleFrom.Month) ? Math.Max(ruleFrom.Day - 1, 1) : 1;
                         for (; d <= endDay; d++) {
                             Occurrence(ruleFrom, ruleTo, data, occurrences, y, m, d);
                         }

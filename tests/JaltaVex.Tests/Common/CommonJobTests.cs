@@ -108,6 +108,9 @@ public class CommonJobTests
         // Row 1's Tuesday is 27 February: March gets none.
         var firstTuesday = Rule.Make("2024-01-01 08:00", "2024-12-31 09:00", r => { r.RepeatOnWeekOfMonth = 1; r.RepeatOnDayOfWeek = DayOfWeek.Tuesday; });
         Assert.Empty(firstTuesday.GetOccurrencesBetween(new DateTime(2024, 3, 1), new DateTime(2024, 4, 1)));
+        // March's nights, 22:00 to 06:00: the shift begun on the 4th still runs at 00:30 on the 5th.
+        var marchNights = Rule.Make("2024-03-01 22:00", "2024-03-31 06:00", r => r.RepeatOnMonth = Month.March);
+        Assert.Single(marchNights.GetOccurrencesBetween(new DateTime(2024, 3, 5, 0, 30, 0), new DateTime(2024, 3, 5, 2, 0, 0)));
         Assert.True(Hours.IsFullyOverlapping(new[] { hours }, new[] { new Hours { Rules = new[] { longDay } } },
             new DateTime(2024, 1, 1), new DateTime(2024, 2, 1)));
     }
