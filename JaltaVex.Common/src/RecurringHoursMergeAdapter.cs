@@ -22,10 +22,11 @@ namespace JaltaVex.Common
                 {
                     for (; (j != 0) && (arr[j - 1].Start <= arr[i].End); --j)
                     {
-                        arr[j - 1].End = new[] { arr[j - 1].End, arr[i].End }.Max();
-                        arr[j - 1].Start = new[] { arr[j - 1].Start, arr[i].Start }.Min();
-                        arr[j - 1].Data = RecurringHoursOccurrenceData<OccurrenceData>.Merge(arr[j - 1].Data, arr[i].Data);
+                        arr[i].End = new[] { arr[j - 1].End, arr[i].End }.Max();
+                        arr[i].Start = new[] { arr[j - 1].Start, arr[i].Start }.Min();
+                        arr[i].Data = RecurringHoursOccurrenceData<OccurrenceData>.Merge(arr[j - 1].Data, arr[i].Data);
                     }
+                    arr[j] = arr[i];
                 }
                 else
                 {
