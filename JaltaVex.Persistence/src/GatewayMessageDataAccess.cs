@@ -78,9 +78,10 @@ namespace JaltaVex.Persistence
             }
             catch (Exception ex)
             {
-                // Insert failures are only logged, so the caller is not told that the message was
+                // Insert failures are logged and rethrown, so the caller is told that the message was
                 // not stored.
                 PlatformLogger.LogWarn(string.Format("GDA - InsertHL7Message: Failed to store message for gatewayDBID: {0} ", hl7Message.GatewayDBID), ex);
+                throw;
             }
         }
 

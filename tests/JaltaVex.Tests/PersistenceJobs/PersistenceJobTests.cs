@@ -123,6 +123,7 @@ public class PersistenceJobTests
         messages.ForEach(store.InsertHL7Message);
 
         Assert.All(messages, m => Assert.True(m.DBID > 0));
+        Assert.ThrowsAny<Exception>(() => store.InsertHL7Message(new GatewayHL7Message { GatewayDBID = gateway }));
         Assert.Equal("MSH|2", store.GetGatewayHL7Message(messages[1].DBID).HL7Message);
         Assert.Single(store.GetGatewayHL7Messages(gateway, 1));
         store.DeleteHL7Message(messages[0].DBID);
