@@ -116,12 +116,12 @@ open(upd + '/JaltaVex.CloudUpdater.AssemblyBindings', 'w').write(f'<?xml version
 EOF
 
   # The server: the installed updater as a zip; a newer build (its configs' AssemblyBindings, DB
-  # scripts 002 and 003 to apply) and an older one, as zips of files only.
+  # scripts 002 and 003 to apply, a blank line between them) and an older one, as zips of files only.
   b=$run/temp/stage; product "$b/new" 5.12.240301.0000beef Gateway; product "$b/old" 5.11.231101.0000dead Gateway
   for f in IIS/Web Volumizer/Release/quariDorVolumizerService MSIGenerator/x64/JaltaVex.MSIServiceApp PatientPortal/Web ReferrerPortal/Web; do
     echo '<configuration><runtime><assemblyBinding xmlns="urn:schemas-microsoft-com:asm.v1" /></runtime></configuration>' > "$b/new/$f.AssemblyBindings"
   done
-  mkdir -p "$b/new/DB"; printf 'update_001.sql\nupdate_002.sql\nupdate_003.sql\n' > "$b/new/DB/UpdaterScripts.txt"
+  mkdir -p "$b/new/DB"; printf 'update_001.sql\nupdate_002.sql\n\nupdate_003.sql\n' > "$b/new/DB/UpdaterScripts.txt"
   for n in 2 3; do
     printf "USE [B3DNETDB]\nGO\nINSERT INTO [DbVersion] ([VersionId], [Desc], [DateUpdated]) VALUES ('%s', 'update_00%s.sql', CURRENT_TIMESTAMP)\nGO\n" $n $n > "$b/new/DB/update_00$n.sql"
   done

@@ -728,7 +728,7 @@ namespace JaltaVex.CloudUpdater
                     PlatformLogger.LogInfo($"CUP - Getting current running processes ... done!");
                     var processNames = procList.Distinct().Select(y => y.ProcessName.ToLower()).Distinct().ToList();
                     PlatformLogger.LogInfo($"CUP - Current running processes {string.Join(",", processNames)} waiting {ConfigHolder.WaitBeforeKillingProccessMins} minutes before killing them off.");
-                    if ((DateTime.UtcNow - waitStartTime).TotalMinutes > ConfigHolder.WaitBeforeKillingProccessMins / 10 && procList.Count() > 0)
+                    if ((DateTime.UtcNow - waitStartTime).TotalMinutes > ConfigHolder.WaitBeforeKillingProccessMins && procList.Count() > 0)
                     {
                         PlatformLogger.LogInfo($"CUP - Waited {ConfigHolder.WaitBeforeKillingProccessMins} minutes for processes to die off, attempting to kill them.");
 
@@ -869,7 +869,7 @@ namespace JaltaVex.CloudUpdater
                                 scriptsInDBUpdaterScript.Add(trimmed.ToLower());
                             }
                         }
-                    } while (!string.IsNullOrEmpty(line));
+                    } while (line != null);
                 }
 
                 IEnumerable<string> dbScriptsToRun = scriptsInDBUpdaterScript.Where(x => !scriptsWeHave.Contains(x.ToLower()));
@@ -904,7 +904,7 @@ namespace JaltaVex.CloudUpdater
                                 var args = " -I -S " + ConfigHolder.DBINSTANCE + " -d " + ConfigHolder.DBNAME + " -i \"" + path + "\"";
                                 if (ConfigHolder.SQLUSER != null && ConfigHolder.SQLPASSWORD != null)
                                 {
-                                    args = "-U \"" + ConfigHolder.SQLUSER + "\" -P \"" + ConfigHolder.SQLPASSWORD + "\" " + args;
+                                    args = "-U \"" + ConfigHolder.SQLUSER + "\" -P \"" + ConfigHolder.SQLPASSWORD + "\" -b " + args;
                                 }
                                 else
                                 {
@@ -1024,6 +1024,7 @@ namespace JaltaVex.CloudUpdater
                 else
                 {
                     PlatformLogger.LogInfo("CUP - Skipped IIS Copy.");
+                    bIsOk = true;
                     iProgressCopyBuild = 100 / iStepMultiplier;
                     UpdateProgress();
                 }
@@ -1462,7 +1463,7 @@ namespace JaltaVex.CloudUpdater
                 }
                 else
                 {
-                    Environment.Exit(0);
+                    waitHandleBackupStep2.Set();
                 }
             }
             catch (Exception ex)
@@ -1836,7 +1837,7 @@ namespace JaltaVex.CloudUpdater
                 }
 
                 sc.Start();
-                sc.WaitForStatus(ServiceControllerStatus.Running);
+                sc.WaitForStatus(ServiceControllerStatus.Running, TimeSpan.FromMilliseconds(timeoutMilliseconds));
 
                 var createTime = System.DateTime.Now;
                 while ((sc.Status != ServiceControllerStatus.Running) && (DateTime.Now - createTime).TotalMilliseconds < timeoutMilliseconds)

@@ -47,8 +47,6 @@ namespace System.ServiceProcess
 
         public void Stop() => SetStatus("stop", ServiceControllerStatus.Stopped);
 
-        public void WaitForStatus(ServiceControllerStatus desiredStatus) => WaitForStatus(desiredStatus, TimeSpan.MaxValue);
-
         public void WaitForStatus(ServiceControllerStatus desiredStatus, TimeSpan timeout)
         {
             var start = DateTime.UtcNow;
