@@ -72,9 +72,9 @@ namespace JaltaVex.CloudUpdater.Services
             SystemDirectory = _configurationManager.AppSettings["SYSDIR"] ?? @"C:\quaridor\system";
             IISDirectory = _configurationManager.AppSettings["IISDIR"] ?? SystemDirectory + @"\IIS";
             RENDirectory = _configurationManager.AppSettings["RENDIR"] ?? null;
-            // Unlike the other defaults, this one begins with '$', so the default path is the
-            // system directory with a '$' prefix, e.g. "$C:\quaridor\system\Updater".
-            UpdaterDirectory = _configurationManager.AppSettings["UPDDIR"] ?? '$' + SystemDirectory + @"\Updater";
+            // Like the other defaults, the default path is a folder under the system directory,
+            // e.g. "C:\quaridor\system\Updater".
+            UpdaterDirectory = _configurationManager.AppSettings["UPDDIR"] ?? SystemDirectory + @"\Updater";
             MSIDirectory = _configurationManager.AppSettings["MSIDIR"] ?? SystemDirectory + @"\MSIGenerator";
             VolumizerDirectory = _configurationManager.AppSettings["VOLDIR"] ?? SystemDirectory + @"\Volumizer";
             HTML5Directory = _configurationManager.AppSettings["HTML5DIR"] ?? SystemDirectory + @"\HTML5";
@@ -113,6 +113,7 @@ namespace JaltaVex.CloudUpdater.Services
             // Semicolon-separated, unlike the other lists, which use commas; empty segments are
             // dropped.
             ApplicationPoolNamesToBeRestarted = GetList("APPPOOLNAMESTOBERESTARTED", ';');
+            ServicesToBeRestarted = GetHashSet("SERVICESTOBERESTARTED", ';');
             ConfigKeysToRedact = GetConfigKeysToRedact();
             ConfigKeysToPreserve = GetConfigKeysToPreserve();
             ConfigSectionsToPreserve = GetConfigSectionsToPreserve();
