@@ -47,8 +47,8 @@ namespace JaltaVex.CloudUpdater.Services
 
       // A single jaltavex URI argument carrying user, token and study; appname and encusertoken
       // are fixed.
-      var args = $"jaltavex:///?command=load&userid={connectionManagerDetails.UserName}" +
-                 $"&authtoken={connectionManagerDetails.Password}" +
+      var args = $"jaltavex:///?command=load&userid={Uri.EscapeDataString(connectionManagerDetails.UserName ?? string.Empty)}" +
+                 $"&authtoken={Uri.EscapeDataString(connectionManagerDetails.Password ?? string.Empty)}" +
                  $"&studyouid={connectionManagerDetails.StudyOuid}" +
                  $"&appname=generic" +
                  $"&encusertoken=0";
