@@ -82,6 +82,11 @@ public class GatewayDiscoveryService : IGatewayDiscoveryService
     {
         foreach (var dir in GatewayDirectories)
         {
+            if (_fileSystem.Directory.Exists(dir) is false)
+            {
+                continue;
+            }
+
             // Matches a folder name beginning with "release" and containing no backslash, e.g.
             // "release", "Release_2".
             const string releasePattern = @"^release[^\\]*$";
