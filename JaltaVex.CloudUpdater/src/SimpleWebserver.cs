@@ -74,8 +74,6 @@ namespace JaltaVex.CloudUpdater
                 // The listener must be started before the processor thread, because that thread's
                 // loop runs only while IsListening is true.
                 _listener.Start();
-                Thread thread = new Thread(httpProcessor);
-                thread.Start();
                 // The console process gets a status line per visitor on its standard input; sw and
                 // sr are assigned only after it starts.
                 ProcessStartInfo psi = new ProcessStartInfo();
@@ -91,6 +89,10 @@ namespace JaltaVex.CloudUpdater
                 process.Start();
                 sw = process.StandardInput;
                 sr = process.StandardOutput;
+                sr.BaseStream.CopyToAsync(Stream.Null);
+                process.StandardError.BaseStream.CopyToAsync(Stream.Null);
+                Thread thread = new Thread(httpProcessor);
+                thread.Start();
                 sw.WriteLine("HTTP Server Listening...");
                 sw.WriteLine();
             }
@@ -113,13 +115,22 @@ namespace JaltaVex.CloudUpdater
                                     // Closing the output stream completes the response; every
                                     // request receives the same fixed page whatever its path or
                                     // method.
-                                    using (Stream stream = context.Response.OutputStream)
+                                    try
                                     {
-                                        using (StreamWriter writer = new StreamWriter(stream))
+                                        using (Stream stream = context.Response.OutputStream)
                                         {
-                                            writer.Write(_htmlpage);
-                                            writer.Close();
+                                            using (StreamWriter writer = new StreamWriter(stream))
+                                            {
+                                                writer.Write(_htmlpage);
+                                                writer.Close();
+                                            }
                                         }
+                                    }
+                                    catch (HttpListenerException)
+                                    {
+                                    }
+                                    catch (IOException)
+                                    {
                                     }
                                 }
                             }, _listener.GetContext());
