@@ -1297,11 +1297,11 @@ namespace JaltaVex.Persistence.linq2db.Models
 	public class PostProcessingJob
 	{
 		/// <summary>
-		/// No Identity attribute on this key, so linq2db sends whatever Dbid holds when inserting.
+		/// Identity key: the database generates Dbid on insert.
 		/// Because IsColumnAttributeRequired is false, any public property added to this class is
 		/// also mapped as a column.
 		/// </summary>
-		[Column(Name = "dbid"                    , DataType = DataType.Int64), PrimaryKey(1)]
+		[Column(Name = "dbid"                    , DataType = DataType.Int64), PrimaryKey(1), Identity]
 		public long  Dbid  { get; set; } // bigint Identity
 
 		[Column(Name = "name"                    , DataType = DataType.NVarChar, Length = 256), NotNull]
