@@ -751,7 +751,7 @@ namespace JaltaVex.CloudUpdater
             {
                 // Only the exact text "1" turns this on; "true" or " 1" leave it off.
                 if (!string.IsNullOrEmpty(ConfigurationManager.AppSettings["EnableLanUpdaters"]))
-                    _EnableLanUpdaters = ConfigurationManager.AppSettings["EnableLanUpdaters"] == "1" ? true : false;
+                    _EnableLanUpdaters = ConfigurationManager.AppSettings["EnableLanUpdaters"] == "1";
                 else
                     _EnableLanUpdaters = false;
 
