@@ -222,7 +222,7 @@ public partial class IDICOMDataManager : IDisposable
 						foreach (UserAccount account in accounts)
 						{
 							stage = 2.1;
-							string[] risIds = account.RISIDs.ToLower().Split(';');
+							string[] risIds = account.RISIDs.ToLower().Split(';').Select((string x) => x.Trim()).ToArray();
 							foreach (string risid in risIds)
 							{
 								stage = 2.2;

@@ -137,14 +137,14 @@ public class PersistenceJobTests
     {
         _ = Schema.Value;
         using var users = new UsersDBManager();
-        foreach (var (user, ris, pacs) in new (string, string, string)[] { ("ab", "zz;ab", null), ("num", "123", null), ("pacs", null, "P1;P2") })
+        foreach (var (user, ris, pacs) in new (string, string, string)[] { ("ab", "zz;ab", null), ("num", "123", null), ("pacs", null, "P1;P2"), ("spaced", "qq; cd", null) })
         {
             users.InsertUser(new User { UserName = user, FirstName = "Ann", LastName = "Lee" });
             users.Context.UserSlots.InsertOnSubmit(new UserSlot { UserSlotDBID = user, UserName = user, OrgId = "ORG18", RoleName = "R",
                 UserSlotSettings = new UserSlotSetting { DBID = user, RISID = ris, PACSID = pacs } });
         }
         users.Commit();
-        return 3;
+        return 4;
     });
 
     static string Assigned(string referrer, DCMPatientName name = null)
@@ -163,6 +163,7 @@ public class PersistenceJobTests
         Assert.Null(Assigned("xab"));
         Assert.Null(Assigned("dr 12 ref 123"));
         Assert.Equal("num", Assigned("123 ref"));
+        Assert.Equal("spaced", Assigned("CD"));
         Assert.Equal("pacs", Assigned(" P2 "));
         Assert.Null(Assigned("p2x"));
         Assert.Equal("ab", Assigned("ab", new DCMPatientName { FirstName = "ann", LastName = "LEE" }));
