@@ -171,17 +171,17 @@ namespace JaltaVex.Persistence.linq2db.Models
         /// <summary>
         /// FK_ORG_HL7_MESSAGES_OBS_IDS
         /// </summary>
-        [Association(ThisKey = "OrgRisStudyObsId", OtherKey = "OrgRisStudyObsId,OrgId", CanBeNull = true)]
+        [Association(ThisKey = "OrgRisStudyObsId,OrgId", OtherKey = "OrgRisStudyObsId,OrgId", CanBeNull = true)]
         public OrgRisStudyOb? OrgRisStudyObs { get; set; }
 
         /// <summary>
         ///
-        /// WARNING: there is in fact a FK constraint between columns(OrgId, OrgRisStudyOrderId, AccessionNumber) but linq2db doesn't allow creation on multiple columns (only patient), so relationship is obsolete.
+        /// WARNING: there is in fact a FK constraint between columns(OrgId, OrgRisStudyOrderId, AccessionNumber) but the association below joins on OrgRisStudyOrderId and OrgId only.
         /// org_ris_study_orders puts AccessionNumber:null / not populated so can insert rows in org_hl7_messages without AccessionNumber.
         ///
         /// FK_ORG_HL7_MESSAGES_IDS
         /// </summary>
-        [Association(ThisKey = "OrgRisStudyOrderId", OtherKey = "OrgRisStudyOrderId,OrgId", CanBeNull = false)]
+        [Association(ThisKey = "OrgRisStudyOrderId,OrgId", OtherKey = "OrgRisStudyOrderId,OrgId", CanBeNull = false)]
         public OrgRisStudyOrder OrgRisStudyOrder { get; set; } = null!;
 
         /// <summary>

@@ -28,4 +28,13 @@ public class Linq2dbContextTests
         Assert.Equal("9", (await db.DbVersions.FindAsync(1)).VersionId);
         Assert.Null(await db.DbVersions.FindAsync(3));
     }
+
+    [Fact]
+    public void HL7_message_joins_its_observation_and_order_on_both_keys()
+    {
+        using var db = new JaltaVexContext("B3DNETDB");
+        var sql = db.OrgHl7Messages.Select(m => new { m.OrgRisStudyObs!.AccessionNumber, Order = m.OrgRisStudyOrder.AccessionNumber }).ToSqlQuery().Sql;
+        Assert.Contains(@"m_1.""ORG_ID"" = ""a_OrgRisStudyObs"".""OrgId""", sql);
+        Assert.Contains(@"m_1.""ORG_ID"" = ""a_OrgRisStudyOrder"".""OrgId""", sql);
+    }
 }
